@@ -1,0 +1,1370 @@
+namespace Microsoft.Dynamics.DataEntities
+{
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// There are no comments for PurchaseAgreementConfirmation in the schema.
+    /// </summary>
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
+            "dataAreaId",
+            "PurchaseAgreementId",
+            "ConfirmationNumber"})]
+    [Microsoft.OData.Client.EntitySetAttribute("PurchaseAgreementConfirmations")]
+    [Microsoft.OData.Client.OriginalNameAttribute("PurchaseAgreementConfirmation")]
+    public partial class PurchaseAgreementConfirmation : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged
+    {
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DataAreaId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PurchaseAgreementId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _ConfirmationNumber;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PurchasingPurpose;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<AgreementState> _AgreementStatus;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _BuyingLegalEntityId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _VendorPaymentMethodSpecificationName;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<NoYes> _IsInterestBasedOnCentralEuropeanBank;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _AgreementVendorAccountNumber;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressLocationId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _InvoiceVendorAccountNumber;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressCountyId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private decimal _MaximumContractAmount;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressCountryRegionISOCode;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _ProcurementClassification;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.DateTimeOffset _ConfirmationCreationDateTime;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressBuildingCompliment;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DocumentTitle;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PurchaseAgreementClassificationName;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _VendorBankAccountId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PurchaseAgreementConfirmationNumber;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressZipCode;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressDistrictName;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressDunsNumber;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _VendorPaymentMethodName;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PaymentScheduleName;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PaymentTermsName;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _CashDiscountCode;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<NoYes> _IsAgreementRenewable;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private decimal _MinimumContractAmount;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.DateTimeOffset _DefaultExpirationDate;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<CommitmentType> _DefaultCommitmentType;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.DateTimeOffset _DefaultEffectiveDate;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _VendorReference;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressStreet;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<NoYes> _IsDeliveryAddressPrivate;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressCity;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryTermsCode;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressCountryRegionId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<NoYes> _IsDeliveryAddressAgreementSpecific;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PurchaseOrderPoolId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressPostBox;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressDescription;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private decimal _DeliveryAddressLatitude;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _ProjectId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryName;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<Timezone> _DeliveryAddressTimeZone;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryModeCode;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _FormattedDeliveryAddress;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PreparerPersonPartyNumber;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _ChargeVendorGroupId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _LanguageId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressStateId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressCityInKana;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressStreetNumber;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _CurrencyCode;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DeliveryAddressStreetInKana;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private decimal _DeliveryAddressLongitude;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DefaultLedgerDimensionDisplayValue;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _ContactPersonId;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _ExternalDocumentReference;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _BuyerGroupId;
+
+        /// <summary>
+        /// Create a new PurchaseAgreementConfirmation object.
+        /// </summary>
+        /// <param name="dataAreaId">Initial value of the dataAreaId property.</param>
+        /// <param name="purchaseAgreementId">Initial value of the PurchaseAgreementId property.</param>
+        /// <param name="confirmationNumber">Initial value of the ConfirmationNumber property.</param>
+        /// <param name="maximumContractAmount">Initial value of the MaximumContractAmount property.</param>
+        /// <param name="confirmationCreationDateTime">Initial value of the ConfirmationCreationDateTime property.</param>
+        /// <param name="minimumContractAmount">Initial value of the MinimumContractAmount property.</param>
+        /// <param name="defaultExpirationDate">Initial value of the DefaultExpirationDate property.</param>
+        /// <param name="defaultEffectiveDate">Initial value of the DefaultEffectiveDate property.</param>
+        /// <param name="deliveryAddressLatitude">Initial value of the DeliveryAddressLatitude property.</param>
+        /// <param name="deliveryAddressLongitude">Initial value of the DeliveryAddressLongitude property.</param>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public static PurchaseAgreementConfirmation CreatePurchaseAgreementConfirmation(string dataAreaId, string purchaseAgreementId, string confirmationNumber, decimal maximumContractAmount, System.DateTimeOffset confirmationCreationDateTime, decimal minimumContractAmount, System.DateTimeOffset defaultExpirationDate, System.DateTimeOffset defaultEffectiveDate, decimal deliveryAddressLatitude, decimal deliveryAddressLongitude)
+        {
+            PurchaseAgreementConfirmation purchaseAgreementConfirmation = new PurchaseAgreementConfirmation();
+            purchaseAgreementConfirmation.DataAreaId = dataAreaId;
+            purchaseAgreementConfirmation.PurchaseAgreementId = purchaseAgreementId;
+            purchaseAgreementConfirmation.ConfirmationNumber = confirmationNumber;
+            purchaseAgreementConfirmation.MaximumContractAmount = maximumContractAmount;
+            purchaseAgreementConfirmation.ConfirmationCreationDateTime = confirmationCreationDateTime;
+            purchaseAgreementConfirmation.MinimumContractAmount = minimumContractAmount;
+            purchaseAgreementConfirmation.DefaultExpirationDate = defaultExpirationDate;
+            purchaseAgreementConfirmation.DefaultEffectiveDate = defaultEffectiveDate;
+            purchaseAgreementConfirmation.DeliveryAddressLatitude = deliveryAddressLatitude;
+            purchaseAgreementConfirmation.DeliveryAddressLongitude = deliveryAddressLongitude;
+            return purchaseAgreementConfirmation;
+        }
+
+        /// <summary>
+        /// There are no comments for dataAreaId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("dataAreaId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="DataAreaId is required.")]
+        public virtual string DataAreaId
+        {
+            get
+            {
+                return this._DataAreaId;
+            }
+            set
+            {
+                this._DataAreaId = value;
+                this.OnPropertyChanged("dataAreaId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for PurchaseAgreementId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseAgreementId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="PurchaseAgreementId is required.")]
+        public virtual string PurchaseAgreementId
+        {
+            get
+            {
+                return this._PurchaseAgreementId;
+            }
+            set
+            {
+                this._PurchaseAgreementId = value;
+                this.OnPropertyChanged("PurchaseAgreementId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for ConfirmationNumber in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("ConfirmationNumber")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="ConfirmationNumber is required.")]
+        public virtual string ConfirmationNumber
+        {
+            get
+            {
+                return this._ConfirmationNumber;
+            }
+            set
+            {
+                this._ConfirmationNumber = value;
+                this.OnPropertyChanged("ConfirmationNumber");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for PurchasingPurpose in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchasingPurpose")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string PurchasingPurpose
+        {
+            get
+            {
+                return this._PurchasingPurpose;
+            }
+            set
+            {
+                this._PurchasingPurpose = value;
+                this.OnPropertyChanged("PurchasingPurpose");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for AgreementStatus in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("AgreementStatus")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual System.Nullable<AgreementState> AgreementStatus
+        {
+            get
+            {
+                return this._AgreementStatus;
+            }
+            set
+            {
+                this._AgreementStatus = value;
+                this.OnPropertyChanged("AgreementStatus");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for BuyingLegalEntityId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("BuyingLegalEntityId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string BuyingLegalEntityId
+        {
+            get
+            {
+                return this._BuyingLegalEntityId;
+            }
+            set
+            {
+                this._BuyingLegalEntityId = value;
+                this.OnPropertyChanged("BuyingLegalEntityId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for VendorPaymentMethodSpecificationName in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("VendorPaymentMethodSpecificationName")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string VendorPaymentMethodSpecificationName
+        {
+            get
+            {
+                return this._VendorPaymentMethodSpecificationName;
+            }
+            set
+            {
+                this._VendorPaymentMethodSpecificationName = value;
+                this.OnPropertyChanged("VendorPaymentMethodSpecificationName");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for IsInterestBasedOnCentralEuropeanBank in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("IsInterestBasedOnCentralEuropeanBank")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual System.Nullable<NoYes> IsInterestBasedOnCentralEuropeanBank
+        {
+            get
+            {
+                return this._IsInterestBasedOnCentralEuropeanBank;
+            }
+            set
+            {
+                this._IsInterestBasedOnCentralEuropeanBank = value;
+                this.OnPropertyChanged("IsInterestBasedOnCentralEuropeanBank");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for AgreementVendorAccountNumber in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("AgreementVendorAccountNumber")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string AgreementVendorAccountNumber
+        {
+            get
+            {
+                return this._AgreementVendorAccountNumber;
+            }
+            set
+            {
+                this._AgreementVendorAccountNumber = value;
+                this.OnPropertyChanged("AgreementVendorAccountNumber");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressLocationId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressLocationId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressLocationId
+        {
+            get
+            {
+                return this._DeliveryAddressLocationId;
+            }
+            set
+            {
+                this._DeliveryAddressLocationId = value;
+                this.OnPropertyChanged("DeliveryAddressLocationId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for InvoiceVendorAccountNumber in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("InvoiceVendorAccountNumber")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string InvoiceVendorAccountNumber
+        {
+            get
+            {
+                return this._InvoiceVendorAccountNumber;
+            }
+            set
+            {
+                this._InvoiceVendorAccountNumber = value;
+                this.OnPropertyChanged("InvoiceVendorAccountNumber");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressCountyId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressCountyId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressCountyId
+        {
+            get
+            {
+                return this._DeliveryAddressCountyId;
+            }
+            set
+            {
+                this._DeliveryAddressCountyId = value;
+                this.OnPropertyChanged("DeliveryAddressCountyId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for MaximumContractAmount in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("MaximumContractAmount")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="MaximumContractAmount is required.")]
+        public virtual decimal MaximumContractAmount
+        {
+            get
+            {
+                return this._MaximumContractAmount;
+            }
+            set
+            {
+                this._MaximumContractAmount = value;
+                this.OnPropertyChanged("MaximumContractAmount");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressCountryRegionISOCode in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressCountryRegionISOCode")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressCountryRegionISOCode
+        {
+            get
+            {
+                return this._DeliveryAddressCountryRegionISOCode;
+            }
+            set
+            {
+                this._DeliveryAddressCountryRegionISOCode = value;
+                this.OnPropertyChanged("DeliveryAddressCountryRegionISOCode");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for ProcurementClassification in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("ProcurementClassification")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string ProcurementClassification
+        {
+            get
+            {
+                return this._ProcurementClassification;
+            }
+            set
+            {
+                this._ProcurementClassification = value;
+                this.OnPropertyChanged("ProcurementClassification");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for ConfirmationCreationDateTime in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("ConfirmationCreationDateTime")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="ConfirmationCreationDateTime is required.")]
+        public virtual System.DateTimeOffset ConfirmationCreationDateTime
+        {
+            get
+            {
+                return this._ConfirmationCreationDateTime;
+            }
+            set
+            {
+                this._ConfirmationCreationDateTime = value;
+                this.OnPropertyChanged("ConfirmationCreationDateTime");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressBuildingCompliment in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressBuildingCompliment")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressBuildingCompliment
+        {
+            get
+            {
+                return this._DeliveryAddressBuildingCompliment;
+            }
+            set
+            {
+                this._DeliveryAddressBuildingCompliment = value;
+                this.OnPropertyChanged("DeliveryAddressBuildingCompliment");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DocumentTitle in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DocumentTitle")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DocumentTitle
+        {
+            get
+            {
+                return this._DocumentTitle;
+            }
+            set
+            {
+                this._DocumentTitle = value;
+                this.OnPropertyChanged("DocumentTitle");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for PurchaseAgreementClassificationName in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseAgreementClassificationName")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string PurchaseAgreementClassificationName
+        {
+            get
+            {
+                return this._PurchaseAgreementClassificationName;
+            }
+            set
+            {
+                this._PurchaseAgreementClassificationName = value;
+                this.OnPropertyChanged("PurchaseAgreementClassificationName");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for VendorBankAccountId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("VendorBankAccountId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string VendorBankAccountId
+        {
+            get
+            {
+                return this._VendorBankAccountId;
+            }
+            set
+            {
+                this._VendorBankAccountId = value;
+                this.OnPropertyChanged("VendorBankAccountId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for PurchaseAgreementConfirmationNumber in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseAgreementConfirmationNumber")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string PurchaseAgreementConfirmationNumber
+        {
+            get
+            {
+                return this._PurchaseAgreementConfirmationNumber;
+            }
+            set
+            {
+                this._PurchaseAgreementConfirmationNumber = value;
+                this.OnPropertyChanged("PurchaseAgreementConfirmationNumber");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressZipCode in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressZipCode")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressZipCode
+        {
+            get
+            {
+                return this._DeliveryAddressZipCode;
+            }
+            set
+            {
+                this._DeliveryAddressZipCode = value;
+                this.OnPropertyChanged("DeliveryAddressZipCode");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressDistrictName in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressDistrictName")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressDistrictName
+        {
+            get
+            {
+                return this._DeliveryAddressDistrictName;
+            }
+            set
+            {
+                this._DeliveryAddressDistrictName = value;
+                this.OnPropertyChanged("DeliveryAddressDistrictName");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressDunsNumber in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressDunsNumber")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressDunsNumber
+        {
+            get
+            {
+                return this._DeliveryAddressDunsNumber;
+            }
+            set
+            {
+                this._DeliveryAddressDunsNumber = value;
+                this.OnPropertyChanged("DeliveryAddressDunsNumber");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for VendorPaymentMethodName in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("VendorPaymentMethodName")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string VendorPaymentMethodName
+        {
+            get
+            {
+                return this._VendorPaymentMethodName;
+            }
+            set
+            {
+                this._VendorPaymentMethodName = value;
+                this.OnPropertyChanged("VendorPaymentMethodName");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for PaymentScheduleName in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("PaymentScheduleName")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string PaymentScheduleName
+        {
+            get
+            {
+                return this._PaymentScheduleName;
+            }
+            set
+            {
+                this._PaymentScheduleName = value;
+                this.OnPropertyChanged("PaymentScheduleName");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for PaymentTermsName in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("PaymentTermsName")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string PaymentTermsName
+        {
+            get
+            {
+                return this._PaymentTermsName;
+            }
+            set
+            {
+                this._PaymentTermsName = value;
+                this.OnPropertyChanged("PaymentTermsName");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for CashDiscountCode in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("CashDiscountCode")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string CashDiscountCode
+        {
+            get
+            {
+                return this._CashDiscountCode;
+            }
+            set
+            {
+                this._CashDiscountCode = value;
+                this.OnPropertyChanged("CashDiscountCode");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for IsAgreementRenewable in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("IsAgreementRenewable")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual System.Nullable<NoYes> IsAgreementRenewable
+        {
+            get
+            {
+                return this._IsAgreementRenewable;
+            }
+            set
+            {
+                this._IsAgreementRenewable = value;
+                this.OnPropertyChanged("IsAgreementRenewable");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for MinimumContractAmount in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("MinimumContractAmount")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="MinimumContractAmount is required.")]
+        public virtual decimal MinimumContractAmount
+        {
+            get
+            {
+                return this._MinimumContractAmount;
+            }
+            set
+            {
+                this._MinimumContractAmount = value;
+                this.OnPropertyChanged("MinimumContractAmount");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DefaultExpirationDate in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DefaultExpirationDate")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="DefaultExpirationDate is required.")]
+        public virtual System.DateTimeOffset DefaultExpirationDate
+        {
+            get
+            {
+                return this._DefaultExpirationDate;
+            }
+            set
+            {
+                this._DefaultExpirationDate = value;
+                this.OnPropertyChanged("DefaultExpirationDate");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DefaultCommitmentType in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DefaultCommitmentType")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual System.Nullable<CommitmentType> DefaultCommitmentType
+        {
+            get
+            {
+                return this._DefaultCommitmentType;
+            }
+            set
+            {
+                this._DefaultCommitmentType = value;
+                this.OnPropertyChanged("DefaultCommitmentType");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DefaultEffectiveDate in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DefaultEffectiveDate")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="DefaultEffectiveDate is required.")]
+        public virtual System.DateTimeOffset DefaultEffectiveDate
+        {
+            get
+            {
+                return this._DefaultEffectiveDate;
+            }
+            set
+            {
+                this._DefaultEffectiveDate = value;
+                this.OnPropertyChanged("DefaultEffectiveDate");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for VendorReference in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("VendorReference")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string VendorReference
+        {
+            get
+            {
+                return this._VendorReference;
+            }
+            set
+            {
+                this._VendorReference = value;
+                this.OnPropertyChanged("VendorReference");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressStreet in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressStreet")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressStreet
+        {
+            get
+            {
+                return this._DeliveryAddressStreet;
+            }
+            set
+            {
+                this._DeliveryAddressStreet = value;
+                this.OnPropertyChanged("DeliveryAddressStreet");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for IsDeliveryAddressPrivate in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("IsDeliveryAddressPrivate")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual System.Nullable<NoYes> IsDeliveryAddressPrivate
+        {
+            get
+            {
+                return this._IsDeliveryAddressPrivate;
+            }
+            set
+            {
+                this._IsDeliveryAddressPrivate = value;
+                this.OnPropertyChanged("IsDeliveryAddressPrivate");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressCity in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressCity")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressCity
+        {
+            get
+            {
+                return this._DeliveryAddressCity;
+            }
+            set
+            {
+                this._DeliveryAddressCity = value;
+                this.OnPropertyChanged("DeliveryAddressCity");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryTermsCode in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryTermsCode")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryTermsCode
+        {
+            get
+            {
+                return this._DeliveryTermsCode;
+            }
+            set
+            {
+                this._DeliveryTermsCode = value;
+                this.OnPropertyChanged("DeliveryTermsCode");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressCountryRegionId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressCountryRegionId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressCountryRegionId
+        {
+            get
+            {
+                return this._DeliveryAddressCountryRegionId;
+            }
+            set
+            {
+                this._DeliveryAddressCountryRegionId = value;
+                this.OnPropertyChanged("DeliveryAddressCountryRegionId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for IsDeliveryAddressAgreementSpecific in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("IsDeliveryAddressAgreementSpecific")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual System.Nullable<NoYes> IsDeliveryAddressAgreementSpecific
+        {
+            get
+            {
+                return this._IsDeliveryAddressAgreementSpecific;
+            }
+            set
+            {
+                this._IsDeliveryAddressAgreementSpecific = value;
+                this.OnPropertyChanged("IsDeliveryAddressAgreementSpecific");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for PurchaseOrderPoolId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseOrderPoolId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string PurchaseOrderPoolId
+        {
+            get
+            {
+                return this._PurchaseOrderPoolId;
+            }
+            set
+            {
+                this._PurchaseOrderPoolId = value;
+                this.OnPropertyChanged("PurchaseOrderPoolId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressPostBox in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressPostBox")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressPostBox
+        {
+            get
+            {
+                return this._DeliveryAddressPostBox;
+            }
+            set
+            {
+                this._DeliveryAddressPostBox = value;
+                this.OnPropertyChanged("DeliveryAddressPostBox");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressDescription in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressDescription")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressDescription
+        {
+            get
+            {
+                return this._DeliveryAddressDescription;
+            }
+            set
+            {
+                this._DeliveryAddressDescription = value;
+                this.OnPropertyChanged("DeliveryAddressDescription");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressLatitude in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressLatitude")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="DeliveryAddressLatitude is required.")]
+        public virtual decimal DeliveryAddressLatitude
+        {
+            get
+            {
+                return this._DeliveryAddressLatitude;
+            }
+            set
+            {
+                this._DeliveryAddressLatitude = value;
+                this.OnPropertyChanged("DeliveryAddressLatitude");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for ProjectId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("ProjectId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string ProjectId
+        {
+            get
+            {
+                return this._ProjectId;
+            }
+            set
+            {
+                this._ProjectId = value;
+                this.OnPropertyChanged("ProjectId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryName in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryName")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryName
+        {
+            get
+            {
+                return this._DeliveryName;
+            }
+            set
+            {
+                this._DeliveryName = value;
+                this.OnPropertyChanged("DeliveryName");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressTimeZone in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressTimeZone")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual System.Nullable<Timezone> DeliveryAddressTimeZone
+        {
+            get
+            {
+                return this._DeliveryAddressTimeZone;
+            }
+            set
+            {
+                this._DeliveryAddressTimeZone = value;
+                this.OnPropertyChanged("DeliveryAddressTimeZone");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryModeCode in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryModeCode")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryModeCode
+        {
+            get
+            {
+                return this._DeliveryModeCode;
+            }
+            set
+            {
+                this._DeliveryModeCode = value;
+                this.OnPropertyChanged("DeliveryModeCode");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for FormattedDeliveryAddress in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("FormattedDeliveryAddress")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string FormattedDeliveryAddress
+        {
+            get
+            {
+                return this._FormattedDeliveryAddress;
+            }
+            set
+            {
+                this._FormattedDeliveryAddress = value;
+                this.OnPropertyChanged("FormattedDeliveryAddress");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for PreparerPersonPartyNumber in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("PreparerPersonPartyNumber")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string PreparerPersonPartyNumber
+        {
+            get
+            {
+                return this._PreparerPersonPartyNumber;
+            }
+            set
+            {
+                this._PreparerPersonPartyNumber = value;
+                this.OnPropertyChanged("PreparerPersonPartyNumber");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for ChargeVendorGroupId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("ChargeVendorGroupId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string ChargeVendorGroupId
+        {
+            get
+            {
+                return this._ChargeVendorGroupId;
+            }
+            set
+            {
+                this._ChargeVendorGroupId = value;
+                this.OnPropertyChanged("ChargeVendorGroupId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for LanguageId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("LanguageId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string LanguageId
+        {
+            get
+            {
+                return this._LanguageId;
+            }
+            set
+            {
+                this._LanguageId = value;
+                this.OnPropertyChanged("LanguageId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressStateId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressStateId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressStateId
+        {
+            get
+            {
+                return this._DeliveryAddressStateId;
+            }
+            set
+            {
+                this._DeliveryAddressStateId = value;
+                this.OnPropertyChanged("DeliveryAddressStateId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressCityInKana in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressCityInKana")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressCityInKana
+        {
+            get
+            {
+                return this._DeliveryAddressCityInKana;
+            }
+            set
+            {
+                this._DeliveryAddressCityInKana = value;
+                this.OnPropertyChanged("DeliveryAddressCityInKana");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressStreetNumber in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressStreetNumber")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressStreetNumber
+        {
+            get
+            {
+                return this._DeliveryAddressStreetNumber;
+            }
+            set
+            {
+                this._DeliveryAddressStreetNumber = value;
+                this.OnPropertyChanged("DeliveryAddressStreetNumber");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for CurrencyCode in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("CurrencyCode")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string CurrencyCode
+        {
+            get
+            {
+                return this._CurrencyCode;
+            }
+            set
+            {
+                this._CurrencyCode = value;
+                this.OnPropertyChanged("CurrencyCode");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressStreetInKana in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressStreetInKana")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DeliveryAddressStreetInKana
+        {
+            get
+            {
+                return this._DeliveryAddressStreetInKana;
+            }
+            set
+            {
+                this._DeliveryAddressStreetInKana = value;
+                this.OnPropertyChanged("DeliveryAddressStreetInKana");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DeliveryAddressLongitude in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressLongitude")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="DeliveryAddressLongitude is required.")]
+        public virtual decimal DeliveryAddressLongitude
+        {
+            get
+            {
+                return this._DeliveryAddressLongitude;
+            }
+            set
+            {
+                this._DeliveryAddressLongitude = value;
+                this.OnPropertyChanged("DeliveryAddressLongitude");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for DefaultLedgerDimensionDisplayValue in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("DefaultLedgerDimensionDisplayValue")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string DefaultLedgerDimensionDisplayValue
+        {
+            get
+            {
+                return this._DefaultLedgerDimensionDisplayValue;
+            }
+            set
+            {
+                this._DefaultLedgerDimensionDisplayValue = value;
+                this.OnPropertyChanged("DefaultLedgerDimensionDisplayValue");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for ContactPersonId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("ContactPersonId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string ContactPersonId
+        {
+            get
+            {
+                return this._ContactPersonId;
+            }
+            set
+            {
+                this._ContactPersonId = value;
+                this.OnPropertyChanged("ContactPersonId");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for ExternalDocumentReference in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("ExternalDocumentReference")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string ExternalDocumentReference
+        {
+            get
+            {
+                return this._ExternalDocumentReference;
+            }
+            set
+            {
+                this._ExternalDocumentReference = value;
+                this.OnPropertyChanged("ExternalDocumentReference");
+            }
+        }
+
+        /// <summary>
+        /// There are no comments for BuyerGroupId in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("BuyerGroupId")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public virtual string BuyerGroupId
+        {
+            get
+            {
+                return this._BuyerGroupId;
+            }
+            set
+            {
+                this._BuyerGroupId = value;
+                this.OnPropertyChanged("BuyerGroupId");
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        protected virtual void OnPropertyChanged(string property)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(property));
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Microsoft.Dynamics.DataEntities
+{
+
+    /// <summary>
+    /// There are no comments for SalesPriceModelBasic in the schema.
+    /// </summary>
+    [Microsoft.OData.Client.OriginalNameAttribute("SalesPriceModelBasic")]
+    public enum SalesPriceModelBasic
+    {
+        
+        /// <summary>
+        /// There are no comments for PurchPrice in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchPrice")]
+        PurchPrice = 0,
+        
+        /// <summary>
+        /// There are no comments for CostPrice in the schema.
+        /// </summary>
+        [Microsoft.OData.Client.OriginalNameAttribute("CostPrice")]
+        CostPrice = 1,
+    }
+}

@@ -1,0 +1,25 @@
+namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
+{
+    /// <summary>
+    /// There are no comments for Microsoft.Dynamics.DataEntities.RetailPosBatchStatus in the schema.
+    /// </summary>
+    [global::Microsoft.OData.Client.OriginalNameAttribute("RetailPosBatchStatus")]
+    public enum RetailPosBatchStatus
+    {
+        /// <summary>
+        /// There are no comments for Open in the schema.
+        /// </summary>
+        [global::Microsoft.OData.Client.OriginalNameAttribute("Open")]
+        Open = 1,
+        /// <summary>
+        /// There are no comments for Closed in the schema.
+        /// </summary>
+        [global::Microsoft.OData.Client.OriginalNameAttribute("Closed")]
+        Closed = 2,
+        /// <summary>
+        /// There are no comments for None in the schema.
+        /// </summary>
+        [global::Microsoft.OData.Client.OriginalNameAttribute("None")]
+        None = 0,
+    }
+}

@@ -1,0 +1,16 @@
+namespace D365Library.Models
+{
+    /// <summary>
+    /// Plain record with every field a string, so any may be null.
+    /// </summary>
+    public class CustomerCompanyResponse
+    {
+        public string Responsibility { get; set; }
+        public string CompanyResponse { get; set; }
+        public string SalesResponse { get; set; }
+
+        public string CustomerCode { get; set; }
+        public string DataAreaId { get; set; }
+        public string AccountRelation { get; set; }
+    }
+}
