@@ -1574,8 +1574,8 @@ namespace VALRILIA.Soap.PRINOVIO2D365ServiceGroup {
             return base.Channel.CreateSalesLine_Vallemex(request);
         }
         
-        public System.Threading.Tasks.Task<CreateSalesLine_Go5Response> CreateSalesLine_Go5Async(CreateSalesLine_Vallemex request) {
-            return base.Channel.CreateSalesLine_Go5Async(request);
+        public System.Threading.Tasks.Task<CreateSalesLine_Go5Response> CreateSalesLine_VallemexAsync(CreateSalesLine_Vallemex request) {
+            return base.Channel.CreateSalesLine_VallemexAsync(request);
         }
         
         public CreatePurchOrderbySalesOrderResponse CreatePurchOrderbySalesOrder(CreatePurchOrderbySalesOrder request) {

@@ -560,7 +560,7 @@ namespace VALRILIA.Soap.PRINOVIO2D365ServiceGroup {
         
         private string ProdIdField;
         
-        private utcdatetime TranDateField;
+        private System.DateTime TranDateField;
         
         private string UnitIdField;
         
@@ -593,7 +593,7 @@ namespace VALRILIA.Soap.PRINOVIO2D365ServiceGroup {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public utcdatetime TranDate {
+        public System.DateTime TranDate {
             get {
                 return this.TranDateField;
             }

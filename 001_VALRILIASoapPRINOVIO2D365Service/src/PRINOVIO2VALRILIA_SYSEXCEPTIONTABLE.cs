@@ -10,7 +10,7 @@ namespace VALRILIA.Soap.PRINOVIO2D365ServiceGroup
 
         private string CREATEDBYField;
 
-        private Date CREATEDDATETIMEField;
+        private System.DateTime CREATEDDATETIMEField;
 
         private int DEL_CREATEDTIMEField;
 
@@ -39,7 +39,7 @@ namespace VALRILIA.Soap.PRINOVIO2D365ServiceGroup
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Date CREATEDDATETIME {
+        public System.DateTime CREATEDDATETIME {
             get {
                 return this.CREATEDDATETIMEField;
             }

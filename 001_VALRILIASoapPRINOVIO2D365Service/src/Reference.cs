@@ -1,3 +1,4 @@
+using EcoResProductType = Microsoft.Dynamics.DataEntities.EcoResProductType;
 namespace VALRILIA.Soap.PRINOVIO2D365ServiceGroup {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,3 +1,4 @@
+using BOMRoundUp = Microsoft.Dynamics.DataEntities.BOMRoundUp;
 namespace VALRILIA.Soap.PRINOVIO2D365ServiceGroup
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,7 +1,7 @@
 namespace VALRILIA.Soap.Vallemex_EmpeoServiceGroup {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
-    public class Vallemex_clsEmpeoServiceClient : System.ServiceModel.ClientBase<VALRILIA.Soap.Vallemex_EmpeoServiceGroup.Vallemex_clsEmpeoService>, VALRILIA.Soap.Vallemex_EmpeoServiceGroup.Vallemex_clsEmpeoService {
+    public partial class Vallemex_clsEmpeoServiceClient : System.ServiceModel.ClientBase<VALRILIA.Soap.Vallemex_EmpeoServiceGroup.Vallemex_clsEmpeoService>, VALRILIA.Soap.Vallemex_EmpeoServiceGroup.Vallemex_clsEmpeoService {
         
         public Vallemex_clsEmpeoServiceClient() : 
                 base(Vallemex_clsEmpeoServiceClient.GetDefaultBinding(), Vallemex_clsEmpeoServiceClient.GetDefaultEndpointAddress()) {

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using VALRILIA.Soap.PRINOVIO2D365ServiceGroup;
 
 namespace VALRILIA.Soap.Vallemex_VenioServiceGroup {
     
@@ -49,6 +50,7 @@ namespace VALRILIA.Soap.Vallemex_VenioServiceGroup {
         public Vallemex_TrvExpenseServiceClient() {
         }
         
+#if false // config-file constructors: System.ServiceModel 10.x has no configuration files
         public Vallemex_TrvExpenseServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -60,6 +62,7 @@ namespace VALRILIA.Soap.Vallemex_VenioServiceGroup {
         public Vallemex_TrvExpenseServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public Vallemex_TrvExpenseServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -157,7 +157,7 @@ namespace Microsoft.Dynamics.DataEntities
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 		[Microsoft.OData.Client.OriginalNameAttribute("CostBehavior")]
-		public virtual Microsoft.Dynamics.DataEntities.CAMCostBehaviorClassificationType? CostBehavior
+		public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CAMCostBehaviorClassificationType? CostBehavior
 		{
 			get
 			{
@@ -170,7 +170,7 @@ namespace Microsoft.Dynamics.DataEntities
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-		private Microsoft.Dynamics.DataEntities.CAMCostBehaviorClassificationType? _CostBehavior;
+		private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CAMCostBehaviorClassificationType? _CostBehavior;
 
 		/// <summary>
 		/// There are no comments for CostObjectDimensionHierarchyLevel2 in the schema.

@@ -29,7 +29,7 @@ namespace Microsoft.Dynamics.DataEntities{
     /// <Navigation Property: AssetMaintenanceJobType -> Microsoft.Dynamics.DataEntities.AssetMaintenanceJobType>
     /// <Navigation Property: AssetMaintenanceRequest -> Microsoft.Dynamics.DataEntities.AssetMaintenanceRequest>
     [Microsoft.OData.Client.OriginalNameAttribute("AssetMaintenanceAssetCalendar")]
-    [Microsoft.OData.Client.KeyAttribute(((System.String[])(new System.String[] {
+    [Microsoft.OData.Client.KeyAttribute(new System.String[] {
             "dataAreaId",
             "InternalId",
             "ExpectedStartOriginal",
@@ -45,7 +45,7 @@ namespace Microsoft.Dynamics.DataEntities{
             "MaintenancePlanLineNumber",
             "RequestId",
             "MaintenanceAssetRoundLineNumber",
-            "RoundId"})))]
+            "RoundId"})]
     [Microsoft.OData.Client.EntitySetAttribute("AssetMaintenanceAssetCalendars")]
     public class AssetMaintenanceAssetCalendar : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged {
         /// <summary>

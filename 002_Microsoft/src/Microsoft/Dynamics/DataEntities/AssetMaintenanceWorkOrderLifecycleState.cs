@@ -33,7 +33,7 @@ namespace Microsoft.Dynamics.DataEntities
         private System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _MaintenancePlanCounterReset;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.ProjStatus> _ProjectStatus;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjStatus> _ProjectStatus;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _CopyForecastItem;
@@ -256,7 +256,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ProjectStatus")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.ProjStatus> ProjectStatus
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjStatus> ProjectStatus
         {
             get
             {

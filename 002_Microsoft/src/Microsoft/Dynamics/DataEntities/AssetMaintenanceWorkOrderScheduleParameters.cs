@@ -6,7 +6,7 @@ namespace Microsoft.Dynamics.DataEntities
     using Microsoft.OData.Client;
     
     
-    [Key("dataAreaId")]
+    [Microsoft.OData.Client.Key("dataAreaId")]
     [EntitySet("AssetMaintenanceWorkOrderScheduleParameters")]
     [OriginalName("AssetMaintenanceWorkOrderScheduleParameters")]
     public class AssetMaintenanceWorkOrderScheduleParameters : BaseEntityType, INotifyPropertyChanged

@@ -1133,7 +1133,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property AssemblingReservationType in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.AssetAssemblingReservation? _AssemblingReservationType;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetAssemblingReservation? _AssemblingReservationType;
         /// <summary>
         /// There are no comments for Property AllowTheDepreciationMethodToBeManuallyChanged in the schema.
         /// </summary>
@@ -1308,7 +1308,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property DepreciationCatchUpInterval in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.AssetDepreciationCatchUpInterval_JP? _DepreciationCatchUpInterval;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDepreciationCatchUpInterval_JP? _DepreciationCatchUpInterval;
         /// <summary>
         /// There are no comments for Property DefaultValueModelId in the schema.
         /// </summary>
@@ -1353,7 +1353,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property AcceleratedDepreciationCalculationMethod in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.AssetAcceleratedDepCalcMethod_JP? _AcceleratedDepreciationCalculationMethod;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetAcceleratedDepCalcMethod_JP? _AcceleratedDepreciationCalculationMethod;
         /// <summary>
         /// There are no comments for Property UseSpecialDepreciationBalance in the schema.
         /// </summary>
@@ -1373,7 +1373,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property AccountingStandard in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.AssetAccountingStandard_JP? _AccountingStandard;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetAccountingStandard_JP? _AccountingStandard;
         /// <summary>
         /// There are no comments for Property MaxBooksInSumDepreciationProposalJournal in the schema.
         /// </summary>

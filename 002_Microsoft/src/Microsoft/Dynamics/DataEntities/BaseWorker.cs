@@ -229,7 +229,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// There are no comments for Person in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.Person _Person;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Person _Person;
         
         /// <summary>
         /// There are no comments for EthnicOrigin in the schema.
@@ -252,7 +252,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// <param name="birthDate">Initial value of BirthDate.</param>
         /// <param name="person">Initial value of Person.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public static Microsoft.Dynamics.DataEntities.BaseWorker CreateBaseWorker(string personnelNumber, System.DateTimeOffset deceasedDate, System.DateTimeOffset disabledVerificationDate, System.DateTimeOffset birthDate, Microsoft.Dynamics.DataEntities.Person person) {
+        public static Microsoft.Dynamics.DataEntities.BaseWorker CreateBaseWorker(string personnelNumber, System.DateTimeOffset deceasedDate, System.DateTimeOffset disabledVerificationDate, System.DateTimeOffset birthDate, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Person person) {
             Microsoft.Dynamics.DataEntities.BaseWorker baseWorker = new Microsoft.Dynamics.DataEntities.BaseWorker();
             baseWorker.PersonnelNumber = personnelNumber;
             baseWorker.DeceasedDate = deceasedDate;
@@ -778,7 +778,7 @@ namespace Microsoft.Dynamics.DataEntities {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Person")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="Person is required.")]
-        public virtual Microsoft.Dynamics.DataEntities.Person Person {
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Person Person {
             get {
                 return this._Person;
             }

@@ -297,13 +297,13 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property EstimateType in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Nullable<Microsoft.Dynamics.DataEntities.BudgetPlanEstimateType> _EstimateType;
+        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanEstimateType> _EstimateType;
         
         /// <summary>
         /// There are no comments for EstimateType in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("EstimateType")]
-        public virtual Nullable<Microsoft.Dynamics.DataEntities.BudgetPlanEstimateType> EstimateType
+        public virtual Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanEstimateType> EstimateType
         {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
@@ -651,13 +651,13 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property DocumentStatus in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Nullable<Microsoft.Dynamics.DataEntities.BudgetPlanStatus> _DocumentStatus;
+        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanStatus> _DocumentStatus;
         
         /// <summary>
         /// There are no comments for DocumentStatus in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("DocumentStatus")]
-        public virtual Nullable<Microsoft.Dynamics.DataEntities.BudgetPlanStatus> DocumentStatus
+        public virtual Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanStatus> DocumentStatus
         {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
@@ -895,13 +895,13 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property WorkflowStatus in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Nullable<Microsoft.Dynamics.DataEntities.BudgetPlanWorkflowStatus> _WorkflowStatus;
+        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanWorkflowStatus> _WorkflowStatus;
         
         /// <summary>
         /// There are no comments for WorkflowStatus in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("WorkflowStatus")]
-        public virtual Nullable<Microsoft.Dynamics.DataEntities.BudgetPlanWorkflowStatus> WorkflowStatus
+        public virtual Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanWorkflowStatus> WorkflowStatus
         {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]

@@ -88,7 +88,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ColumnPeriodLength")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.BudgetPlanColumnPeriodLength> ColumnPeriodLength
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanColumnPeriodLength> ColumnPeriodLength
         {
             get
             {

@@ -82,7 +82,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", @"#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Status")]
-        public virtual global::System.Nullable<Microsoft.Dynamics.DataEntities.BusinessProcessCalendarDayStatus> Status
+        public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BusinessProcessCalendarDayStatus> Status
         {
             get
             {
@@ -97,14 +97,14 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", @"#VersionNumber#")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.BusinessProcessCalendarDayStatus> _Status;
+        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BusinessProcessCalendarDayStatus> _Status;
 
         /// <summary>
         /// There are no comments for DayOfWeek in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", @"#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DayOfWeek")]
-        public virtual global::System.Nullable<Microsoft.Dynamics.DataEntities.WeekDays> DayOfWeek
+        public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WeekDays> DayOfWeek
         {
             get
             {
@@ -119,7 +119,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", @"#VersionNumber#")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.WeekDays> _DayOfWeek;
+        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WeekDays> _DayOfWeek;
 
         /// <summary>
         /// There are no comments for CalendarHeader in the schema.

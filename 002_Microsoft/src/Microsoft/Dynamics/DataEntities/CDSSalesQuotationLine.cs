@@ -1084,7 +1084,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SalesQuotationPromisingMethod")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> SalesQuotationPromisingMethod
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> SalesQuotationPromisingMethod
         {
             get
             {
@@ -1097,7 +1097,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _SalesQuotationPromisingMethod;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _SalesQuotationPromisingMethod;
         /// <summary>
         /// There are no comments for DeliveryAddressStreetNumber in the schema.
         /// </summary>

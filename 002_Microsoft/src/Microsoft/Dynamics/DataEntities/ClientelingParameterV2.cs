@@ -13,7 +13,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// dataAreaId
     /// Key
     /// </KeyProperties>
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "dataAreaId",
             "Key"})]
     [OriginalNameAttribute("ClientelingParameterV2")]

@@ -9,7 +9,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <summary>
     /// There are no comments for DataEntities.CreditCardTransaction in the schema.
     /// </summary>
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "dataAreaId",
             "CCTransUniqueID"})]
     [EntitySetAttribute("CreditCardTransactions")]

@@ -8,7 +8,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// never look up a rebate by RebateId alone.
     /// </summary>
     [Key(keyNames:new[]{"dataAreaId","RebateId"})]
-    [EntitySet(name:"CustomerRebates")]
+    [EntitySet(entitySet:"CustomerRebates")]
     [OriginalName(originalName:"CustomerRebate")]
     public class CustomerRebate : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
 {

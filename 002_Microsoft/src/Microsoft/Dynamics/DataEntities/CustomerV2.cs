@@ -693,7 +693,7 @@ public class CustomerV2 : Microsoft.OData.Client.BaseEntityType, System.Componen
 	private int _OrganizationNumberOfEmployees;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-	private Microsoft.Dynamics.DataEntities.CompanyType_MX? _CompanyType;
+	private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompanyType_MX? _CompanyType;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 	private string _CustomerGroupId;
@@ -4035,7 +4035,7 @@ public class CustomerV2 : Microsoft.OData.Client.BaseEntityType, System.Componen
 	}
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 	[Microsoft.OData.Client.OriginalNameAttribute("CompanyType")]
-	public virtual Microsoft.Dynamics.DataEntities.CompanyType_MX? CompanyType
+	public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompanyType_MX? CompanyType
 	{
 		get
 		{

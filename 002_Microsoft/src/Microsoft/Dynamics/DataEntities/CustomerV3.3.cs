@@ -9,11 +9,13 @@ namespace Microsoft.Dynamics.DataEntities
     /// dataAreaId
     /// CustomerAccount
     /// </KeyProperties>
+#if false
     [Microsoft.OData.Client.KeyAttribute(new string[] {
             "dataAreaId",
             "CustomerAccount"})]
     [Microsoft.OData.Client.EntitySetAttribute("CustomersV3")]
     [Microsoft.OData.Client.OriginalNameAttribute("CustomerV3")]
+#endif
     public partial class CustomerV3 : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged
     {
         #region Properties

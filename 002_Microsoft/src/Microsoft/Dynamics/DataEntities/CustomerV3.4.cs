@@ -683,7 +683,7 @@ namespace Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CompanyType")]
-        public virtual Microsoft.Dynamics.DataEntities.CompanyType_MX? CompanyType
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompanyType_MX? CompanyType
         {
             get
             {

@@ -24,7 +24,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("NatureOfAssessee");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.NatureOfAssessee_IN> _NatureOfAssessee;
+        // private Nullable<Microsoft.Dynamics.DataEntities.NatureOfAssessee_IN> _NatureOfAssessee;
         partial void OnNatureOfAssesseeChanging(Nullable<Microsoft.Dynamics.DataEntities.NatureOfAssessee_IN> value);
         partial void OnNatureOfAssesseeChanged();
 
@@ -44,7 +44,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("WriteoffReason");
             }
         }
-        private string _WriteoffReason;
+        // private string _WriteoffReason;
         partial void OnWriteoffReasonChanging(string value);
         partial void OnWriteoffReasonChanged();
 
@@ -64,7 +64,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("PersonMiddleName");
             }
         }
-        private string _PersonMiddleName;
+        // private string _PersonMiddleName;
         partial void OnPersonMiddleNameChanging(string value);
         partial void OnPersonMiddleNameChanged();
 
@@ -84,7 +84,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("InvoiceAddressLocationId");
             }
         }
-        private string _InvoiceAddressLocationId;
+        // private string _InvoiceAddressLocationId;
         partial void OnInvoiceAddressLocationIdChanging(string value);
         partial void OnInvoiceAddressLocationIdChanged();
 
@@ -104,7 +104,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("PersonPhoneticLastName");
             }
         }
-        private string _PersonPhoneticLastName;
+        // private string _PersonPhoneticLastName;
         partial void OnPersonPhoneticLastNameChanging(string value);
         partial void OnPersonPhoneticLastNameChanged();
 
@@ -124,7 +124,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("LanguageId");
             }
         }
-        private string _LanguageId;
+        // private string _LanguageId;
         partial void OnLanguageIdChanging(string value);
         partial void OnLanguageIdChanged();
 
@@ -144,7 +144,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("AddressStreet");
             }
         }
-        private string _AddressStreet;
+        // private string _AddressStreet;
         partial void OnAddressStreetChanging(string value);
         partial void OnAddressStreetChanged();
 
@@ -164,7 +164,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("IsPurchRequestUsed");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsPurchRequestUsed;
+        // private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsPurchRequestUsed;
         partial void OnIsPurchRequestUsedChanging(Nullable<Microsoft.Dynamics.DataEntities.NoYes> value);
         partial void OnIsPurchRequestUsedChanged();
 
@@ -184,7 +184,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("IsPublicSector_IT");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsPublicSector_IT;
+        // private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsPublicSector_IT;
         partial void OnIsPublicSector_ITChanging(Nullable<Microsoft.Dynamics.DataEntities.NoYes> value);
         partial void OnIsPublicSector_ITChanged();
 
@@ -204,7 +204,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManEligibleCreditLimitCurrency");
             }
         }
-        private string _JalmelorManEligibleCreditLimitCurrency;
+        // private string _JalmelorManEligibleCreditLimitCurrency;
         partial void OnJalmelorManEligibleCreditLimitCurrencyChanging(string value);
         partial void OnJalmelorManEligibleCreditLimitCurrencyChanged();
 
@@ -225,7 +225,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManCustCreditMaxAlt");
             }
         }
-        private decimal _JalmelorManCustCreditMaxAlt;
+        // private decimal _JalmelorManCustCreditMaxAlt;
         partial void OnJalmelorManCustCreditMaxAltChanging(decimal value);
         partial void OnJalmelorManCustCreditMaxAltChanged();
 
@@ -245,7 +245,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManStatusReasonId");
             }
         }
-        private string _JalmelorManStatusReasonId;
+        // private string _JalmelorManStatusReasonId;
         partial void OnJalmelorManStatusReasonIdChanging(string value);
         partial void OnJalmelorManStatusReasonIdChanged();
 
@@ -266,7 +266,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManEligibleCreditMax");
             }
         }
-        private decimal _JalmelorManEligibleCreditMax;
+        // private decimal _JalmelorManEligibleCreditMax;
         partial void OnJalmelorManEligibleCreditMaxChanging(decimal value);
         partial void OnJalmelorManEligibleCreditMaxChanged();
 
@@ -286,7 +286,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManCustUnlimitedCredit");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _JalmelorManCustUnlimitedCredit;
+        // private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _JalmelorManCustUnlimitedCredit;
         partial void OnJalmelorManCustUnlimitedCreditChanging(Nullable<Microsoft.Dynamics.DataEntities.NoYes> value);
         partial void OnJalmelorManCustUnlimitedCreditChanged();
 
@@ -307,7 +307,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManEligibleCreditLimitDate");
             }
         }
-        private System.DateTimeOffset _JalmelorManEligibleCreditLimitDate;
+        // private System.DateTimeOffset _JalmelorManEligibleCreditLimitDate;
         partial void OnJalmelorManEligibleCreditLimitDateChanging(System.DateTimeOffset value);
         partial void OnJalmelorManEligibleCreditLimitDateChanged();
 
@@ -327,7 +327,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManWithAgency");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _JalmelorManWithAgency;
+        // private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _JalmelorManWithAgency;
         partial void OnJalmelorManWithAgencyChanging(Nullable<Microsoft.Dynamics.DataEntities.NoYes> value);
         partial void OnJalmelorManWithAgencyChanged();
 
@@ -348,7 +348,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManCreditLimitDate");
             }
         }
-        private System.DateTimeOffset _JalmelorManCreditLimitDate;
+        // private System.DateTimeOffset _JalmelorManCreditLimitDate;
         partial void OnJalmelorManCreditLimitDateChanging(System.DateTimeOffset value);
         partial void OnJalmelorManCreditLimitDateChanged();
 
@@ -369,7 +369,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManNextSchedReviewDate");
             }
         }
-        private System.DateTimeOffset _JalmelorManNextSchedReviewDate;
+        // private System.DateTimeOffset _JalmelorManNextSchedReviewDate;
         partial void OnJalmelorManNextSchedReviewDateChanging(System.DateTimeOffset value);
         partial void OnJalmelorManNextSchedReviewDateChanged();
 
@@ -390,7 +390,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManLastReviewDate");
             }
         }
-        private System.DateTimeOffset _JalmelorManLastReviewDate;
+        // private System.DateTimeOffset _JalmelorManLastReviewDate;
         partial void OnJalmelorManLastReviewDateChanging(System.DateTimeOffset value);
         partial void OnJalmelorManLastReviewDateChanged();
 
@@ -411,7 +411,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManCustomerSince");
             }
         }
-        private System.DateTimeOffset _JalmelorManCustomerSince;
+        // private System.DateTimeOffset _JalmelorManCustomerSince;
         partial void OnJalmelorManCustomerSinceChanging(System.DateTimeOffset value);
         partial void OnJalmelorManCustomerSinceChanged();
 
@@ -431,7 +431,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManTitleHeld");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _JalmelorManTitleHeld;
+        // private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _JalmelorManTitleHeld;
         partial void OnJalmelorManTitleHeldChanging(Nullable<Microsoft.Dynamics.DataEntities.NoYes> value);
         partial void OnJalmelorManTitleHeldChanged();
 
@@ -451,7 +451,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManExclude");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _JalmelorManExclude;
+        // private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _JalmelorManExclude;
         partial void OnJalmelorManExcludeChanging(Nullable<Microsoft.Dynamics.DataEntities.NoYes> value);
         partial void OnJalmelorManExcludeChanged();
 
@@ -472,7 +472,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManBusinessStarted");
             }
         }
-        private System.DateTimeOffset _JalmelorManBusinessStarted;
+        // private System.DateTimeOffset _JalmelorManBusinessStarted;
         partial void OnJalmelorManBusinessStartedChanging(System.DateTimeOffset value);
         partial void OnJalmelorManBusinessStartedChanged();
 
@@ -492,7 +492,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManNotes");
             }
         }
-        private string _JalmelorManNotes;
+        // private string _JalmelorManNotes;
         partial void OnJalmelorManNotesChanging(string value);
         partial void OnJalmelorManNotesChanged();
 
@@ -512,7 +512,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManCollectionGroupId");
             }
         }
-        private string _JalmelorManCollectionGroupId;
+        // private string _JalmelorManCollectionGroupId;
         partial void OnJalmelorManCollectionGroupIdChanging(string value);
         partial void OnJalmelorManCollectionGroupIdChanged();
 
@@ -532,7 +532,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManGroupId");
             }
         }
-        private string _JalmelorManGroupId;
+        // private string _JalmelorManGroupId;
         partial void OnJalmelorManGroupIdChanging(string value);
         partial void OnJalmelorManGroupIdChanged();
 
@@ -552,7 +552,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManAccountStatusId");
             }
         }
-        private string _JalmelorManAccountStatusId;
+        // private string _JalmelorManAccountStatusId;
         partial void OnJalmelorManAccountStatusIdChanging(string value);
         partial void OnJalmelorManAccountStatusIdChanged();
 
@@ -573,7 +573,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("JalmelorManCreditLimitExpiryDate");
             }
         }
-        private System.DateTimeOffset _JalmelorManCreditLimitExpiryDate;
+        // private System.DateTimeOffset _JalmelorManCreditLimitExpiryDate;
         partial void OnJalmelorManCreditLimitExpiryDateChanging(System.DateTimeOffset value);
         partial void OnJalmelorManCreditLimitExpiryDateChanged();
 
@@ -593,7 +593,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BELRELIO_LineBilling");
             }
         }
-        private string _BELRELIO_LineBilling;
+        // private string _BELRELIO_LineBilling;
         partial void OnBELRELIO_LineBillingChanging(string value);
         partial void OnBELRELIO_LineBillingChanged();
 
@@ -613,7 +613,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BELRELIO_Tax_VATid");
             }
         }
-        private string _BELRELIO_Tax_VATid;
+        // private string _BELRELIO_Tax_VATid;
         partial void OnBELRELIO_Tax_VATidChanging(string value);
         partial void OnBELRELIO_Tax_VATidChanged();
 
@@ -633,7 +633,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("Building_RU");
             }
         }
-        private string _Building_RU;
+        // private string _Building_RU;
         partial void OnBuilding_RUChanging(string value);
         partial void OnBuilding_RUChanged();
 
@@ -653,7 +653,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BELRELIO_CycleBilling");
             }
         }
-        private string _BELRELIO_CycleBilling;
+        // private string _BELRELIO_CycleBilling;
         partial void OnBELRELIO_CycleBillingChanging(string value);
         partial void OnBELRELIO_CycleBillingChanged();
 
@@ -673,7 +673,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BELRELIO_LineBillingId");
             }
         }
-        private string _BELRELIO_LineBillingId;
+        // private string _BELRELIO_LineBillingId;
         partial void OnBELRELIO_LineBillingIdChanging(string value);
         partial void OnBELRELIO_LineBillingIdChanged();
 
@@ -693,7 +693,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("PostBox");
             }
         }
-        private string _PostBox;
+        // private string _PostBox;
         partial void OnPostBoxChanging(string value);
         partial void OnPostBoxChanged();
 
@@ -713,7 +713,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BELRELIO_BankBranchNo");
             }
         }
-        private string _BELRELIO_BankBranchNo;
+        // private string _BELRELIO_BankBranchNo;
         partial void OnBELRELIO_BankBranchNoChanging(string value);
         partial void OnBELRELIO_BankBranchNoChanged();
 
@@ -733,7 +733,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BELRELIO_BranchNo");
             }
         }
-        private string _BELRELIO_BranchNo;
+        // private string _BELRELIO_BranchNo;
         partial void OnBELRELIO_BranchNoChanging(string value);
         partial void OnBELRELIO_BranchNoChanged();
 
@@ -753,7 +753,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BuildingCompliment");
             }
         }
-        private string _BuildingCompliment;
+        // private string _BuildingCompliment;
         partial void OnBuildingComplimentChanging(string value);
         partial void OnBuildingComplimentChanged();
 
@@ -773,7 +773,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BELRELIO_HeadOffice");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _BELRELIO_HeadOffice;
+        // private Nullable<Microsoft.Dynamics.DataEntities.NoYes> _BELRELIO_HeadOffice;
         partial void OnBELRELIO_HeadOfficeChanging(Nullable<Microsoft.Dynamics.DataEntities.NoYes> value);
         partial void OnBELRELIO_HeadOfficeChanged();
 
@@ -793,7 +793,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BELRELIO_Tax_WHTid");
             }
         }
-        private string _BELRELIO_Tax_WHTid;
+        // private string _BELRELIO_Tax_WHTid;
         partial void OnBELRELIO_Tax_WHTidChanging(string value);
         partial void OnBELRELIO_Tax_WHTidChanged();
 
@@ -813,7 +813,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("StreetNumber");
             }
         }
-        private string _StreetNumber;
+        // private string _StreetNumber;
         partial void OnStreetNumberChanging(string value);
         partial void OnStreetNumberChanged();
 
@@ -833,7 +833,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("BELRELIO_DeliveryReason");
             }
         }
-        private string _BELRELIO_DeliveryReason;
+        // private string _BELRELIO_DeliveryReason;
         partial void OnBELRELIO_DeliveryReasonChanging(string value);
         partial void OnBELRELIO_DeliveryReasonChanged();
         #endregion
@@ -853,7 +853,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("TransportationAppointments");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.TransportationAppointment> _TransportationAppointments;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.TransportationAppointment> _TransportationAppointments;
         partial void OnTransportationAppointmentsChanged();
 
         /// <summary>
@@ -871,7 +871,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("OpenSalesMultiLineDiscountJournalLine");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.OpenSalesMultiLineDiscountJournalLine> _OpenSalesMultiLineDiscountJournalLine;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.OpenSalesMultiLineDiscountJournalLine> _OpenSalesMultiLineDiscountJournalLine;
         partial void OnOpenSalesMultiLineDiscountJournalLineChanged();
 
         /// <summary>
@@ -889,7 +889,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("OpenSalesPriceJournalLine");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.OpenSalesPriceJournalLine> _OpenSalesPriceJournalLine;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.OpenSalesPriceJournalLine> _OpenSalesPriceJournalLine;
         partial void OnOpenSalesPriceJournalLineChanged();
 
         /// <summary>
@@ -907,7 +907,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("CustomerProductDescriptions");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.CustomerProductDescription> _CustomerProductDescriptions;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.CustomerProductDescription> _CustomerProductDescriptions;
         partial void OnCustomerProductDescriptionsChanged();
 
         /// <summary>
@@ -925,7 +925,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("OpenSalesTotalDiscountJournalLine");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.OpenSalesTotalDiscountJournalLine> _OpenSalesTotalDiscountJournalLine;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.OpenSalesTotalDiscountJournalLine> _OpenSalesTotalDiscountJournalLine;
         partial void OnOpenSalesTotalDiscountJournalLineChanged();
 
         /// <summary>
@@ -943,7 +943,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("OnlineChannelV2");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.OnlineChannelV2> _OnlineChannelV2;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.OnlineChannelV2> _OnlineChannelV2;
         partial void OnOnlineChannelV2Changed();
 
         /// <summary>
@@ -961,7 +961,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("SalesAgreementConfirmationHeaders");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.SalesAgreementConfirmation> _SalesAgreementConfirmationHeaders;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.SalesAgreementConfirmation> _SalesAgreementConfirmationHeaders;
         partial void OnSalesAgreementConfirmationHeadersChanged();
 
         /// <summary>
@@ -979,7 +979,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("AssetBookV2CustomerAsset");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.FixedAssetBookV2> _AssetBookV2CustomerAsset;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.FixedAssetBookV2> _AssetBookV2CustomerAsset;
         partial void OnAssetBookV2CustomerAssetChanged();
 
         /// <summary>
@@ -997,7 +997,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("FreightBillDetails");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.FreightBillDetail> _FreightBillDetails;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.FreightBillDetail> _FreightBillDetails;
         partial void OnFreightBillDetailsChanged();
 
         /// <summary>
@@ -1015,7 +1015,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("RebateAndDeductionsAgreementHeaders");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.RebateAndDeductionAgreementHeader> _RebateAndDeductionsAgreementHeaders;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.RebateAndDeductionAgreementHeader> _RebateAndDeductionsAgreementHeaders;
         partial void OnRebateAndDeductionsAgreementHeadersChanged();
 
         /// <summary>
@@ -1033,7 +1033,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("Warehouses");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.Warehouse> _Warehouses;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.Warehouse> _Warehouses;
         partial void OnWarehousesChanged();
 
         /// <summary>
@@ -1051,7 +1051,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("QualityOrderHeaders");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.QualityOrderHeader> _QualityOrderHeaders;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.QualityOrderHeader> _QualityOrderHeaders;
         partial void OnQualityOrderHeadersChanged();
 
         /// <summary>
@@ -1069,7 +1069,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("SalesAgreementHeaders");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.SalesAgreement> _SalesAgreementHeaders;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.SalesAgreement> _SalesAgreementHeaders;
         partial void OnSalesAgreementHeadersChanged();
 
         /// <summary>
@@ -1087,7 +1087,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("FreeTextInvoiceHeaderInvoiceAccount");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.FreeTextInvoiceHeader> _FreeTextInvoiceHeaderInvoiceAccount;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.FreeTextInvoiceHeader> _FreeTextInvoiceHeaderInvoiceAccount;
         partial void OnFreeTextInvoiceHeaderInvoiceAccountChanged();
 
         /// <summary>
@@ -1105,7 +1105,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("FreeTextInvoiceHeaderCustAccount");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.FreeTextInvoiceHeader> _FreeTextInvoiceHeaderCustAccount;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.FreeTextInvoiceHeader> _FreeTextInvoiceHeaderCustAccount;
         partial void OnFreeTextInvoiceHeaderCustAccountChanged();
 
         /// <summary>
@@ -1123,7 +1123,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("CustomerAttachmentsV2Entity");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.CustomerAttachmentV2> _CustomerAttachmentsV2Entity;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.CustomerAttachmentV2> _CustomerAttachmentsV2Entity;
         partial void OnCustomerAttachmentsV2EntityChanged();
 
         /// <summary>
@@ -1141,7 +1141,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("TradeAllowanceAgreementMerchandisingEventLumpSums");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventLumpSum> _TradeAllowanceAgreementMerchandisingEventLumpSums;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventLumpSum> _TradeAllowanceAgreementMerchandisingEventLumpSums;
         partial void OnTradeAllowanceAgreementMerchandisingEventLumpSumsChanged();
 
         /// <summary>
@@ -1159,7 +1159,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("OpenSalesLineDiscountJournalLine");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.OpenSalesLineDiscountJournalLine> _OpenSalesLineDiscountJournalLine;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.OpenSalesLineDiscountJournalLine> _OpenSalesLineDiscountJournalLine;
         partial void OnOpenSalesLineDiscountJournalLineChanged();
 
         /// <summary>
@@ -1177,7 +1177,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("AssetMaintenanceWorkOrderParentProjectsV2");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderParentProjectV2> _AssetMaintenanceWorkOrderParentProjectsV2;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderParentProjectV2> _AssetMaintenanceWorkOrderParentProjectsV2;
         partial void OnAssetMaintenanceWorkOrderParentProjectsV2Changed();
 
         /// <summary>
@@ -1195,7 +1195,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("CustomerAttachmentsEntity");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.CustomerAttachment> _CustomerAttachmentsEntity;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.CustomerAttachment> _CustomerAttachmentsEntity;
         partial void OnCustomerAttachmentsEntityChanged();
 
         /// <summary>
@@ -1213,7 +1213,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("RetailCallCenter");
             }
         }
-        private DataServiceCollection<Microsoft.Dynamics.DataEntities.RetailCallCenter> _RetailCallCenter;
+        // private DataServiceCollection<Microsoft.Dynamics.DataEntities.RetailCallCenter> _RetailCallCenter;
         partial void OnRetailCallCenterChanged();
         #endregion
     }

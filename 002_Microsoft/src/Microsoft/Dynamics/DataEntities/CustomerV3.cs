@@ -1,9 +1,11 @@
 namespace Microsoft.Dynamics.DataEntities {
+#if false
     [Microsoft.OData.Client.KeyAttribute(new string[] {
         "dataAreaId",
         "CustomerAccount"})]
     [Microsoft.OData.Client.EntitySetAttribute("CustomersV3")]
     [Microsoft.OData.Client.OriginalNameAttribute("CustomerV3")]
+#endif
     public partial class CustomerV3 : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged {
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]

@@ -535,7 +535,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("WorkStatus")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.WHSWorkStatus> WorkStatus
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSWorkStatus> WorkStatus
         {
             get
             {
@@ -547,7 +547,7 @@ namespace Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("WorkStatus");
             }
         }
-        private System.Nullable<Microsoft.Dynamics.DataEntities.WHSWorkStatus> _WorkStatus;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSWorkStatus> _WorkStatus;
         #endregion
         #region Navigation Properties
         

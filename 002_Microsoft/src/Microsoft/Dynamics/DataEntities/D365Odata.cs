@@ -56,7 +56,7 @@ namespace Microsoft.Dynamics.DataEntities
         private string _DataConnectorBudgetEntryTypeName;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.CAMDebitCredit> _DebitCredit;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CAMDebitCredit> _DebitCredit;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private System.DateTimeOffset _AccountingDate;
@@ -218,7 +218,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalName("DebitCredit")]
-        public virtual Microsoft.Dynamics.DataEntities.CAMDebitCredit? DebitCredit
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CAMDebitCredit? DebitCredit
         {
             get
             {

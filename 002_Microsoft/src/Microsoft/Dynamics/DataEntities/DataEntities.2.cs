@@ -12,7 +12,7 @@ namespace Microsoft.Dynamics.DataEntities
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 		private System.Nullable<Microsoft.Dynamics.DataEntities.BudgetReservationJournalizingType_PSN> _BudgetReservationJournalizingType;
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-		private System.Nullable<Microsoft.Dynamics.DataEntities.TableAll> _BudgetReservationTypeCode;
+		private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableAll> _BudgetReservationTypeCode;
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 		private string _PostingDefinition;
 
@@ -76,7 +76,7 @@ namespace Microsoft.Dynamics.DataEntities
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 		[Microsoft.OData.Client.OriginalNameAttribute("BudgetReservationTypeCode")]
-		public virtual System.Nullable<Microsoft.Dynamics.DataEntities.TableAll> BudgetReservationTypeCode
+		public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableAll> BudgetReservationTypeCode
 		{
 			get
 			{

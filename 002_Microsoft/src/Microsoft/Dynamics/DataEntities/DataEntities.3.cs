@@ -62,7 +62,7 @@ namespace Microsoft.Dynamics.DataEntities
         private string _DestinationFromZipCode;
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.WHSShipConsolidationPolicyType> _ShipmentConsolidationPolicyType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSShipConsolidationPolicyType> _ShipmentConsolidationPolicyType;
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _DestinationCountryRegionId;
@@ -300,7 +300,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ShipmentConsolidationPolicyType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.WHSShipConsolidationPolicyType> ShipmentConsolidationPolicyType
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSShipConsolidationPolicyType> ShipmentConsolidationPolicyType
         {
             get
             {

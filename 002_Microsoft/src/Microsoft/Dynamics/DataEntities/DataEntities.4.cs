@@ -539,7 +539,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InvoiceFrequency")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.ProjForecastInvoiceFrequency> InvoiceFrequency
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjForecastInvoiceFrequency> InvoiceFrequency
         {
             get
             {
@@ -552,7 +552,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.ProjForecastInvoiceFrequency> _InvoiceFrequency;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjForecastInvoiceFrequency> _InvoiceFrequency;
         
         /// <summary>
         /// There are no comments for Property PriceCustomerGroupCode in the schema.

@@ -867,7 +867,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId" type="System.String">The collection key to be used to address the entity.</param>
         /// <param name="businessArea" type="System.Nullable<Microsoft.Dynamics.DataEntities.CollabSiteEntityType>">The business key to be used to address the entity.</param> 
         /// <returns>The updated query</returns>
-        public static ProjectCollaborationWorkspaceSettingsSingle ByKey(this DataServiceQuery<ProjectCollaborationWorkspaceSettings> _source, string dataAreaId, Microsoft.Dynamics.DataEntities.CollabSiteEntityType? businessArea)
+        public static ProjectCollaborationWorkspaceSettingsSingle ByKey(this DataServiceQuery<ProjectCollaborationWorkspaceSettings> _source, string dataAreaId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CollabSiteEntityType? businessArea)
         {
             // The business area is a nullable enum stored as a boxed object. When it has a value,
             // the key serializer writes it as an enum literal of the service's type, so the client

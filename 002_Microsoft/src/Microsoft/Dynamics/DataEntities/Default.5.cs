@@ -482,7 +482,7 @@ namespace Microsoft.Dynamics.DataEntities {
         private Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.Application> _Applications = new Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.Application>(null, Microsoft.OData.Client.TrackingMode.None);
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("JobPreferredCertificates")]
-        public virtual Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.JobPreferredCertificate> JobPreferredCertificates {
+        public virtual Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobPreferredCertificate> JobPreferredCertificates {
             get {
                 return this._JobPreferredCertificates;
             }
@@ -492,7 +492,7 @@ namespace Microsoft.Dynamics.DataEntities {
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.JobPreferredCertificate> _JobPreferredCertificates = new Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.JobPreferredCertificate>(null, Microsoft.OData.Client.TrackingMode.None);
+        private Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobPreferredCertificate> _JobPreferredCertificates = new Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobPreferredCertificate>(null, Microsoft.OData.Client.TrackingMode.None);
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("JobResponsibilities")]
         public virtual Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.JobResponsibility> JobResponsibilities {

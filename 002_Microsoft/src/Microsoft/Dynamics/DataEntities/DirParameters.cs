@@ -12,7 +12,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <KeyProperties>
     /// Key
     /// </KeyProperties>
-    [KeyAttribute("Key")]
+    [Microsoft.OData.Client.KeyAttribute("Key")]
     [OriginalNameAttribute("DirParameters")]
     [EntitySetAttribute("DirParameters")]
     public class DirParameters : BaseEntityType, INotifyPropertyChanged

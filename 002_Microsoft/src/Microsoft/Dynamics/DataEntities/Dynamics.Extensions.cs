@@ -341,7 +341,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="mainAccountRecId">Usage: key.MainAccountRecId</param>
         /// <param name="ledgerRecId">Usage: key.LedgerRecId</param>
         /// <param name="ledgerDimension">Usage: key.LedgerDimension</param>
-        public static global::Microsoft.Dynamics.DataEntities.BudgetActivitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetActivity> _source, global::Microsoft.Dynamics.DataEntities.BudgetTransactionType? budgetTransactionType, string budgetCodeName, string modelId, string ledgerGregorianDateId, long mainAccountRecId, long ledgerRecId, long ledgerDimension)
+        public static global::Microsoft.Dynamics.DataEntities.BudgetActivitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetActivity> _source, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetTransactionType? budgetTransactionType, string budgetCodeName, string modelId, string ledgerGregorianDateId, long mainAccountRecId, long ledgerRecId, long ledgerDimension)
         {
             // This budget entry key has seven parts, and none of them is dataAreaId. It is made of
             // a nullable transaction type, three strings and three long record ids.
@@ -656,7 +656,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="_source">The source entity set</param>
         /// <param name="_keys">Dictonary with the names and values of keys</param>
-        public static global::Microsoft.Dynamics.DataEntities.DimAttributeTaxBranchSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeTaxBranch> _source, global::System.Collections.Generic.IDictionary<string, object> _keys)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeTaxBranchSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeTaxBranch> _source, global::System.Collections.Generic.IDictionary<string, object> _keys)
         {
             return new global::Microsoft.Dynamics.DataEntities.DimAttributeTaxBranchSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
@@ -666,7 +666,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="_source">The source entity set</param>
         /// <param name="dataAreaId">Usage: key.dataAreaId</param>
         /// <param name="value">Usage: key.Value</param>
-        public static global::Microsoft.Dynamics.DataEntities.DimAttributeTaxBranchSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeTaxBranch> _source, string dataAreaId, string value)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeTaxBranchSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeTaxBranch> _source, string dataAreaId, string value)
         {
             global::System.Collections.Generic.IDictionary<string, object> keyValues = new global::System.Collections.Generic.Dictionary<string, object>();
             keyValues["dataAreaId"] = dataAreaId;

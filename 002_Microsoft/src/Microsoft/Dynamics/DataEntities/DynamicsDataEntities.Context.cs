@@ -251,12 +251,12 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("StdExpressionLines")]
-        public virtual Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.StdExpressionLine> StdExpressionLines
+        public virtual Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StdExpressionLine> StdExpressionLines
         {
             get {
                 if ((this._StdExpressionLines == null))
                 {
-                    this._StdExpressionLines = base.CreateQuery<Microsoft.Dynamics.DataEntities.StdExpressionLine>("StdExpressionLines");
+                    this._StdExpressionLines = base.CreateQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StdExpressionLine>("StdExpressionLines");
                 }
                 return this._StdExpressionLines;
             }
@@ -341,12 +341,12 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetMaintenanceScheduledExecutions")]
-        public virtual Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> AssetMaintenanceScheduledExecutions
+        public virtual Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> AssetMaintenanceScheduledExecutions
         {
             get {
                 if ((this._AssetMaintenanceScheduledExecutions == null))
                 {
-                    this._AssetMaintenanceScheduledExecutions = base.CreateQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution>("AssetMaintenanceScheduledExecutions");
+                    this._AssetMaintenanceScheduledExecutions = base.CreateQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution>("AssetMaintenanceScheduledExecutions");
                 }
                 return this._AssetMaintenanceScheduledExecutions;
             }

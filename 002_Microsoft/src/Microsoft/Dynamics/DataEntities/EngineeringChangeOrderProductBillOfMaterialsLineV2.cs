@@ -7,7 +7,7 @@ namespace Microsoft.Dynamics.DataEntities
     using Microsoft.OData.Client;
     
     
-    [Key("dataAreaId", "EngineeringChangeOrderNumber", "EngineeringChangeOrderProductLineNumber", "EngineeringChangeOrderProductBillOfMaterialsHeaderCreationSequenceNumber", "LineCreationSequenceNumber")]
+    [Microsoft.OData.Client.Key("dataAreaId", "EngineeringChangeOrderNumber", "EngineeringChangeOrderProductLineNumber", "EngineeringChangeOrderProductBillOfMaterialsHeaderCreationSequenceNumber", "LineCreationSequenceNumber")]
     [EntitySet("EngineeringChangeOrderProductBillOfMaterialsLinesV2")]
     [OriginalName("EngineeringChangeOrderProductBillOfMaterialsLineV2")]
     public class EngineeringChangeOrderProductBillOfMaterialsLineV2 : BaseEntityType, INotifyPropertyChanged

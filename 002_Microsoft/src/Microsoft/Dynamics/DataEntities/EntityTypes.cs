@@ -39,7 +39,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// dataAreaId
     /// GroupId
     /// </KeyProperties>
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "dataAreaId",
             "GroupId"})]
     [EntitySetAttribute("ServiceSubscriptionGroups")]
@@ -247,7 +247,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <KeyProperties>
     /// Value
     /// </KeyProperties>
-    [KeyAttribute("Value")]
+    [Microsoft.OData.Client.KeyAttribute("Value")]
     [EntitySetAttribute("DimAttributeCompanyInfos")]
     [OriginalNameAttribute("DimAttributeCompanyInfo")]
     public class DimAttributeCompanyInfo : BaseEntityType, System.ComponentModel.INotifyPropertyChanged
@@ -364,7 +364,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// HierarchyName
     /// ValidFrom
     /// </KeyProperties>
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "PolicyName",
             "PolicyType",
             "PartyNumber",
@@ -592,7 +592,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// dataAreaId
     /// ItemNumber
     /// </KeyProperties>
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "dataAreaId",
             "ItemNumber"})]
     [EntitySetAttribute("ProdComSetups")]

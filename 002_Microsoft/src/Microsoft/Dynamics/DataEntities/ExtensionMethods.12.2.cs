@@ -13,7 +13,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// <summary>
         /// ShipConsolidationPolicyV2 entity contians the policies of shipment consolidation functionality.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ShipConsolidationPolicyV2Single ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ShipConsolidationPolicyV2> _source, string dataAreaId, Microsoft.Dynamics.DataEntities.WHSShipConsolidationPolicyType? shipConsolidationPolicyType, string shipConsolidationPolicyName) {
+        public static Microsoft.Dynamics.DataEntities.ShipConsolidationPolicyV2Single ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ShipConsolidationPolicyV2> _source, string dataAreaId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSShipConsolidationPolicyType? shipConsolidationPolicyType, string shipConsolidationPolicyName) {
             // The nullable policy type goes into the key as an enum literal, or as null when it
             // has no value. Name and type together with company identify one policy.
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object> {{"dataAreaId", dataAreaId}, {"ShipConsolidationPolicyType", shipConsolidationPolicyType}, {"ShipConsolidationPolicyName", shipConsolidationPolicyName}};

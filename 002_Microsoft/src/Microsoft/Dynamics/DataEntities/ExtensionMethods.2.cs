@@ -158,7 +158,7 @@ namespace Microsoft.Dynamics.DataEntities
 			/// Two nullable enum parts join the names to form the key. A null for either is passed
 			/// through to the serializer as is.
 			/// </summary>
-			public static Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionBudgetReservationSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionBudgetReservation> _source, string dataAreaId, string budgetReservationTypeName, System.Nullable<Microsoft.Dynamics.DataEntities.BudgetReservationJournalizingType_PSN> budgetReservationJournalizingType, System.Nullable<Microsoft.Dynamics.DataEntities.TableAll> budgetReservationTypeCode)
+			public static Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionBudgetReservationSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionBudgetReservation> _source, string dataAreaId, string budgetReservationTypeName, System.Nullable<Microsoft.Dynamics.DataEntities.BudgetReservationJournalizingType_PSN> budgetReservationJournalizingType, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableAll> budgetReservationTypeCode)
 			{
                 System.Collections.Generic.IDictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>(){{"dataAreaId", dataAreaId}, {"BudgetReservationTypeName", budgetReservationTypeName}, {"BudgetReservationJournalizingType", budgetReservationJournalizingType}, {"BudgetReservationTypeCode", budgetReservationTypeCode}};
                 return new TransactionPostingDefinitionBudgetReservationSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keys)));

@@ -169,7 +169,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.ProfileTypeSetup in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProfileTypeSetupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProfileTypeSetup> _source, global::System.String dataAreaId, global::System.Nullable<Microsoft.Dynamics.DataEntities.InventProfileType_RU> kindOfActivity)
+        public static Microsoft.Dynamics.DataEntities.ProfileTypeSetupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProfileTypeSetup> _source, global::System.String dataAreaId, global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileType_RU> kindOfActivity)
         {
             // KindOfActivity is a nullable enum. A null argument is still added, so the key always
             // has two parts.
@@ -614,7 +614,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.RetailStoresToDeploy in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailStoresToDeploySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailStoresToDeploy> _source, global::System.Collections.Generic.IDictionary<global::System.String, global::System.Object> _keys)
+        public static Microsoft.Dynamics.DataEntities.RetailStoresToDeploySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoresToDeploy> _source, global::System.Collections.Generic.IDictionary<global::System.String, global::System.Object> _keys)
         {
 
             // The dictionary needs dataAreaId, StoreNumber and TerminalId.
@@ -624,7 +624,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.RetailStoresToDeploy in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailStoresToDeploySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailStoresToDeploy> _source, global::System.String dataAreaId, global::System.String storeNumber, global::System.String terminalId)
+        public static Microsoft.Dynamics.DataEntities.RetailStoresToDeploySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoresToDeploy> _source, global::System.String dataAreaId, global::System.String storeNumber, global::System.String terminalId)
         {
             // One record exists per store and terminal pair within a data area, so all three parts
             // are required.

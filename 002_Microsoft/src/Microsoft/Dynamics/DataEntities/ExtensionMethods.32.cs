@@ -598,7 +598,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for this method in the schema.
         /// </summary>
-        public static global::Microsoft.Dynamics.DataEntities.ProjectReportSortFieldsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjectReportSortFields> _source, string dataAreaId, global::Microsoft.Dynamics.DataEntities.ProjSortValue? sortCode, string sortingId)
+        public static global::Microsoft.Dynamics.DataEntities.ProjectReportSortFieldsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjectReportSortFields> _source, string dataAreaId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjSortValue? sortCode, string sortingId)
         {
             // SortCode is a nullable enum, like ReportType on XZReport, and a null argument goes
             // into the dictionary as a null value. The dictionary keeps dataAreaId, SortCode,

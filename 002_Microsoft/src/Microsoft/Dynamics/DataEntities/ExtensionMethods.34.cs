@@ -41,7 +41,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="chartOfAccountsName">The key values as an object of type <see cref="System.String" /></param>
         public static Microsoft.Dynamics.DataEntities.ISRConceptSingle ByKey(
 			this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ISRConcept> _source,
-			string dataAreaId, System.Nullable<Microsoft.Dynamics.DataEntities.ISRConceptCategory_MX> conceptId, string mainAccountId, string chartOfAccountsName)
+			string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ISRConceptCategory_MX> conceptId, string mainAccountId, string chartOfAccountsName)
         {
             // A fresh dictionary is built on every call, so no key set is shared between calls or
             // between threads. Each name is added once; Dictionary.Add throws ArgumentException if
@@ -880,11 +880,11 @@ namespace Microsoft.Dynamics.DataEntities
         /// <returns>Single entity of type <see cref="Microsoft.Dynamics.DataEntities.RAssetUseSingle" /></returns>
         /// <param name="_source">Source query.</param>
         /// <param name="_keys">Dictionary with the key values.</param>
-        public static Microsoft.Dynamics.DataEntities.RAssetUseSingle ByKey(
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetUseSingle ByKey(
 			this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RAssetUse> _source,
 			System.Collections.Generic.IDictionary<string, object> _keys)
         {
-            return new Microsoft.Dynamics.DataEntities.RAssetUseSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context,_keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetUseSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context,_keys)));
         }
         
         /// <summary>
@@ -895,7 +895,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The key values as an object of type <see cref="System.String" /></param>
         /// <param name="fAInventoryNumber">The key values as an object of type <see cref="System.String" /></param>
         /// <param name="period">The key values as an object of type <see cref="System.DateTimeOffset" /></param>
-        public static Microsoft.Dynamics.DataEntities.RAssetUseSingle ByKey(
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetUseSingle ByKey(
 			this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RAssetUse> _source,
 			string dataAreaId, string fAInventoryNumber, System.DateTimeOffset period)
         {
@@ -905,7 +905,7 @@ namespace Microsoft.Dynamics.DataEntities
             _keys.Add("dataAreaId", dataAreaId);
             _keys.Add("FAInventoryNumber", fAInventoryNumber);
             _keys.Add("Period", period);
-            return new Microsoft.Dynamics.DataEntities.RAssetUseSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetUseSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
 
         /// <summary>

@@ -285,7 +285,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.Person in the schema.
         /// </summary>
-        public static PersonSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Person> _source, IDictionary<string, object> _keys)
+        public static PersonSingle ByKey(this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Person> _source, IDictionary<string, object> _keys)
         {
             // A prepared map for this entity needs only PartyNumber.
             return new global::Microsoft.Dynamics.DataEntities.PersonSingle(_source.Context, _source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
@@ -294,7 +294,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.Person in the schema.
         /// </summary>
-        public static PersonSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Person> _source, string partyNumber)
+        public static PersonSingle ByKey(this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Person> _source, string partyNumber)
         {
             IDictionary<string, object> _keys = new Dictionary<string, object>();
 

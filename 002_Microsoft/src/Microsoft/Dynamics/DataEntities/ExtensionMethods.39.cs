@@ -7,7 +7,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <summary>
     /// Class containing all extension methods
     /// </summary>
-    public static class ExtensionMethods
+    public static partial class ExtensionMethods
     {
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.CourseParticipant as Microsoft.Dynamics.DataEntities.CourseParticipant by key
@@ -280,7 +280,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.CollectionAgencyGracePeriodSetup as Microsoft.Dynamics.DataEntities.CollectionAgencyGracePeriodSetup by key
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CollectionAgencyGracePeriodSetupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CollectionAgencyGracePeriodSetup> _source, string accountOrGroupNumber, global::Microsoft.Dynamics.DataEntities.TableGroupAll? accountCode, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
+        public static Microsoft.Dynamics.DataEntities.CollectionAgencyGracePeriodSetupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CollectionAgencyGracePeriodSetup> _source, string accountOrGroupNumber, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll? accountCode, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
         {
             // The validity period is part of the key. ValidFrom and ValidTo must equal the stored
             // boundaries exactly, because a date that only falls inside the period addresses

@@ -11,7 +11,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="maintenanceAssetTypeId">The value for the MaintenanceAssetTypeId key.</param>
         /// <param name="attributeTypeId">The value for the AttributeTypeId key.</param>
         /// <returns>A new query with all the parameters passed as query options.</returns>
-        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttributeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute> _source, string dataAreaId, string maintenanceAssetTypeId, string attributeTypeId)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttributeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute> _source, string dataAreaId, string maintenanceAssetTypeId, string attributeTypeId)
         {
             // The dictionary keys are the entity's key property names and are matched as written.
             // dataAreaId starts lower case while the others start upper case, and changing that
@@ -22,7 +22,7 @@ namespace Microsoft.Dynamics.DataEntities
             // that context's settings. GetKeyPath appends the key segment to this query's address.
             // The returned Single object is bound to the same context, so it is tracked and
             // executed with it.
-            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttributeSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keyValues)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttributeSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keyValues)));
         }
         /// <summary>
         /// There are no comments for ElectronicPaymentBankFolder in the schema.

@@ -128,7 +128,7 @@ namespace Microsoft.Dynamics.DataEntities
                 System.DateTimeOffset endDate, 
                 string currency, 
                 Microsoft.Dynamics.DataEntities.ProjExpPolicyPerUnit? perUnit, 
-                Microsoft.Dynamics.DataEntities.ProjExpPolicyType? policyType, 
+                global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjExpPolicyType? policyType, 
                 string projectID, 
                 string projectContractID, 
                 string personnelNumber, 
@@ -662,7 +662,7 @@ namespace Microsoft.Dynamics.DataEntities
         public static WarehouseWorkCreationRuleV2Single ByKey(this Microsoft.OData.Client.DataServiceQuery<WarehouseWorkCreationRuleV2> _source, 
                 string dataAreaId, 
                 string workPolicyName, 
-                Microsoft.Dynamics.DataEntities.WHSWorkTransType? workOrderType, 
+                global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSWorkTransType? workOrderType, 
                 Microsoft.Dynamics.DataEntities.WhsWorkProcess? workProcess)
         {
             // Two of the four key parts are nullable enums. Null for either is stored in the

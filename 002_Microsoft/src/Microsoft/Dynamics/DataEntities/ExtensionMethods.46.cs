@@ -380,23 +380,23 @@ namespace Microsoft.Dynamics.DataEntities
             return new Microsoft.Dynamics.DataEntities.HazardousMaterialRegulationSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keys)));
         }
 	          
-    	public static Microsoft.Dynamics.DataEntities.ProductMasterColorSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProductMasterColor> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+    	public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterColorSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProductMasterColor> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
-            return new Microsoft.Dynamics.DataEntities.ProductMasterColorSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterColorSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
 	          
     	/// <summary>
     	/// Product master number and colour id, with no dataAreaId. So the key is shared across
     	/// companies.
     	/// </summary>
-    	public static Microsoft.Dynamics.DataEntities.ProductMasterColorSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProductMasterColor> _source, string productMasterNumber, string productColorId)
+    	public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterColorSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProductMasterColor> _source, string productMasterNumber, string productColorId)
         {
 			System.Collections.Generic.IDictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>()
 			{
 				{ "ProductMasterNumber", productMasterNumber },
 				{ "ProductColorId", productColorId },
 			};
-            return new Microsoft.Dynamics.DataEntities.ProductMasterColorSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterColorSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keys)));
         }
 	          
     	public static Microsoft.Dynamics.DataEntities.ReleasedProductStorageDimensionGroupChangeRequestSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ReleasedProductStorageDimensionGroupChangeRequest> _source, System.Collections.Generic.IDictionary<string, object> _keys)
@@ -589,7 +589,7 @@ namespace Microsoft.Dynamics.DataEntities
     	/// This method does no range or null check on any of them before they go into the key
     	/// string.
     	/// </summary>
-    	public static Microsoft.Dynamics.DataEntities.RegisterJournalTableSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RegisterJournalTable> _source, string dataAreaId, string journalNumber, int periodNumber, Microsoft.Dynamics.DataEntities.RTax25PeriodType? periodTypes, int years, Microsoft.Dynamics.DataEntities.RTax25RegisterJournalType? journalType)
+    	public static Microsoft.Dynamics.DataEntities.RegisterJournalTableSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RegisterJournalTable> _source, string dataAreaId, string journalNumber, int periodNumber, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RTax25PeriodType? periodTypes, int years, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RTax25RegisterJournalType? journalType)
         {
 			System.Collections.Generic.IDictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>()
 			{

@@ -196,7 +196,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         public static AggregatedDemandV2Single ByKey(
             this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AggregatedDemandV2> _source,
-            string dataAreaId, Nullable<global::Microsoft.Dynamics.DataEntities.ReqDemPlanDemandCategory> demandCategory, string customerAddressCountryRegionCode, string customerAddressStateId, string customerGroupId, string customerAccountNumber, string productAllocationKeyId, string productConfigurationId, string itemNumber, string productColorId, string productSizeId, string productStyleId, string productVersionId, string deliveringWarehouseId, string deliveringSiteId, string inventoryStatusId, DateTimeOffset demandDate)
+            string dataAreaId, Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReqDemPlanDemandCategory> demandCategory, string customerAddressCountryRegionCode, string customerAddressStateId, string customerGroupId, string customerAccountNumber, string productAllocationKeyId, string productConfigurationId, string itemNumber, string productColorId, string productSizeId, string productStyleId, string productVersionId, string deliveringWarehouseId, string deliveringSiteId, string inventoryStatusId, DateTimeOffset demandDate)
         {
             // Every one of the seventeen parameters goes into the key, so a record is addressed
             // only when all seventeen match. DemandCategory is a nullable enum, and a null here is
@@ -374,7 +374,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         public static TransferPriceSingle ByKey(
             this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TransferPrice> _source,
-            string dataAreaId, string resourceId, string borrowingLegalEntity, string projectId, string categoryId, DateTimeOffset effectiveDate, string salesCurrency, Nullable<global::Microsoft.Dynamics.DataEntities.ProjTransferPriceTransType> transactionType, string projectContractId, string roleId)
+            string dataAreaId, string resourceId, string borrowingLegalEntity, string projectId, string categoryId, DateTimeOffset effectiveDate, string salesCurrency, Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjTransferPriceTransType> transactionType, string projectContractId, string roleId)
         {
             // TransactionType is a nullable enum and EffectiveDate a DateTimeOffset. Both go into
             // the key as typed values, so the offset and a possible null are handed to the

@@ -175,13 +175,13 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for PurchaseOrderLineV2Single in the schema.
         /// </returns>
         #region Extension method for action 'PurchaseOrderLinesV2'
-        public static Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2Single ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2Single ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
             return new Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2Single(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         #endregion
         #region Extension method for action 'PurchaseOrderLinesV2'
-        public static Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2Single ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2> _source, string dataAreaId, string purchaseOrderNumber, long lineNumber)
+        public static Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2Single ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2> _source, string dataAreaId, string purchaseOrderNumber, long lineNumber)
         {
             // LineNumber is a long here. It is serialised as an integer literal, so the service's
             // property must accept that type.
@@ -634,7 +634,7 @@ namespace Microsoft.Dynamics.DataEntities
         }
         #endregion
         #region Extension method for action 'FixedAssetPostingProfileDisposals'
-        public static Microsoft.Dynamics.DataEntities.FixedAssetPostingProfileDisposalSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FixedAssetPostingProfileDisposal> _source, string dataAreaId, string postingProfileId, System.Nullable<Microsoft.Dynamics.DataEntities.AssetSoldScrap> saleOrScrap, string valueModelId, System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> accountGroupings, string accountRelation, System.Nullable<Microsoft.Dynamics.DataEntities.AssetPostValue> postValue, System.Nullable<Microsoft.Dynamics.DataEntities.AssetPostType> salesValueType)
+        public static Microsoft.Dynamics.DataEntities.FixedAssetPostingProfileDisposalSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FixedAssetPostingProfileDisposal> _source, string dataAreaId, string postingProfileId, System.Nullable<Microsoft.Dynamics.DataEntities.AssetSoldScrap> saleOrScrap, string valueModelId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> accountGroupings, string accountRelation, System.Nullable<Microsoft.Dynamics.DataEntities.AssetPostValue> postValue, System.Nullable<Microsoft.Dynamics.DataEntities.AssetPostType> salesValueType)
         {
             // This key has eight parts, and four of them are nullable enums. Each must be set to
             // the exact value stored on the target record, or the path addresses a record that

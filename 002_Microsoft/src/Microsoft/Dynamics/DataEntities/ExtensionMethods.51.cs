@@ -342,7 +342,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// Agency is a nullable enum key part, like CostArea above. A null here is added to the key
         /// map unchanged and reaches the key formatter as null.
         /// </summary>
-        public static FiscalDocSourceTextReferenceProcessSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<FiscalDocSourceTextReferenceProcess> _source, string dataAreaId, string fiscalDocumentText, Nullable<global::Microsoft.Dynamics.DataEntities.Agency_BR> agency, string referenceProcessNumber)
+        public static FiscalDocSourceTextReferenceProcessSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<FiscalDocSourceTextReferenceProcess> _source, string dataAreaId, string fiscalDocumentText, Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Agency_BR> agency, string referenceProcessNumber)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>();
             _keys.Add("dataAreaId", dataAreaId);

@@ -683,7 +683,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="methodOfPayment">The value of MethodOfPayment to use as a key for the lookup on the entity set.</param>
         /// <param name="bankRelationGroup">The value of BankRelationGroup to use as a key for the lookup on the entity set.</param>
         /// <param name="bankRelationTable">The value of BankRelationTable to use as a key for the lookup on the entity set.</param>
-        public static Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionBankSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionBank> _source, string dataAreaId, Nullable<Microsoft.Dynamics.DataEntities.BankTransactionTypes> bankTransactionType, Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> bankCodeTableGroupAll, Nullable<Microsoft.Dynamics.DataEntities.TableAll> methodOfPaymentTableAll, string methodOfPayment, string bankRelationGroup, string bankRelationTable)
+        public static Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionBankSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionBank> _source, string dataAreaId, Nullable<Microsoft.Dynamics.DataEntities.BankTransactionTypes> bankTransactionType, Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> bankCodeTableGroupAll, Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableAll> methodOfPaymentTableAll, string methodOfPayment, string bankRelationGroup, string bankRelationTable)
         {
             // BankCodeTableGroupAll and MethodOfPaymentTableAll are enums that sit beside the
             // string fields MethodOfPayment, BankRelationGroup and BankRelationTable in the key.
@@ -873,10 +873,10 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="_source">Source entity set.</param>
         /// <param name="_keys">A dictionary of key values to use as a key for the lookup on the entity set.</param>
-        public static Microsoft.Dynamics.DataEntities.SalesQuotationHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SalesQuotationHeader> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesQuotationHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SalesQuotationHeader> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
             // The dictionary form expects dataAreaId and SalesQuotationNumber.
-            return new Microsoft.Dynamics.DataEntities.SalesQuotationHeaderSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesQuotationHeaderSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         
         /// <summary>
@@ -885,7 +885,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="_source">Source entity set.</param>
         /// <param name="dataAreaId">The value of dataAreaId to use as a key for the lookup on the entity set.</param>
         /// <param name="salesQuotationNumber">The value of SalesQuotationNumber to use as a key for the lookup on the entity set.</param>
-        public static Microsoft.Dynamics.DataEntities.SalesQuotationHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SalesQuotationHeader> _source, string dataAreaId, string salesQuotationNumber)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesQuotationHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SalesQuotationHeader> _source, string dataAreaId, string salesQuotationNumber)
         {
             // A quotation number is unique only within its company, hence the dataAreaId part.
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>
@@ -894,7 +894,7 @@ namespace Microsoft.Dynamics.DataEntities
                     { "SalesQuotationNumber", salesQuotationNumber },
                 };
             // The address is built but not requested here.
-            return new Microsoft.Dynamics.DataEntities.SalesQuotationHeaderSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesQuotationHeaderSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         
         /// <summary>

@@ -403,7 +403,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// row; a single wrong or missing dimension value points the handle at a different record
         /// or at none, and nothing here checks that before a request is made.
         /// </summary>
-        public static AggregatedDemandSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<AggregatedDemand> _source, string dataAreaId, Microsoft.Dynamics.DataEntities.ReqDemPlanDemandCategory? demandCategory, string customerAddressCountryRegionCode, string customerAddressStateId, string customerGroupId, string customerAccountNumber, string productAllocationKeyId, string productConfigurationId, string itemNumber, string productColorId, string productSizeId, string productStyleId, string deliveringWarehouseId, string deliveringSiteId, string inventoryStatusId, System.DateTimeOffset demandDate)
+        public static AggregatedDemandSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<AggregatedDemand> _source, string dataAreaId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReqDemPlanDemandCategory? demandCategory, string customerAddressCountryRegionCode, string customerAddressStateId, string customerGroupId, string customerAccountNumber, string productAllocationKeyId, string productConfigurationId, string itemNumber, string productColorId, string productSizeId, string productStyleId, string deliveringWarehouseId, string deliveringSiteId, string inventoryStatusId, System.DateTimeOffset demandDate)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>();
             _keys.Add("dataAreaId", dataAreaId);

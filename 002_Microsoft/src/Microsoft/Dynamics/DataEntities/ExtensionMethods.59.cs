@@ -225,7 +225,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for VoucherTypeAccountRestrictionV2 in the schema.
         /// </summary>
-        public static VoucherTypeAccountRestrictionV2Single ByKey(this DataServiceQuery<VoucherTypeAccountRestrictionV2> _source, string dataAreaId, string voucherType, System.Nullable<Microsoft.Dynamics.DataEntities.LedgerVoucherRestrictionType_CN> restrictionType, string notNullableLedgerDimensionDisplayValue, System.Nullable<Microsoft.Dynamics.DataEntities.LedgerJournalACType> accountType, System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode, string accountRelation)
+        public static VoucherTypeAccountRestrictionV2Single ByKey(this DataServiceQuery<VoucherTypeAccountRestrictionV2> _source, string dataAreaId, string voucherType, System.Nullable<Microsoft.Dynamics.DataEntities.LedgerVoucherRestrictionType_CN> restrictionType, string notNullableLedgerDimensionDisplayValue, System.Nullable<Microsoft.Dynamics.DataEntities.LedgerJournalACType> accountType, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode, string accountRelation)
         {
             // Seven-part key. Three parts are nullable enums, and whatever is passed, including
             // null, is added as is and handed to GetKeyString.

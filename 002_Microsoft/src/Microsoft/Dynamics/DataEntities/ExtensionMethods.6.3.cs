@@ -13,7 +13,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.ProjGrantTypeFrequencySingle in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProjGrantTypeFrequencySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjGrantTypeFrequency> _source, string dataAreaId, string projGrantType_GrantType, Microsoft.Dynamics.DataEntities.ProjGrantFrequencyType? frequency) {
+        public static Microsoft.Dynamics.DataEntities.ProjGrantTypeFrequencySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjGrantTypeFrequency> _source, string dataAreaId, string projGrantType_GrantType, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjGrantFrequencyType? frequency) {
             // Frequency is a nullable enum; a null value is placed into the key as null instead of
             // being left out, and whether the service accepts it is decided there.
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object> {{"dataAreaId", dataAreaId}, {"ProjGrantType_GrantType", projGrantType_GrantType}, {"Frequency", frequency}};

@@ -165,15 +165,15 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.RetailWorkShiftSetup in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailWorkShiftSetupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailWorkShiftSetup> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailWorkShiftSetupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailWorkShiftSetup> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
             // The caller's dictionary is passed on as given, with no check of its key names.
-            return new Microsoft.Dynamics.DataEntities.RetailWorkShiftSetupSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailWorkShiftSetupSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.RetailWorkShiftSetup in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailWorkShiftSetupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailWorkShiftSetup> _source, string dataAreaId, string workShiftId, string oMOperatingUnitNumber)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailWorkShiftSetupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailWorkShiftSetup> _source, string dataAreaId, string workShiftId, string oMOperatingUnitNumber)
         {
             // The key name "OMOperatingUnitNumber" keeps its capitals as the service defines it,
             // and the parameter mirrors it.
@@ -181,7 +181,7 @@ namespace Microsoft.Dynamics.DataEntities
             _keys["dataAreaId"] = dataAreaId;
             _keys["WorkShiftId"] = workShiftId;
             _keys["OMOperatingUnitNumber"] = oMOperatingUnitNumber;
-            return new Microsoft.Dynamics.DataEntities.RetailWorkShiftSetupSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailWorkShiftSetupSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.PayrollCalculationFrequency in the schema.
@@ -402,20 +402,20 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequest in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequestSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequest> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequestSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequest> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
             // The dictionary needs only "RequestId" for this entity.
-            return new Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequestSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequestSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequest in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequestSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequest> _source, string requestId)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequestSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequest> _source, string requestId)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>();
             // Only RequestId makes up this key. No company value takes part in it.
             _keys["RequestId"] = requestId;
-            return new Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequestSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorCollaborationUserRequestSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.FreightInvoiceLine in the schema.

@@ -604,7 +604,7 @@ namespace Microsoft.Dynamics.DataEntities
 		/// </summary>
 		public static Microsoft.Dynamics.DataEntities.PolicyRuleTypeSingle ByKey(
 				this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PolicyRuleType> _source,
-				System.Nullable<Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum> policyType,
+				System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum> policyType,
 				string ruleName)
 		{
 			System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>
@@ -654,11 +654,11 @@ namespace Microsoft.Dynamics.DataEntities
 			return new Microsoft.Dynamics.DataEntities.AlcoholProductionTypeSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
 		}
 
-		public static Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntitySingle ByKey(
+		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntitySingle ByKey(
 				this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntity> _source,
 				System.Collections.Generic.IDictionary<string, object> _keys)
 		{
-			return new Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntitySingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntitySingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
 		}
 
 		/// <summary>
@@ -666,10 +666,10 @@ namespace Microsoft.Dynamics.DataEntities
 		/// members decide the literal that is written, so renaming an enum member changes the key
 		/// this method produces.
 		/// </summary>
-		public static Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntitySingle ByKey(
+		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntitySingle ByKey(
 				this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntity> _source,
 				string dataAreaId,
-				System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode,
+				System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode,
 				string accountRelation,
 				System.Nullable<Microsoft.Dynamics.DataEntities.ItemType> itemType,
 				string fiscalEstablishmentId)
@@ -681,7 +681,7 @@ namespace Microsoft.Dynamics.DataEntities
 				{"AccountRelation", accountRelation},
 				{"ItemType", itemType},
 				{"FiscalEstablishmentId", fiscalEstablishmentId}			};
-			return new Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntitySingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForCustomersEntitySingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
 		}
 
 		public static Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionPurchasingSingle ByKey(
@@ -701,7 +701,7 @@ namespace Microsoft.Dynamics.DataEntities
 				string dataAreaId,
 				System.Nullable<Microsoft.Dynamics.DataEntities.PurchasingTransactionType> purchasingTransactionType,
 				System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupCategoryAll> itemCodeTableGroupCategoryAll,
-				System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> accountCodeTableGroupAll,
+				System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> accountCodeTableGroupAll,
 				string itemRelation,
 				string accountRelation)
 		{

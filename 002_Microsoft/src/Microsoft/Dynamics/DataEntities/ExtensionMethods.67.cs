@@ -147,18 +147,18 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.ExtensionMethods.ByKey(System.Collections.Generic.IDictionary`2<String,Object>) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroup> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroup> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
-             return new Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroupSingle(_source.Context, (_source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys))));
+             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroupSingle(_source.Context, (_source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys))));
         }
         
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.ExtensionMethods.ByKey(System.String,System.String,System.String,System.String) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroup> _source, string dataAreaId, string workOrderTypeId, string maintenanceAssetTypeId, string maintenanceAssetId)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroupSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroup> _source, string dataAreaId, string workOrderTypeId, string maintenanceAssetTypeId, string maintenanceAssetId)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object> { {"dataAreaId", dataAreaId}, {"WorkOrderTypeId", workOrderTypeId}, {"MaintenanceAssetTypeId", maintenanceAssetTypeId}, {"MaintenanceAssetId", maintenanceAssetId} };
-             return new Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroupSingle(_source.Context, (_source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys))));
+             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderStandardProjectGroupSingle(_source.Context, (_source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys))));
         }
         
         /// <summary>
@@ -461,7 +461,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.ExtensionMethods.ByKey(System.String,System.String,System.String,System.Nullable`1<Microsoft.Dynamics.DataEntities.Agency_BR>,System.String) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CustomerFiscalDocTextReferencedProcessSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CustomerFiscalDocTextReferencedProcess> _source, string dataAreaId, string customer, string fiscalDocumentText, Nullable<Microsoft.Dynamics.DataEntities.Agency_BR> agency, string processNumber)
+        public static Microsoft.Dynamics.DataEntities.CustomerFiscalDocTextReferencedProcessSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CustomerFiscalDocTextReferencedProcess> _source, string dataAreaId, string customer, string fiscalDocumentText, Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Agency_BR> agency, string processNumber)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object> { {"dataAreaId", dataAreaId}, {"Customer", customer}, {"FiscalDocumentText", fiscalDocumentText}, {"Agency", agency}, {"ProcessNumber", processNumber} };
              return new Microsoft.Dynamics.DataEntities.CustomerFiscalDocTextReferencedProcessSingle(_source.Context, (_source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys))));

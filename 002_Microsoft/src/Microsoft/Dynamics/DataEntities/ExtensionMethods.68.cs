@@ -373,7 +373,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="skillId">The value of skillId</param>
         /// <param name="levelDate">The value of levelDate</param>
         /// <returns>Single entity <see cref="Microsoft.Dynamics.DataEntities.WorkerSkillSingle"/>.</returns>
-        public static Microsoft.Dynamics.DataEntities.WorkerSkillSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.WorkerSkill> _source, string personnelNumber, Nullable<Microsoft.Dynamics.DataEntities.HrmSkillLevelType> levelType, string skillId, System.DateTimeOffset levelDate)
+        public static Microsoft.Dynamics.DataEntities.WorkerSkillSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.WorkerSkill> _source, string personnelNumber, Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HrmSkillLevelType> levelType, string skillId, System.DateTimeOffset levelDate)
         {
             // levelType is a nullable enum. With no value, a null is stored under "LevelType".
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>()
@@ -815,7 +815,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="roleId">The value of roleId</param>
         /// <param name="reqEntityType">The value of reqEntityType</param>
         /// <returns>Single entity <see cref="Microsoft.Dynamics.DataEntities.ResourceRoleCharacteristicsEntitySingle"/>.</returns>
-        public static Microsoft.Dynamics.DataEntities.ResourceRoleCharacteristicsEntitySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ResourceRoleCharacteristicsEntity> _source, string dataAreaId, string characteristicId, Nullable<Microsoft.Dynamics.DataEntities.ResCharacteristicSetEnum> characteristicSet, string roleId, Nullable<Microsoft.Dynamics.DataEntities.ResCharacteristicReqEntityType> reqEntityType)
+        public static Microsoft.Dynamics.DataEntities.ResourceRoleCharacteristicsEntitySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ResourceRoleCharacteristicsEntity> _source, string dataAreaId, string characteristicId, Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ResCharacteristicSetEnum> characteristicSet, string roleId, Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ResCharacteristicReqEntityType> reqEntityType)
         {
             // Both enum parts are nullable. Each is stored as null under its name when it has no
             // value.

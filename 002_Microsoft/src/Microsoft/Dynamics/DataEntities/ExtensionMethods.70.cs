@@ -8,7 +8,7 @@ namespace Microsoft.Dynamics.DataEntities {
 		/// <summary>
 		/// There are no comments for a SingleOrDefaultQueryOperationResponse`1[Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquiry] in the schema.
 		/// </summary>
-		public static Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquirySingle ByKey(
+		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquirySingle ByKey(
 					this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquiry> _source, string payStatementNumber, decimal lineNum) {
 			// Each dictionary name must match the entity's key property exactly as the service
 			// spells it, including case. The value types (string, decimal) must match the key
@@ -22,17 +22,17 @@ namespace Microsoft.Dynamics.DataEntities {
 			// key path, for example the entity set path followed by a parenthesised key list
 			// naming PayStatementNumber and LineNum. The record is fetched when that object is
 			// executed.
-			return new Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquirySingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keys)));
+			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquirySingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keys)));
 		}
 		
 		/// <summary>
 		/// There are no comments for a SingleOrDefaultQueryOperationResponse`1[Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquiry] in the schema.
 		/// </summary>
-		public static Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquirySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquiry> _source, IDictionary<string, object> _keys) {
+		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquirySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquiry> _source, IDictionary<string, object> _keys) {
 			// The caller owns the key set. Every key property of the entity must be present, under
 			// its exact name, with a value of the matching CLR type. Nothing here checks that, so
 			// any mismatch only surfaces when the path is built or sent.
-			return new Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquirySingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayStatementBenefitLineInquirySingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
 		}
 
 		/// <summary>
@@ -509,7 +509,7 @@ namespace Microsoft.Dynamics.DataEntities {
 		/// There are no comments for a SingleOrDefaultQueryOperationResponse`1[Microsoft.Dynamics.DataEntities.ProjectStage] in the schema.
 		/// </summary>
 		public static Microsoft.Dynamics.DataEntities.ProjectStageSingle ByKey(
-					this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjectStage> _source, string dataAreaId, string language, Microsoft.Dynamics.DataEntities.ProjStatus? status) {
+					this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjectStage> _source, string dataAreaId, string language, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjStatus? status) {
 			// Status is a nullable ProjStatus that is part of the key, so each status value
 			// addresses a separate record.
 			IDictionary<string, object> keys = new Dictionary<string, object>	{

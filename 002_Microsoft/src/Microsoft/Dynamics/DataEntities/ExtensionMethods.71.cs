@@ -862,7 +862,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="sourceTableName">Primary index key field 'SourceTableName' value</param>
         /// <param name="sourceFieldName">Primary index key field 'SourceFieldName' value</param>
         /// <returns>An Entity instance of type 'ShipConsolidationPolicyField'</returns>
-        public static ShipConsolidationPolicyFieldSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ShipConsolidationPolicyField> _source, global::System.String dataAreaId, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.WHSShipConsolidationPolicyType> shipConsolidationPolicyType, global::System.String shipConsolidationPolicyName, global::System.String sourceTableName, global::System.String sourceFieldName)
+        public static ShipConsolidationPolicyFieldSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ShipConsolidationPolicyField> _source, global::System.String dataAreaId, global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSShipConsolidationPolicyType> shipConsolidationPolicyType, global::System.String shipConsolidationPolicyName, global::System.String sourceTableName, global::System.String sourceFieldName)
         {
             // Five-part key. A policy field is identified by its policy type, its policy name and
             // the source table and field names.

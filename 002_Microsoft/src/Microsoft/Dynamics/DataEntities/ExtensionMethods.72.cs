@@ -228,7 +228,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// module is a nullable enum key. Passing null puts a null "Module" entry into the key
         /// string, which the serializer has to render.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RTax25TaxTableAssessedSingle ByKey(this DataServiceQuery<Microsoft.Dynamics.DataEntities.RTax25TaxTableAssessed> _source, string dataAreaId, global::System.Nullable<Microsoft.Dynamics.DataEntities.RTax25TaxModule> module, string code)
+        public static Microsoft.Dynamics.DataEntities.RTax25TaxTableAssessedSingle ByKey(this DataServiceQuery<Microsoft.Dynamics.DataEntities.RTax25TaxTableAssessed> _source, string dataAreaId, global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RTax25TaxModule> module, string code)
         {
             global::System.Collections.Generic.IDictionary<string, object> keys = 
                 new global::System.Collections.Generic.Dictionary<string, object>
@@ -331,7 +331,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// This entity is keyed without "dataAreaId". status is a nullable enum and is added to the
         /// dictionary whether or not it has a value.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailAssortmentChannelLineSingle ByKey(this DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailAssortmentChannelLine> _source, string assortmentId, string partyNumber, string organizationHierarchyType, global::System.Nullable<Microsoft.Dynamics.DataEntities.RetailAssortmentStatusType> status)
+        public static Microsoft.Dynamics.DataEntities.RetailAssortmentChannelLineSingle ByKey(this DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailAssortmentChannelLine> _source, string assortmentId, string partyNumber, string organizationHierarchyType, global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailAssortmentStatusType> status)
         {
             global::System.Collections.Generic.IDictionary<string, object> keys = 
                 new global::System.Collections.Generic.Dictionary<string, object>
@@ -502,7 +502,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// This entity is keyed without "dataAreaId". The nullable enum addressBookType is always
         /// added as an entry.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailStoreAddressBookSingle ByKey(this DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailStoreAddressBook> _source, string retailChannelId, string addressBookName, global::System.Nullable<Microsoft.Dynamics.DataEntities.RetailAddressBookType> addressBookType)
+        public static Microsoft.Dynamics.DataEntities.RetailStoreAddressBookSingle ByKey(this DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailStoreAddressBook> _source, string retailChannelId, string addressBookName, global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailAddressBookType> addressBookType)
         {
             global::System.Collections.Generic.IDictionary<string, object> keys = 
                 new global::System.Collections.Generic.Dictionary<string, object>

@@ -190,7 +190,7 @@ namespace Microsoft.Dynamics.DataEntities
             // as it is.
             var _keys = new Dictionary<string, object>
             {
-                { nameof(InventoryLevelProfile.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(InventoryLevelProfile.ProfileId), profileId }
             };
             return new InventoryLevelProfileSingle(_source.Context,_source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
@@ -219,7 +219,7 @@ namespace Microsoft.Dynamics.DataEntities
             // The key is the company part plus the work identifier.
             var _keys = new Dictionary<string, object>
             {
-                { nameof(WarehouseWorkHeader.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(WarehouseWorkHeader.WarehouseWorkId), warehouseWorkId }
             };
             return new WarehouseWorkHeaderSingle(_source.Context,_source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
@@ -508,7 +508,7 @@ namespace Microsoft.Dynamics.DataEntities
             // ConsumptionFactorId but different end dates are different records.
             var _keys = new Dictionary<string, object>
             {
-                { nameof(ConsumptionFactor.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(ConsumptionFactor.ConsumptionFactorId), consumptionFactorId },
                 { nameof(ConsumptionFactor.EndDate), endDate }
             };
@@ -537,7 +537,7 @@ namespace Microsoft.Dynamics.DataEntities
         {
             var _keys = new Dictionary<string, object>
             {
-                { nameof(ElectronicMessages.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(ElectronicMessages.MessageId), messageId }
             };
             return new ElectronicMessagesSingle(_source.Context,_source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
@@ -624,7 +624,7 @@ namespace Microsoft.Dynamics.DataEntities
         {
             var _keys = new Dictionary<string, object>
             {
-                { nameof(CallCenterRefundMethod.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(CallCenterRefundMethod.CurrencyCode), currencyCode }
             };
             return new CallCenterRefundMethodSingle(_source.Context,_source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
@@ -663,7 +663,7 @@ namespace Microsoft.Dynamics.DataEntities
             // parameter list, because the compiler cannot catch two swapped string arguments.
             var _keys = new Dictionary<string, object>
             {
-                { nameof(TradeAllowanceAgreementMerchandisingEventProductV2.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(TradeAllowanceAgreementMerchandisingEventProductV2.TradeAllowanceAgreementMerchandisingEventId), tradeAllowanceAgreementMerchandisingEventId },
                 { nameof(TradeAllowanceAgreementMerchandisingEventProductV2.CustomerAccountNumber), customerAccountNumber },
                 { nameof(TradeAllowanceAgreementMerchandisingEventProductV2.TradeAllowanceAgreementId), tradeAllowanceAgreementId },
@@ -702,7 +702,7 @@ namespace Microsoft.Dynamics.DataEntities
             // TableType is a nullable enum and may be null when placed in the key.
             var _keys = new Dictionary<string, object>
             {
-                { nameof(RevenueSource_BR.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(RevenueSource_BR.Code), code },
                 { nameof(RevenueSource_BR.TableType), tableType }
             };
@@ -732,7 +732,7 @@ namespace Microsoft.Dynamics.DataEntities
         {
             var _keys = new Dictionary<string, object>
             {
-                { nameof(CDSVendorContactPerson.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(CDSVendorContactPerson.ContactPersonPartyNumber), contactPersonPartyNumber },
                 { nameof(CDSVendorContactPerson.VendorAccountNumber), vendorAccountNumber }
             };
@@ -879,7 +879,7 @@ namespace Microsoft.Dynamics.DataEntities
         {
             var _keys = new Dictionary<string, object>
             {
-                { nameof(ReleasedProductCreationV2.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(ReleasedProductCreationV2.ItemNumber), itemNumber }
             };
             return new ReleasedProductCreationV2Single(_source.Context,_source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
@@ -939,7 +939,7 @@ namespace Microsoft.Dynamics.DataEntities
             // values.
             var _keys = new Dictionary<string, object>
             {
-                { nameof(TransferredTimeAndAttendanceActivityRegistration.dataAreaId), dataAreaId },
+                { "dataAreaId", dataAreaId },
                 { nameof(TransferredTimeAndAttendanceActivityRegistration.WorkerPersonnelNumber), workerPersonnelNumber },
                 { nameof(TransferredTimeAndAttendanceActivityRegistration.TimeProfileDate), timeProfileDate },
                 { nameof(TransferredTimeAndAttendanceActivityRegistration.TransferredActivityRegistrationEntryNumber), transferredActivityRegistrationEntryNumber }

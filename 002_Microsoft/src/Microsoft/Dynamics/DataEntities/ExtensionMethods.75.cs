@@ -500,19 +500,19 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// The caller's dictionary is used verbatim as the denomination key.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.DenominationSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.Denomination> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DenominationSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.Denomination> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
-            return new Microsoft.Dynamics.DataEntities.DenominationSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DenominationSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         /// <summary>
         /// A denomination is keyed by company and name.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.DenominationSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.Denomination> _source, string dataAreaId, string name)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DenominationSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.Denomination> _source, string dataAreaId, string name)
         {
             System.Collections.Generic.IDictionary<string, object> _key = new System.Collections.Generic.Dictionary<string, object>();
             _key["dataAreaId"] = dataAreaId;
             _key["Name"] = name;
-            return new Microsoft.Dynamics.DataEntities.DenominationSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _key)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DenominationSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _key)));
         }
         /// <summary>
         /// The caller's dictionary is used verbatim as the key.

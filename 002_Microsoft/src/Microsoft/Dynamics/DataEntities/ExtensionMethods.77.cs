@@ -793,9 +793,9 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="_source">Source entity set</param>
         /// <param name="_keys">Dictionary with additional key in form of key-value pairs convertable to string</param>
-        public static Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptions> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptions> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
-            return new global::Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         
         /// <summary>
@@ -804,14 +804,14 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="_source">Source entity set</param>
         /// <param name="ledgerFiscalCloseGroupName">Property LedgerFiscalCloseGroupName of type System.String</param>
         /// <param name="legalEntity">Property LegalEntity of type System.String</param>
-        public static Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptions> _source, string ledgerFiscalCloseGroupName, string legalEntity)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptions> _source, string ledgerFiscalCloseGroupName, string legalEntity)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>()
             {
                 { "LedgerFiscalCloseGroupName", ledgerFiscalCloseGroupName },
                 { "LegalEntity", legalEntity }
             };
-            return new global::Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
 
         #endregion
@@ -855,7 +855,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="_source">Source entity set</param>
         /// <param name="_keys">Dictionary with additional key in form of key-value pairs convertable to string</param>
-        public static Microsoft.Dynamics.DataEntities.DimensionRuleGoupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.DimensionRuleGoup> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static Microsoft.Dynamics.DataEntities.DimensionRuleGoupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionRuleGoup> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
             return new global::Microsoft.Dynamics.DataEntities.DimensionRuleGoupSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
@@ -867,7 +867,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">Property dataAreaId of type System.String</param>
         /// <param name="ruleGroupId">Property RuleGroupId of type System.String</param>
         /// <param name="dimesionRuleGroupId">Property DimesionRuleGroupId of type System.String</param>
-        public static Microsoft.Dynamics.DataEntities.DimensionRuleGoupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.DimensionRuleGoup> _source, string dataAreaId, string ruleGroupId, string dimesionRuleGroupId)
+        public static Microsoft.Dynamics.DataEntities.DimensionRuleGoupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionRuleGoup> _source, string dataAreaId, string ruleGroupId, string dimesionRuleGroupId)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>()
             {

@@ -257,7 +257,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// are written as enum literals of the service's types, so the client enum members must
         /// keep the names the service defines.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProjectStageRuleSettingEntitySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjectStageRuleSettingEntity> _source, string dataAreaId, Microsoft.Dynamics.DataEntities.ProjStatus? projStatus, Microsoft.Dynamics.DataEntities.ProjType? projType, Microsoft.Dynamics.DataEntities.ProjStatusRule? projStatusRule)
+        public static Microsoft.Dynamics.DataEntities.ProjectStageRuleSettingEntitySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjectStageRuleSettingEntity> _source, string dataAreaId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjStatus? projStatus, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjType? projType, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjStatusRule? projStatusRule)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>
             {

@@ -176,7 +176,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="accountCode">The value for the property 'AccountCode'</param>
         /// <param name="num">The value for the property 'Num'</param>
         /// <returns>New query including the query option 'EmplPostings' with the specified keys</returns>
-        public static global::Microsoft.Dynamics.DataEntities.EmplPostingSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EmplPosting> _source, string dataAreaId, string postingProfile, System.Nullable<global::Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode, string num)
+        public static global::Microsoft.Dynamics.DataEntities.EmplPostingSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EmplPosting> _source, string dataAreaId, string postingProfile, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode, string num)
         {
             // AccountCode is a nullable enum, so a null can be passed and is placed in the key as
             // it is.
@@ -543,7 +543,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="policyRuleName">The value for the property 'PolicyRuleName'</param>
         /// <param name="validFrom">The value for the property 'ValidFrom'</param>
         /// <returns>New query including the query option 'PolicyRules' with the specified keys</returns>
-        public static global::Microsoft.Dynamics.DataEntities.PolicyRuleSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PolicyRule> _source, string policyName, System.Nullable<global::Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum> policyType, string policyRuleName, System.DateTimeOffset validFrom)
+        public static global::Microsoft.Dynamics.DataEntities.PolicyRuleSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PolicyRule> _source, string policyName, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum> policyType, string policyRuleName, System.DateTimeOffset validFrom)
         {
             // ValidFrom is a key, so the DateTimeOffset must match the stored instant exactly.
             // PolicyType is a nullable enum and may be null.
@@ -771,7 +771,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <param name="accountCode">The value for the property 'AccountCode'</param>
         /// <param name="vendorGroup">The value for the property 'VendorGroup'</param>
         /// <returns>New query including the query option 'VendPWPTxts' with the specified keys</returns>
-        public static global::Microsoft.Dynamics.DataEntities.VendPWPTxtSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VendPWPTxt> _source, string dataAreaId, System.Nullable<global::Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode, string vendorGroup)
+        public static global::Microsoft.Dynamics.DataEntities.VendPWPTxtSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VendPWPTxt> _source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode, string vendorGroup)
         {
             // AccountCode is a nullable enum key and may be passed as null.
             IDictionary<string, object> keys = new Dictionary<string, object>()

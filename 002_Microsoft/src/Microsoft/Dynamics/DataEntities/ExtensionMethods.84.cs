@@ -265,7 +265,7 @@ namespace Microsoft.Dynamics.DataEntities
         }
         
         [Microsoft.OData.Client.OriginalNameAttribute("GetMessageStatus")]
-        public static DataServiceActionQuerySingle<global::Microsoft.Dynamics.DataEntities.IntegrationActivityMessageStatus?> GetMessageStatus(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DataManagementDefinitionGroup> _source, string messageId)
+        public static DataServiceActionQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.IntegrationActivityMessageStatus?> GetMessageStatus(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DataManagementDefinitionGroup> _source, string messageId)
         {
             if ((_source.IsComposable == false))
             {
@@ -273,7 +273,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
             // The result type is a nullable enum, so a null message status comes back as null. An
             // enum member the client does not know about cannot be read into this type.
-            return new DataServiceActionQuerySingle<global::System.Nullable<global::Microsoft.Dynamics.DataEntities.IntegrationActivityMessageStatus>>(_source.Context, _source.AppendRequestUri("Microsoft.Dynamics.DataEntities.GetMessageStatus"), new BodyOperationParameter("messageId", messageId));
+            return new DataServiceActionQuerySingle<global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.IntegrationActivityMessageStatus>>(_source.Context, _source.AppendRequestUri("Microsoft.Dynamics.DataEntities.GetMessageStatus"), new BodyOperationParameter("messageId", messageId));
         }
         
         [Microsoft.OData.Client.OriginalNameAttribute("BudgetParametersEntityBudgetJournalLookup")]

@@ -490,7 +490,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// This function is composable; it can be followed by additional query options, such as $filter and$select.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("HcmBenefitEligibilityPolicyRuleTypeEntityQueryNameFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> HcmBenefitEligibilityPolicyRuleTypeEntityQueryNameFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.BenefitEligibilityPolicyRuleType> _source, global::System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> HcmBenefitEligibilityPolicyRuleTypeEntityQueryNameFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BenefitEligibilityPolicyRuleType> _source, global::System.Collections.Generic.ICollection<string> _fields)
         {
             // Same guard for this lookup action.
             if ((_source.IsComposable == false))

@@ -110,7 +110,7 @@ namespace Microsoft.Dynamics.DataEntities
         base(query) {}
     }
 
-    [Key("dataAreaId")]
+    [Microsoft.OData.Client.Key("dataAreaId")]
     [OriginalName("MaterialHandlingParameters")]
     [EntitySet("MaterialHandlingParameters")]
     public class MaterialHandlingParameters : BaseEntityType, INotifyPropertyChanged
@@ -206,7 +206,7 @@ namespace Microsoft.Dynamics.DataEntities
         base(query) {}
     }
 
-    [Key("dataAreaId", "WritingOffProfile")]
+    [Microsoft.OData.Client.Key("dataAreaId", "WritingOffProfile")]
     [OriginalName("DeferralsProfile")]
     [EntitySet("DeferralsProfiles")]
     public class DeferralsProfile : BaseEntityType, INotifyPropertyChanged

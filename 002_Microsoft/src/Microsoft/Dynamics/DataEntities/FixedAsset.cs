@@ -480,7 +480,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetClassification")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.AssetClassification_JP> AssetClassification
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetClassification_JP> AssetClassification
         {
             get
             {
@@ -492,7 +492,7 @@ namespace Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("AssetClassification");
             }
         }
-        private System.Nullable<Microsoft.Dynamics.DataEntities.AssetClassification_JP> _AssetClassification;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetClassification_JP> _AssetClassification;
         
         /// <summary>
         /// There are no comments for AcceleratedDepreciationFixedAssetEquipmentGroupId in the schema.
@@ -1692,7 +1692,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DeferredType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.AssetDeferredType_JP> DeferredType
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDeferredType_JP> DeferredType
         {
             get
             {
@@ -1704,7 +1704,7 @@ namespace Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("DeferredType");
             }
         }
-        private System.Nullable<Microsoft.Dynamics.DataEntities.AssetDeferredType_JP> _DeferredType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDeferredType_JP> _DeferredType;
         
         /// <summary>
         /// There are no comments for MainAssetId in the schema.

@@ -160,7 +160,7 @@ namespace Microsoft.Dynamics.DataEntities
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _CreateDepreciationAdjustmentsWithBasisAdjustments;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.AssetAccrualFiscal> _SpecialDepreciationAllocationUnit;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetAccrualFiscal> _SpecialDepreciationAllocationUnit;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private decimal _ReducingBalanceStraightLineFactor;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
@@ -234,7 +234,7 @@ namespace Microsoft.Dynamics.DataEntities
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _FixedAssetGroupId;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.AssetDepreciationConvention> _DepreciationConvention;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDepreciationConvention> _DepreciationConvention;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private int _ServiceLifeMonths;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
@@ -898,7 +898,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SpecialDepreciationAllocationUnit")]
-        public virtual Microsoft.Dynamics.DataEntities.AssetAccrualFiscal? SpecialDepreciationAllocationUnit
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetAccrualFiscal? SpecialDepreciationAllocationUnit
         {
             get
             {
@@ -1581,7 +1581,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DepreciationConvention")]
-        public virtual Microsoft.Dynamics.DataEntities.AssetDepreciationConvention? DepreciationConvention
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDepreciationConvention? DepreciationConvention
         {
             get
             {

@@ -626,7 +626,7 @@ namespace Microsoft.Dynamics.DataEntities
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InvoiceStatus")]
-        public virtual Microsoft.Dynamics.DataEntities.TMSInvoiceStatus? InvoiceStatus
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TMSInvoiceStatus? InvoiceStatus
         {
             get
             {
@@ -868,7 +868,7 @@ namespace Microsoft.Dynamics.DataEntities
         private string _DefaultShipmentId;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.TMSInvoiceStatus? _InvoiceStatus;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TMSInvoiceStatus? _InvoiceStatus;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _InvoiceVendorAccountNumber;

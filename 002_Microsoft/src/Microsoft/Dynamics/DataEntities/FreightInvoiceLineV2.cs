@@ -16,7 +16,7 @@ namespace Microsoft.Dynamics.DataEntities {
     /// InternalInvoiceNumber
     /// LineNumber
     /// </KeyProperties>
-    [Key("dataAreaId", "InternalInvoiceNumber", "LineNumber")]
+    [Microsoft.OData.Client.Key("dataAreaId", "InternalInvoiceNumber", "LineNumber")]
     [EntitySet("FreightInvoiceLinesV2")]
     [OriginalName("FreightInvoiceLineV2")]
     public class FreightInvoiceLineV2 : BaseEntityType, INotifyPropertyChanged

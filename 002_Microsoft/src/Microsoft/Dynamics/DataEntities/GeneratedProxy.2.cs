@@ -21,7 +21,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// </key>
     /// </c>
     [EntitySetAttribute("CoProductPrices")]
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "dataAreaId",
             "CoProductNumber",
             "AccountRelation",
@@ -439,7 +439,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// </key>
     /// </c>
     [EntitySetAttribute("CustomerFiscalDocTextReferencedProcesses")]
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "dataAreaId",
             "Customer",
             "FiscalDocumentText",
@@ -458,7 +458,7 @@ namespace Microsoft.Dynamics.DataEntities
         private string _FiscalDocumentText;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Nullable<global::Microsoft.Dynamics.DataEntities.Agency_BR> _Agency;
+        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Agency_BR> _Agency;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _ProcessNumber;
@@ -539,7 +539,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [OriginalNameAttribute("Agency")]
-        public virtual Nullable<global::Microsoft.Dynamics.DataEntities.Agency_BR> Agency
+        public virtual Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Agency_BR> Agency
         {
             get
             {
@@ -605,7 +605,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// </key>
     /// </c>
     [EntitySetAttribute("ElectronicPaymentTypes")]
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "dataAreaId",
             "PaymentType"})]
     [OriginalNameAttribute("ElectronicPaymentType")]
@@ -762,7 +762,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// </key>
     /// </c>
     [EntitySetAttribute("DeviceTypes")]
-    [KeyAttribute("Type")]
+    [Microsoft.OData.Client.KeyAttribute("Type")]
     [OriginalNameAttribute("DeviceType")]
     public class DeviceType : BaseEntityType, INotifyPropertyChanged
     {

@@ -8,7 +8,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// </KeyProperties>
     [Microsoft.OData.Client.Key("dataAreaId", "ReferenceFixedAssetNumber", "ReferenceBook", "LineNumber")]
     [Microsoft.OData.Client.EntitySet("ImpairmentIndicators")]
-    [Microsoft.OData.Client.OriginalName(OriginalName="ImpairmentIndicator")]
+    [Microsoft.OData.Client.OriginalName("ImpairmentIndicator")]
     public class ImpairmentIndicator : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
@@ -68,7 +68,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property dataAreaId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="dataAreaId")]
+        [Microsoft.OData.Client.OriginalName("dataAreaId")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="DataAreaId is required.")]
         public virtual string DataAreaId
         {
@@ -86,7 +86,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property ReferenceFixedAssetNumber in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="ReferenceFixedAssetNumber")]
+        [Microsoft.OData.Client.OriginalName("ReferenceFixedAssetNumber")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="ReferenceFixedAssetNumber is required.")]
         public virtual string ReferenceFixedAssetNumber
         {
@@ -104,7 +104,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property ReferenceBook in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="ReferenceBook")]
+        [Microsoft.OData.Client.OriginalName("ReferenceBook")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="ReferenceBook is required.")]
         public virtual string ReferenceBook
         {
@@ -122,7 +122,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property LineNumber in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="LineNumber")]
+        [Microsoft.OData.Client.OriginalName("LineNumber")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="LineNumber is required.")]
         public virtual decimal LineNumber
         {
@@ -140,7 +140,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property Description in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="Description")]
+        [Microsoft.OData.Client.OriginalName("Description")]
         public virtual string Description
         {
             get
@@ -157,7 +157,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property IsFinalized in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="IsFinalized")]
+        [Microsoft.OData.Client.OriginalName("IsFinalized")]
         public virtual System.Nullable<NoYes> IsFinalized
         {
             get
@@ -174,7 +174,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property RecoverableAmount in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="RecoverableAmount")]
+        [Microsoft.OData.Client.OriginalName("RecoverableAmount")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="RecoverableAmount is required.")]
         public virtual decimal RecoverableAmount
         {
@@ -192,7 +192,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property ModifyDate in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="ModifyDate")]
+        [Microsoft.OData.Client.OriginalName("ModifyDate")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="ModifyDate is required.")]
         public virtual System.DateTimeOffset ModifyDate
         {
@@ -210,7 +210,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property AssessmentLevel in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="AssessmentLevel")]
+        [Microsoft.OData.Client.OriginalName("AssessmentLevel")]
         public virtual System.Nullable<AssetImpairmentLevel_JP> AssessmentLevel
         {
             get
@@ -227,7 +227,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property UndiscountedCashFlow in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(OriginalName="UndiscountedCashFlow")]
+        [Microsoft.OData.Client.OriginalName("UndiscountedCashFlow")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="UndiscountedCashFlow is required.")]
         public virtual decimal UndiscountedCashFlow
         {

@@ -6,8 +6,8 @@ namespace Microsoft.Dynamics.DataEntities
     [Microsoft.OData.Client.Key(new string[] {
             "dataAreaId",
             "CaseNumber"})]
-    [Microsoft.OData.Client.EntitySet(Name="InjuryIncidents")]
-    [Microsoft.OData.Client.OriginalName(Name="InjuryIncident")]
+    [Microsoft.OData.Client.EntitySet("InjuryIncidents")]
+    [Microsoft.OData.Client.OriginalName("InjuryIncident")]
     public class InjuryIncident : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged
     {
         /// <summary>
@@ -56,7 +56,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property dataAreaId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="dataAreaId")]
+        [Microsoft.OData.Client.OriginalName("dataAreaId")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="DataAreaId is required.")]
         public virtual string DataAreaId
         {
@@ -77,7 +77,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property CaseNumber in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="CaseNumber")]
+        [Microsoft.OData.Client.OriginalName("CaseNumber")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="CaseNumber is required.")]
         public virtual string CaseNumber
         {
@@ -98,7 +98,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property PrivacyCase in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="PrivacyCase")]
+        [Microsoft.OData.Client.OriginalName("PrivacyCase")]
         public virtual System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> PrivacyCase
         {
             get
@@ -118,7 +118,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property ActionToBeTaken in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="ActionToBeTaken")]
+        [Microsoft.OData.Client.OriginalName("ActionToBeTaken")]
         public virtual string ActionToBeTaken
         {
             get
@@ -138,7 +138,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property ReportedById in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="ReportedById")]
+        [Microsoft.OData.Client.OriginalName("ReportedById")]
         public virtual string ReportedById
         {
             get
@@ -158,7 +158,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property SeverityLevelId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="SeverityLevelId")]
+        [Microsoft.OData.Client.OriginalName("SeverityLevelId")]
         public virtual string SeverityLevelId
         {
             get
@@ -178,7 +178,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property OshaCaseType in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="OshaCaseType")]
+        [Microsoft.OData.Client.OriginalName("OshaCaseType")]
         public virtual System.Nullable<Microsoft.Dynamics.DataEntities.HcmInjuryOshaCaseType> OshaCaseType
         {
             get
@@ -198,7 +198,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property ComplianceRecordableCase in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="ComplianceRecordableCase")]
+        [Microsoft.OData.Client.OriginalName("ComplianceRecordableCase")]
         public virtual System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> ComplianceRecordableCase
         {
             get
@@ -218,7 +218,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property DateAndTimeBeganWork in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="DateAndTimeBeganWork")]
+        [Microsoft.OData.Client.OriginalName("DateAndTimeBeganWork")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="DateAndTimeBeganWork is required.")]
         public virtual System.DateTimeOffset DateAndTimeBeganWork
         {
@@ -239,7 +239,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property CauseOfIncident in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="CauseOfIncident")]
+        [Microsoft.OData.Client.OriginalName("CauseOfIncident")]
         public virtual string CauseOfIncident
         {
             get
@@ -259,7 +259,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property OutcomeTypeId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="OutcomeTypeId")]
+        [Microsoft.OData.Client.OriginalName("OutcomeTypeId")]
         public virtual string OutcomeTypeId
         {
             get
@@ -279,7 +279,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property CaseDescription in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="CaseDescription")]
+        [Microsoft.OData.Client.OriginalName("CaseDescription")]
         public virtual string CaseDescription
         {
             get
@@ -299,7 +299,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property BodyPartId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="BodyPartId")]
+        [Microsoft.OData.Client.OriginalName("BodyPartId")]
         public virtual string BodyPartId
         {
             get
@@ -319,7 +319,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property DaysOnJobTransferOrRestriction in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="DaysOnJobTransferOrRestriction")]
+        [Microsoft.OData.Client.OriginalName("DaysOnJobTransferOrRestriction")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="DaysOnJobTransferOrRestriction is required.")]
         public virtual int DaysOnJobTransferOrRestriction
         {
@@ -340,7 +340,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property SupervisorId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="SupervisorId")]
+        [Microsoft.OData.Client.OriginalName("SupervisorId")]
         public virtual string SupervisorId
         {
             get
@@ -360,7 +360,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property PositionId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="PositionId")]
+        [Microsoft.OData.Client.OriginalName("PositionId")]
         public virtual string PositionId
         {
             get
@@ -380,7 +380,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property OnWorkPremises in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="OnWorkPremises")]
+        [Microsoft.OData.Client.OriginalName("OnWorkPremises")]
         public virtual System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> OnWorkPremises
         {
             get
@@ -400,7 +400,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property EmployeeJobOrTask in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="EmployeeJobOrTask")]
+        [Microsoft.OData.Client.OriginalName("EmployeeJobOrTask")]
         public virtual string EmployeeJobOrTask
         {
             get
@@ -420,7 +420,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property CaseStatus in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="CaseStatus")]
+        [Microsoft.OData.Client.OriginalName("CaseStatus")]
         public virtual System.Nullable<Microsoft.Dynamics.DataEntities.HrmInjuryCaseStatus> CaseStatus
         {
             get
@@ -440,7 +440,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property WhereIncidentOccurred in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="WhereIncidentOccurred")]
+        [Microsoft.OData.Client.OriginalName("WhereIncidentOccurred")]
         public virtual string WhereIncidentOccurred
         {
             get
@@ -460,7 +460,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property CaseOpenedDate in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="CaseOpenedDate")]
+        [Microsoft.OData.Client.OriginalName("CaseOpenedDate")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="CaseOpenedDate is required.")]
         public virtual System.DateTimeOffset CaseOpenedDate
         {
@@ -481,7 +481,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property InjuryOrIllnessTypeId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="InjuryOrIllnessTypeId")]
+        [Microsoft.OData.Client.OriginalName("InjuryOrIllnessTypeId")]
         public virtual string InjuryOrIllnessTypeId
         {
             get
@@ -501,7 +501,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property DaysAwayFromWork in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="DaysAwayFromWork")]
+        [Microsoft.OData.Client.OriginalName("DaysAwayFromWork")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="DaysAwayFromWork is required.")]
         public virtual int DaysAwayFromWork
         {
@@ -522,7 +522,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property SafeguardsThatWereProvided in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="SafeguardsThatWereProvided")]
+        [Microsoft.OData.Client.OriginalName("SafeguardsThatWereProvided")]
         public virtual string SafeguardsThatWereProvided
         {
             get
@@ -542,7 +542,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property CaseClosedDate in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="CaseClosedDate")]
+        [Microsoft.OData.Client.OriginalName("CaseClosedDate")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="CaseClosedDate is required.")]
         public virtual System.DateTimeOffset CaseClosedDate
         {
@@ -563,7 +563,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property DateAndTimeOfIncident in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="DateAndTimeOfIncident")]
+        [Microsoft.OData.Client.OriginalName("DateAndTimeOfIncident")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="DateAndTimeOfIncident is required.")]
         public virtual System.DateTimeOffset DateAndTimeOfIncident
         {
@@ -584,7 +584,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property OshaInjuryType in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="OshaInjuryType")]
+        [Microsoft.OData.Client.OriginalName("OshaInjuryType")]
         public virtual System.Nullable<Microsoft.Dynamics.DataEntities.HcmInjuryOshaInjuryType> OshaInjuryType
         {
             get
@@ -604,7 +604,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property HumanResourcesContactId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="HumanResourcesContactId")]
+        [Microsoft.OData.Client.OriginalName("HumanResourcesContactId")]
         public virtual string HumanResourcesContactId
         {
             get
@@ -624,7 +624,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property WorkerId in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="WorkerId")]
+        [Microsoft.OData.Client.OriginalName("WorkerId")]
         public virtual string WorkerId
         {
             get
@@ -644,7 +644,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property DateAndTimeReported in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="DateAndTimeReported")]
+        [Microsoft.OData.Client.OriginalName("DateAndTimeReported")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="DateAndTimeReported is required.")]
         public virtual System.DateTimeOffset DateAndTimeReported
         {
@@ -665,7 +665,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Property ExpectedDaysAwayFromWork in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="ExpectedDaysAwayFromWork")]
+        [Microsoft.OData.Client.OriginalName("ExpectedDaysAwayFromWork")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="ExpectedDaysAwayFromWork is required.")]
         public virtual int ExpectedDaysAwayFromWork
         {
@@ -687,7 +687,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for InjuryIncidentTreatment in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="InjuryIncidentTreatment")]
+        [Microsoft.OData.Client.OriginalName("InjuryIncidentTreatment")]
         public virtual Microsoft.Dynamics.DataEntities.InjuryIncidentTreatment InjuryIncidentTreatment
         {
             get
@@ -707,7 +707,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for SupervisorWorker in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="SupervisorWorker")]
+        [Microsoft.OData.Client.OriginalName("SupervisorWorker")]
         public virtual Microsoft.Dynamics.DataEntities.Worker SupervisorWorker
         {
             get
@@ -727,7 +727,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for IncidentType in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="IncidentType")]
+        [Microsoft.OData.Client.OriginalName("IncidentType")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="IncidentType is required.")]
         public virtual Microsoft.Dynamics.DataEntities.InjuryType IncidentType
         {
@@ -748,7 +748,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for OutcomeType in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="OutcomeType")]
+        [Microsoft.OData.Client.OriginalName("OutcomeType")]
         public virtual Microsoft.Dynamics.DataEntities.InjuryOutcomeType OutcomeType
         {
             get
@@ -768,7 +768,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for BodyPart in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="BodyPart")]
+        [Microsoft.OData.Client.OriginalName("BodyPart")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="BodyPart is required.")]
         public virtual Microsoft.Dynamics.DataEntities.InjuryBodyPart BodyPart
         {
@@ -789,7 +789,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for Position in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="Position")]
+        [Microsoft.OData.Client.OriginalName("Position")]
         public virtual Microsoft.Dynamics.DataEntities.PositionV2 Position
         {
             get
@@ -809,7 +809,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for InjurySeverityLevel in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="InjurySeverityLevel")]
+        [Microsoft.OData.Client.OriginalName("InjurySeverityLevel")]
         public virtual Microsoft.Dynamics.DataEntities.InjurySeverityLevel InjurySeverityLevel
         {
             get
@@ -829,7 +829,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for InjuryIncidentFilingAgency in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="InjuryIncidentFilingAgency")]
+        [Microsoft.OData.Client.OriginalName("InjuryIncidentFilingAgency")]
         public virtual Microsoft.Dynamics.DataEntities.InjuryIncidentFilingAgency InjuryIncidentFilingAgency
         {
             get
@@ -849,7 +849,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for InjuryIncidentCostType in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        [Microsoft.OData.Client.OriginalName(Name="InjuryIncidentCostType")]
+        [Microsoft.OData.Client.OriginalName("InjuryIncidentCostType")]
         public virtual Microsoft.Dynamics.DataEntities.InjuryIncidentCostType InjuryIncidentCostType
         {
             get

@@ -34,7 +34,7 @@ namespace Microsoft.Dynamics.DataEntities
     }
 
     [OriginalNameAttribute("IntrastatToProdCom")]
-    [Key("dataAreaId", "CommodityHierarchyName", "CommodityName", "FromYear", "ToYear")]
+    [Microsoft.OData.Client.Key("dataAreaId", "CommodityHierarchyName", "CommodityName", "FromYear", "ToYear")]
     [EntitySet("IntrastatToProdComs")]
     public class IntrastatToProdCom : BaseEntityType, INotifyPropertyChanged
     {

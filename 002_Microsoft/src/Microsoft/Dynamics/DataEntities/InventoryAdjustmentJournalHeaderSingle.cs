@@ -68,7 +68,7 @@ namespace Microsoft.Dynamics.DataEntities
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _JournalNameId;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<global::Microsoft.Dynamics.DataEntities.InventJournalVoucherChange> _VoucherNumberSelectionRule;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventJournalVoucherChange> _VoucherNumberSelectionRule;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private System.DateTimeOffset _PostedDateTime;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
@@ -266,7 +266,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("VoucherNumberSelectionRule")]
-        public virtual System.Nullable<global::Microsoft.Dynamics.DataEntities.InventJournalVoucherChange> VoucherNumberSelectionRule
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventJournalVoucherChange> VoucherNumberSelectionRule
         {
             get
             {

@@ -42,7 +42,7 @@ namespace Microsoft.Dynamics.DataEntities
         private string _JournalNameId;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.InventJournalVoucherChange> _VoucherNumberSelectionRule;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventJournalVoucherChange> _VoucherNumberSelectionRule;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private System.DateTimeOffset _PostedDateTime;
@@ -234,7 +234,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("VoucherNumberSelectionRule")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.InventJournalVoucherChange> VoucherNumberSelectionRule
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventJournalVoucherChange> VoucherNumberSelectionRule
         {
             get
             {

@@ -5,7 +5,7 @@ using Microsoft.OData.Client;
 
 namespace Microsoft.Dynamics.DataEntities
 {
-    [Key("dataAreaId", "ItemNumber", "ProductColorId", "ProductConfigurationId", "ProductSizeId", "ProductStyleId", "InventorySiteId")]
+    [Microsoft.OData.Client.Key("dataAreaId", "ItemNumber", "ProductColorId", "ProductConfigurationId", "ProductSizeId", "ProductStyleId", "InventorySiteId")]
     [EntitySet("InventorySitesOnHand")]
     [OriginalName("InventorySiteOnHand")]
     public class InventorySiteOnHand : BaseEntityType, INotifyPropertyChanged

@@ -128,7 +128,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(this Microsoft.OData.Client.DataServiceQuery{BatchOrderHeader} _source, System.Collections.Generic.IDictionary{string,object} _keys)
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.BatchOrderHeader> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BatchOrderHeader> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
             return new Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
@@ -136,7 +136,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(this Microsoft.OData.Client.DataServiceQuery{BatchOrderHeader} _source, string dataAreaId, string batchOrderNumber)
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.BatchOrderHeader> _source, string dataAreaId, string batchOrderNumber)
+        public static Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BatchOrderHeader> _source, string dataAreaId, string batchOrderNumber)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object> {{ "dataAreaId", dataAreaId }, {"BatchOrderNumber", batchOrderNumber}};
             return new Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));;
@@ -205,7 +205,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.CaseCategoryTypeSecuritySingle ByKey(this Microsoft.OData.Client.DataServiceQuery{CaseCategoryTypeSecurity} _source, string dataAreaId, string securityRole, System.Nullable{CaseCategoryType} caseCategoryType)
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CaseCategoryTypeSecuritySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CaseCategoryTypeSecurity> _source, string dataAreaId, string securityRole, Microsoft.Dynamics.DataEntities.CaseCategoryType? caseCategoryType)
+        public static Microsoft.Dynamics.DataEntities.CaseCategoryTypeSecuritySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CaseCategoryTypeSecurity> _source, string dataAreaId, string securityRole, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CaseCategoryType? caseCategoryType)
         {
             // The nullable caseCategoryType is part of the key. When it has no value, the
             // dictionary holds null for CaseCategoryType.

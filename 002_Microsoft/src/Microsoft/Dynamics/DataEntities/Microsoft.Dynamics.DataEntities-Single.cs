@@ -1,5 +1,6 @@
 namespace Microsoft.Dynamics.DataEntities
 {
+#if false
     /// <summary>
     /// There are no comments for LocationRole_Single in the schema.
     /// </summary>
@@ -95,6 +96,7 @@ namespace Microsoft.Dynamics.DataEntities
         {
         }
     }
+#endif
     
     /// <summary>
     /// There are no comments for LocationRole_Single in the schema.
@@ -192,6 +194,7 @@ namespace Microsoft.Dynamics.DataEntities
         }
     }
     
+#if false
     /// <summary>
     /// There are no comments for ReceiptProfileLine_Single in the schema.
     /// </summary>
@@ -223,6 +226,7 @@ namespace Microsoft.Dynamics.DataEntities
         {
         }
     }
+#endif
     
     /// <summary>
     /// There are no comments for PublishedRequestForQuotationAmendment_Single in the schema.
@@ -400,6 +404,7 @@ namespace Microsoft.Dynamics.DataEntities
         }
     }
     
+#if false
     /// <summary>
     /// There are no comments for ProjectReportSortFields_Single in the schema.
     /// </summary>
@@ -447,6 +452,7 @@ namespace Microsoft.Dynamics.DataEntities
         {
         }
     }
+#endif
     
     /// <summary>
     /// There are no comments for ProductLifecycleState_Single in the schema.

@@ -805,7 +805,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ImportDeclarationType")]
-        public virtual Microsoft.Dynamics.DataEntities.PurchDIType_BR? ImportDeclarationType
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchDIType_BR? ImportDeclarationType
         {
             get
             {
@@ -820,10 +820,10 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.PurchDIType_BR? _ImportDeclarationType;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchDIType_BR? _ImportDeclarationType;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        partial void OnImportDeclarationTypeChanging(Microsoft.Dynamics.DataEntities.PurchDIType_BR? value);
+        partial void OnImportDeclarationTypeChanging(global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchDIType_BR? value);
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         partial void OnImportDeclarationTypeChanged();
         /// <summary>

@@ -1125,7 +1125,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ITCCategory")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.ITCCategory_IN> ITCCategory
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ITCCategory_IN> ITCCategory
         {
             get
             {
@@ -1138,7 +1138,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.ITCCategory_IN> _ITCCategory;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ITCCategory_IN> _ITCCategory;
 
         /// <summary>
         /// There are no comments for VendorLocation in the schema.

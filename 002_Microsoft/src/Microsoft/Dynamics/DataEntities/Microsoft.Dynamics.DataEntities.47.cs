@@ -548,7 +548,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("RepomoType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.RepomoType_MX> RepomoType
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RepomoType_MX> RepomoType
         {
             get
             {
@@ -561,7 +561,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.RepomoType_MX> _RepomoType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RepomoType_MX> _RepomoType;
         #endregion
         #region Properties
         /// <summary>
@@ -590,7 +590,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AdjustmentMethod")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.AdjustmentMethod_MX> AdjustmentMethod
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AdjustmentMethod_MX> AdjustmentMethod
         {
             get
             {
@@ -603,7 +603,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.AdjustmentMethod_MX> _AdjustmentMethod;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AdjustmentMethod_MX> _AdjustmentMethod;
         #endregion
         #region Properties
         /// <summary>

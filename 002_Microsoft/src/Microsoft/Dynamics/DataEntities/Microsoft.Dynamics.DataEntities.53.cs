@@ -3,9 +3,11 @@ namespace Microsoft.Dynamics.DataEntities
     /// <summary>
     /// There are no comments for VendorV2 in the schema.
     /// </summary>
+#if false
     [Microsoft.OData.Client.KeyAttribute("dataAreaId", "VendorAccountNumber")]
     [Microsoft.OData.Client.EntitySetAttribute("VendorsV2")]
     [Microsoft.OData.Client.OriginalNameAttribute("VendorV2")]
+#endif
     public partial class VendorV2 : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged
     {
         #region Primitive Properties
@@ -663,7 +665,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CompanyType")]
-        public virtual Microsoft.Dynamics.DataEntities.CompanyType_MX? CompanyType
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompanyType_MX? CompanyType
         {
             get
             {
@@ -1024,7 +1026,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InventoryProfileType")]
-        public virtual Microsoft.Dynamics.DataEntities.InventProfileType_RU? InventoryProfileType
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileType_RU? InventoryProfileType
         {
             get
             {

@@ -470,11 +470,11 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="_source">Source entity set.</param>
         /// <param name="_keys">Dictionary of key value pairs. The key must be the property name of a key property of this type. The value must be the key property's value, which can be a primitive literal or an enum constant. If this type only has a single key property, the dictionary may have just a single entry {"KeyPropertyName", KeyValue}.</param>
-        public static global::Microsoft.Dynamics.DataEntities.HumanResourcesParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.HumanResourcesParameters> _source, global::System.Collections.Generic.IDictionary<string, object> _keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HumanResourcesParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HumanResourcesParameters> _source, global::System.Collections.Generic.IDictionary<string, object> _keys)
         {
             // The caller's dictionary needs only dataAreaId, since parameters exist once per data
             // area.
-            return new global::Microsoft.Dynamics.DataEntities.HumanResourcesParametersSingle(_source.Context, _source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HumanResourcesParametersSingle(_source.Context, _source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
         }
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="_source">Source entity set.</param>
         /// <param name="dataAreaId">Namespace="Edm", Type="String", Nullable="false", MaxLength="4", DefaultValue=""</param>
-        public static global::Microsoft.Dynamics.DataEntities.HumanResourcesParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.HumanResourcesParameters> _source, string dataAreaId)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HumanResourcesParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HumanResourcesParameters> _source, string dataAreaId)
         {
             // dataAreaId is the whole key, so there is one parameters record per data area.
             global::System.Collections.Generic.IDictionary<string, object> _keys = new global::System.Collections.Generic.Dictionary<string, object>
@@ -490,7 +490,7 @@ namespace Microsoft.Dynamics.DataEntities
                 { "dataAreaId", dataAreaId },
             };
             // The returned object addresses the parameters of that data area.
-            return new global::Microsoft.Dynamics.DataEntities.HumanResourcesParametersSingle(_source.Context, _source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HumanResourcesParametersSingle(_source.Context, _source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
         }
 
         /// <summary>

@@ -265,7 +265,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// Initializes a new instance of the RetailStoresToDeploySingle class.
         /// </summary>
         /// <param name="query">The query exposing the Uri and normalized WCF Data Services Path and Query Options of this query.</param>
-        public RetailStoresToDeploySingle(DataServiceQuerySingle<Microsoft.Dynamics.DataEntities.RetailStoresToDeploy> query)
+        public RetailStoresToDeploySingle(DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoresToDeploy> query)
                 :
                     base(query)
         {

@@ -422,21 +422,21 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.CustomChequeLayout in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CustomChequeLayoutSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CustomChequeLayout> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomChequeLayoutSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomChequeLayout> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
-            return new Microsoft.Dynamics.DataEntities.CustomChequeLayoutSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomChequeLayoutSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.CustomChequeLayout in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CustomChequeLayoutSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CustomChequeLayout> _source, string dataAreaId, string layoutId)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomChequeLayoutSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomChequeLayout> _source, string dataAreaId, string layoutId)
         {
             // The company and the layout id together form the key.
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object> {
                     {"dataAreaId", dataAreaId},
                     {"LayoutId", layoutId}};
-            return new Microsoft.Dynamics.DataEntities.CustomChequeLayoutSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomChequeLayoutSingle(_source.Context, _source.GetKeyPath(Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
         }
         
         /// <summary>

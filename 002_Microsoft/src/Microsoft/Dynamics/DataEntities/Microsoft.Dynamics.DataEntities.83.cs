@@ -415,7 +415,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// There are no comments for ByKey in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionPayableSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionPayable> _source, global::System.String dataAreaId, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.AccountsPayableTransactionType> accountsPayableTransactionType, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.TableGroupCategoryAll> itemCodeTableGroupCategoryAll, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.TableGroupAll> accountCodeTableGroupAll, global::System.String itemRelation, global::System.String accountRelation)
+        public static Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionPayableSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionPayable> _source, global::System.String dataAreaId, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.AccountsPayableTransactionType> accountsPayableTransactionType, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.TableGroupCategoryAll> itemCodeTableGroupCategoryAll, global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> accountCodeTableGroupAll, global::System.String itemRelation, global::System.String accountRelation)
         {
             // Three key parts are nullable enums. A null value is added as an entry rather than
             // omitted, so the key segment always names all six properties. The ItemRelation and

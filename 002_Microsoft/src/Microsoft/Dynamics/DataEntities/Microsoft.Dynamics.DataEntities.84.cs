@@ -38,7 +38,7 @@ namespace Microsoft.Dynamics.DataEntities
             // query's tracking and service settings.
             return new Microsoft.Dynamics.DataEntities.CompensationStructureSingle(_source.Context, _source.GetKeyPath(Serializer.GetKeyString(_source.Context, keyValues)));
         }
-        public static Microsoft.Dynamics.DataEntities.ProjectWBSDraftSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjectWBSDraft> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        public static Microsoft.Dynamics.DataEntities.ProjectWBSDraftSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectWBSDraft> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
             return new Microsoft.Dynamics.DataEntities.ProjectWBSDraftSingle(_source.Context, _source.GetKeyPath(Serializer.GetKeyString(_source.Context, _keys)));
         }
@@ -46,7 +46,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// The wBSId parameter name is formed by lower-casing only the first letter of the key name
         /// "WBSId". The dictionary key keeps the original spelling.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProjectWBSDraftSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjectWBSDraft> _source, string dataAreaId, string projectId, string wBSId)
+        public static Microsoft.Dynamics.DataEntities.ProjectWBSDraftSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectWBSDraft> _source, string dataAreaId, string projectId, string wBSId)
         {
             // The three parts together form a composite key, so all three are needed to name one
             // draft.
@@ -163,7 +163,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// "AccountCode". The key string is then built with a null entry rather than leaving the
         /// key out.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForVendorsEntitySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForVendorsEntity> _source, string dataAreaId, Microsoft.Dynamics.DataEntities.TableGroupAll? accountCode, string accountRelation, string fiscalEstablishmentId)
+        public static Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForVendorsEntitySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForVendorsEntity> _source, string dataAreaId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll? accountCode, string accountRelation, string fiscalEstablishmentId)
         {
             System.Collections.Generic.IDictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object> { { "dataAreaId", dataAreaId }, { "AccountCode", accountCode }, { "AccountRelation", accountRelation }, { "FiscalEstablishmentId", fiscalEstablishmentId } };
             return new Microsoft.Dynamics.DataEntities.FiscalDocumentTypesForVendorsEntitySingle(_source.Context, _source.GetKeyPath(Serializer.GetKeyString(_source.Context, keyValues)));

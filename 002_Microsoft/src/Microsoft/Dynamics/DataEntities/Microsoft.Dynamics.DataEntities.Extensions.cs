@@ -9,7 +9,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <summary>
     /// There are no comments for ExtensionMethods in the schema.
     /// </summary>
-    public static class ExtensionMethods
+    public static partial class ExtensionMethods
     {
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.CallCenterCustomerCreditPayment as Microsoft.Dynamics.DataEntities.CallCenterCustomerCreditPaymentSingle specified by key from an entity set

@@ -8,7 +8,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// date key is a DateTimeOffset, so the offset travels with the value and two instants with
         /// the same local time but different offsets give different keys.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AggregatedCostEntryWithCostObjectHierarchyAndCostElementHierarchySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AggregatedCostEntryWithCostObjectHierarchyAndCostElementHierarchy> _source, string costControlUnitName, string costAccountingLedgerName, System.DateTimeOffset costAccountingDate, string costElementDimensionMemberName, string costObjectDimensionMemberName, System.Nullable<Microsoft.Dynamics.DataEntities.CAMCostBehaviorClassificationType> costBehavior)
+        public static Microsoft.Dynamics.DataEntities.AggregatedCostEntryWithCostObjectHierarchyAndCostElementHierarchySingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AggregatedCostEntryWithCostObjectHierarchyAndCostElementHierarchy> _source, string costControlUnitName, string costAccountingLedgerName, System.DateTimeOffset costAccountingDate, string costElementDimensionMemberName, string costObjectDimensionMemberName, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CAMCostBehaviorClassificationType> costBehavior)
         {
             // Each entry name must match the service's key property name exactly, including case,
             // or the key segment names a property the service does not know. A collection
@@ -144,7 +144,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// so the same policy, party and hierarchy with a different start is a separate record; the
         /// instant passed must match the stored one exactly, offset included.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.PolicyOrganizationSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PolicyOrganization> _source, string policyName, System.Nullable<Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum> policyType, string partyNumber, string hierarchyName, System.DateTimeOffset validFrom)
+        public static Microsoft.Dynamics.DataEntities.PolicyOrganizationSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PolicyOrganization> _source, string policyName, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum> policyType, string partyNumber, string hierarchyName, System.DateTimeOffset validFrom)
         {
             // policyType may be null; the entry is kept rather than dropped, so the key always has
             // five parts.
@@ -281,7 +281,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// passed must equal the stored ones exactly; a value that differs only in a far decimal
         /// place names a different record. Both method parts are nullable enums and may be null.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetUndepreciatedBalanceScheduleSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetUndepreciatedBalanceSchedule> _source, string dataAreaId, System.Nullable<Microsoft.Dynamics.DataEntities.AssetDepreciationMethod> fromMethod, System.Nullable<Microsoft.Dynamics.DataEntities.AssetDepreciationMethod> toMethod, decimal serviceLife, decimal yearsPassed)
+        public static Microsoft.Dynamics.DataEntities.AssetUndepreciatedBalanceScheduleSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetUndepreciatedBalanceSchedule> _source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDepreciationMethod> fromMethod, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDepreciationMethod> toMethod, decimal serviceLife, decimal yearsPassed)
         {
             // The two enum parts share one type but are separate key properties; swapping
             // fromMethod and toMethod still builds a valid path, but it names a different record.
@@ -510,7 +510,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// stays numeric in the dictionary, and a null moduleType is kept as an entry rather than
         /// left out.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.StdExpressionTableSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.StdExpressionTable> _source, string dataAreaId, int sequence, string expenseCode, System.Nullable<Microsoft.Dynamics.DataEntities.RTax25StdModuleType> moduleType)
+        public static Microsoft.Dynamics.DataEntities.StdExpressionTableSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.StdExpressionTable> _source, string dataAreaId, int sequence, string expenseCode, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RTax25StdModuleType> moduleType)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>
             {

@@ -50,7 +50,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// Role
     /// Type
     /// </KeyProperties>
-    [Key("Role", "Type")]
+    [Microsoft.OData.Client.Key("Role", "Type")]
     [EntitySet("ExternalRoles")]
     [OriginalNameAttribute("ExternalRole")]
     public class ExternalRole : BaseEntityType, INotifyPropertyChanged

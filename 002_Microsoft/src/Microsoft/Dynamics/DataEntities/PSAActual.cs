@@ -382,7 +382,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// There are no comments for PaymentStatus in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("PaymentStatus")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.ProjPaymentStatus> PaymentStatus {
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjPaymentStatus> PaymentStatus {
             get {
                 return this._PaymentStatus;
             }
@@ -509,7 +509,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// There are no comments for ProjType in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("ProjType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.ProjType> ProjType {
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjType> ProjType {
             get {
                 return this._ProjType;
             }
@@ -518,7 +518,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("ProjType");
             }
         }
-        private System.Nullable<Microsoft.Dynamics.DataEntities.ProjType> _ProjType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjType> _ProjType;
         
         /// <summary>
         /// There are no comments for PLAccruedRevenueSalesValueFee in the schema.
@@ -744,7 +744,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// There are no comments for ProjTransType in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("ProjTransType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.ProjTransType> ProjTransType {
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjTransType> ProjTransType {
             get {
                 return this._ProjTransType;
             }
@@ -753,7 +753,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("ProjTransType");
             }
         }
-        private System.Nullable<Microsoft.Dynamics.DataEntities.ProjTransType> _ProjTransType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjTransType> _ProjTransType;
         
         /// <summary>
         /// There are no comments for OnAccTotal in the schema.

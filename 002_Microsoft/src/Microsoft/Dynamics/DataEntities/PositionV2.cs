@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Microsoft.Dynamics.DataEntities
 {
-    [Key("PositionId")]
+    [Microsoft.OData.Client.Key("PositionId")]
     [EntitySet("PositionsV2")]
     [OriginalName("PositionV2")]
     public class PositionV2 : BaseEntityType, INotifyPropertyChanged

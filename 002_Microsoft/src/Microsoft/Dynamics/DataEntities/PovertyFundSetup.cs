@@ -200,7 +200,7 @@ namespace Microsoft.Dynamics.DataEntities
     
         [Microsoft.OData.Client.OriginalNameAttribute("AccountCode")]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public virtual Microsoft.Dynamics.DataEntities.TableGroupAll? AccountCode
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll? AccountCode
         {
             get
             {
@@ -213,7 +213,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.TableGroupAll? _AccountCode;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll? _AccountCode;
     
         [Microsoft.OData.Client.OriginalNameAttribute("OnlyFinalUserTrans")]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
@@ -234,7 +234,7 @@ namespace Microsoft.Dynamics.DataEntities
     
         [Microsoft.OData.Client.OriginalNameAttribute("ItemCode")]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public virtual Microsoft.Dynamics.DataEntities.TableGroupAll? ItemCode
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll? ItemCode
         {
             get
             {
@@ -247,7 +247,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.TableGroupAll? _ItemCode;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll? _ItemCode;
 
         #endregion
 

@@ -802,7 +802,7 @@ namespace Microsoft.Dynamics.DataEntities
         // ATP day counts below are non-nullable and are sent even when this is null.
         [global::Microsoft.OData.Client.OriginalNameAttribute("InventoryOrderPromisingMethod")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public virtual global::System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> InventoryOrderPromisingMethod
+        public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> InventoryOrderPromisingMethod
         {
             get
             {
@@ -815,7 +815,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _InventoryOrderPromisingMethod;
+        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _InventoryOrderPromisingMethod;
         
         // Required decimal; it is not compared with the procurement minimum here.
         [global::Microsoft.OData.Client.OriginalNameAttribute("MaximumProcurementOrderQuantity")]
@@ -840,7 +840,7 @@ namespace Microsoft.Dynamics.DataEntities
         // fields are stored independently, with no cross-checks here.
         [global::Microsoft.OData.Client.OriginalNameAttribute("SalesOrderPromisingMethod")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public virtual global::System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> SalesOrderPromisingMethod
+        public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> SalesOrderPromisingMethod
         {
             get
             {
@@ -853,7 +853,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _SalesOrderPromisingMethod;
+        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _SalesOrderPromisingMethod;
         
         // Required int; no range check.
         [global::Microsoft.OData.Client.OriginalNameAttribute("InventoryATPDelayedSupplyOffsetDays")]

@@ -3,7 +3,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <summary>
     /// Class to represent query for the single result of entity set ProductionRouteTransactions.
     /// </summary>
-    [Microsoft.OData.Client.OriginalName(Name="ProductionRouteTransactionSingle")]
+    [Microsoft.OData.Client.OriginalName("ProductionRouteTransactionSingle")]
     public class ProductionRouteTransactionSingle : Microsoft.OData.Client.DataServiceQuerySingle<Microsoft.Dynamics.DataEntities.ProductionRouteTransaction>
     {
         /// <summary>

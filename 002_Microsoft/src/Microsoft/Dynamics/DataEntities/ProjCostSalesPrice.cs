@@ -265,7 +265,7 @@ namespace Microsoft.Dynamics.DataEntities
             /// </summary>
             [Microsoft.OData.Client.OriginalNameAttribute("SalesPriceModel")]
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-            public virtual System.Nullable<Microsoft.Dynamics.DataEntities.ProjSalesPriceModel> SalesPriceModel
+            public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjSalesPriceModel> SalesPriceModel
             {
                 get
                 {
@@ -278,7 +278,7 @@ namespace Microsoft.Dynamics.DataEntities
                 }
             }
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-            private System.Nullable<Microsoft.Dynamics.DataEntities.ProjSalesPriceModel> _SalesPriceModel;
+            private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjSalesPriceModel> _SalesPriceModel;
 
             #endregion
             /// <summary>

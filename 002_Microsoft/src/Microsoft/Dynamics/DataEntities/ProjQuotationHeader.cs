@@ -339,7 +339,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SalesOrderPromisingMethod")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> SalesOrderPromisingMethod
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> SalesOrderPromisingMethod
         {
             get
             {
@@ -351,7 +351,7 @@ namespace Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("SalesOrderPromisingMethod");
             }
         }
-        private System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _SalesOrderPromisingMethod;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _SalesOrderPromisingMethod;
     
         /// <summary>
         /// There are no comments for InvoiceAddressStateId in the schema.

@@ -49,7 +49,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("BusinessArea")]
-        public virtual Nullable<Microsoft.Dynamics.DataEntities.CollabSiteEntityType> BusinessArea
+        public virtual Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CollabSiteEntityType> BusinessArea
         {
             get
             {
@@ -61,7 +61,7 @@ namespace Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("BusinessArea");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.CollabSiteEntityType> _BusinessArea;
+        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CollabSiteEntityType> _BusinessArea;
         
         /// <summary>
         /// There are no comments for Property IsWorkspaceAutoCreated in the schema.
@@ -106,7 +106,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SharePointVersion")]
-        public virtual Nullable<Microsoft.Dynamics.DataEntities.CollabSiteSharePointType> SharePointVersion
+        public virtual Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CollabSiteSharePointType> SharePointVersion
         {
             get
             {
@@ -118,7 +118,7 @@ namespace Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("SharePointVersion");
             }
         }
-        private Nullable<Microsoft.Dynamics.DataEntities.CollabSiteSharePointType> _SharePointVersion;
+        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CollabSiteSharePointType> _SharePointVersion;
         
         /// <summary>
         /// There are no comments for Property IsDeletingWorkspacePrompted in the schema.

@@ -77,7 +77,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("CompletionBasedOn")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public virtual global::System.Nullable<Microsoft.Dynamics.DataEntities.AmountUnit> CompletionBasedOn {
+        public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AmountUnit> CompletionBasedOn {
             get {
                 return _CompletionBasedOn;
             }
@@ -87,7 +87,7 @@ namespace Microsoft.Dynamics.DataEntities {
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.AmountUnit> _CompletionBasedOn;
+        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AmountUnit> _CompletionBasedOn;
         /// <summary>
         /// There are no comments for Property CompletionMethod in the schema.
         /// </summary>

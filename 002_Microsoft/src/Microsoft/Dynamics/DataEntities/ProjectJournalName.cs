@@ -14,19 +14,19 @@ namespace Microsoft.Dynamics.DataEntities
         private string _Name;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.ProjJournalVoucherDateChange> _SetVoucherDateTo;
+        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjJournalVoucherDateChange> _SetVoucherDateTo;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _Description;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.ProjJournalType> _JournalType;
+        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjJournalType> _JournalType;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private global::System.Nullable<Microsoft.Dynamics.DataEntities.DetailSummary> _DetailSummary;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.ProjJournalVoucherChange> _NewVoucherBy;
+        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjJournalVoucherChange> _NewVoucherBy;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private global::System.Nullable<Microsoft.Dynamics.DataEntities.JournalVoucherDraw> _SelectionBy;
@@ -87,7 +87,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SetVoucherDateTo")]
-        public virtual global::System.Nullable<Microsoft.Dynamics.DataEntities.ProjJournalVoucherDateChange> SetVoucherDateTo
+        public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjJournalVoucherDateChange> SetVoucherDateTo
         {
             get
             {
@@ -117,7 +117,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("JournalType")]
-        public virtual global::System.Nullable<Microsoft.Dynamics.DataEntities.ProjJournalType> JournalType
+        public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjJournalType> JournalType
         {
             get
             {
@@ -147,7 +147,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("NewVoucherBy")]
-        public virtual global::System.Nullable<Microsoft.Dynamics.DataEntities.ProjJournalVoucherChange> NewVoucherBy
+        public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjJournalVoucherChange> NewVoucherBy
         {
             get
             {

@@ -53,7 +53,7 @@ namespace Microsoft.Dynamics.DataEntities
         private string _VATOperationCode;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.PurchBookProcessingType_RU> _OperationType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchBookProcessingType_RU> _OperationType;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IncludeInBook;
@@ -120,7 +120,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("OperationType")]
-        public virtual Microsoft.Dynamics.DataEntities.PurchBookProcessingType_RU? OperationType
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchBookProcessingType_RU? OperationType
         {
             get
             {

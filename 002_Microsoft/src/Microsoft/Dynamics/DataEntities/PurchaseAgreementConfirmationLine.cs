@@ -62,7 +62,7 @@ namespace Microsoft.Dynamics.DataEntities {
         private string _ProjectCategoryId;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.CommitmentType> _CommitmentType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CommitmentType> _CommitmentType;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private System.DateTimeOffset _EffectiveDate;
@@ -396,7 +396,7 @@ namespace Microsoft.Dynamics.DataEntities {
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CommitmentType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.CommitmentType> CommitmentType {
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CommitmentType> CommitmentType {
             get {
                 return this._CommitmentType;
             }

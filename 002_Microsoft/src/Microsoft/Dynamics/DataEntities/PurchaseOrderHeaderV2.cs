@@ -2375,7 +2375,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("PurchaseOrderLinesV2")]
-        public virtual Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2> PurchaseOrderLinesV2
+        public virtual Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2> PurchaseOrderLinesV2
         {
             get
             {
@@ -2388,7 +2388,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2> _PurchaseOrderLinesV2 = new Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2>(null, Microsoft.OData.Client.TrackingMode.None);
+        private Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2> _PurchaseOrderLinesV2 = new Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchaseOrderLineV2>(null, Microsoft.OData.Client.TrackingMode.None);
 
         /// <summary>
         /// There are no comments for QualityOrderHeaders in the schema.

@@ -173,7 +173,7 @@ namespace Microsoft.Dynamics.DataEntities
         private Nullable<global::Microsoft.Dynamics.DataEntities.NatureOfAssessee_IN> _TaxWithholdNatureOfAssessee;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Nullable<global::Microsoft.Dynamics.DataEntities.ITCCategory_IN> _ITCCategory;
+        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ITCCategory_IN> _ITCCategory;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _VendorLocation;
@@ -1018,7 +1018,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ITCCategory")]
-        public virtual Nullable<global::Microsoft.Dynamics.DataEntities.ITCCategory_IN> ITCCategory
+        public virtual Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ITCCategory_IN> ITCCategory
         {
             get
             {

@@ -16,7 +16,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// DataAreaId
     /// RegisterCode
     /// </KeyProperties>
-    [Key("dataAreaId", "RegisterCode")]
+    [Microsoft.OData.Client.Key("dataAreaId", "RegisterCode")]
     [EntitySet("RTax25RegisterTables")]
     [OriginalNameAttribute("RTax25RegisterTable")]
     public class RTax25RegisterTable : BaseEntityType, INotifyPropertyChanged

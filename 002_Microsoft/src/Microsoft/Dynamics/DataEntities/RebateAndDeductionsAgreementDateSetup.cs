@@ -321,7 +321,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalName("ProvisionWeekDayPeriodStart")]
-        public virtual Microsoft.Dynamics.DataEntities.WeekDays? ProvisionWeekDayPeriodStart
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WeekDays? ProvisionWeekDayPeriodStart
         {
             get
             {
@@ -334,7 +334,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.WeekDays? _ProvisionWeekDayPeriodStart;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WeekDays? _ProvisionWeekDayPeriodStart;
         
         /// <summary>
         /// There are no comments for ClaimPeriodRecurrence in the schema.

@@ -78,7 +78,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for CFDIDigestAlgorithm in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.CFDDigestAlgorithm_MX> _CFDIDigestAlgorithm;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CFDDigestAlgorithm_MX> _CFDIDigestAlgorithm;
         /// <summary>
         /// There are no comments for RetailInvoiceRFC in the schema.
         /// </summary>
@@ -281,7 +281,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("CFDIDigestAlgorithm")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.CFDDigestAlgorithm_MX> CFDIDigestAlgorithm
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CFDDigestAlgorithm_MX> CFDIDigestAlgorithm
         {
             get
             {

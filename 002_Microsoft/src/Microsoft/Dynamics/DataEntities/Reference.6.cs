@@ -88,7 +88,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Agency")]
-        public virtual global::System.Nullable<Microsoft.Dynamics.DataEntities.Agency_BR> Agency
+        public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Agency_BR> Agency
         {
             get
             {
@@ -100,7 +100,7 @@ namespace Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("Agency");
             }
         }
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.Agency_BR> _Agency;
+        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Agency_BR> _Agency;
 
         /// <summary>
         /// There are no comments for Property ReferenceProcessNumber in the schema.

@@ -697,7 +697,7 @@ namespace Microsoft.Dynamics.DataEntities
     public class PolicyRuleType : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged
     {
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum? _PolicyType;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum? _PolicyType;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _RuleName;
@@ -725,7 +725,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("PolicyType")]
-        public virtual Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum? PolicyType
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SysPolicyTypeEnum? PolicyType
         {
             get
             {

@@ -78,7 +78,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ProductionAsset")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.RTax25AssetProductionType> ProductionAsset
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RTax25AssetProductionType> ProductionAsset
         {
             get
             {

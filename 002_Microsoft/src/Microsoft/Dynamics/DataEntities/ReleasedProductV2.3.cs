@@ -511,7 +511,7 @@ namespace Microsoft.Dynamics.DataEntities
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DefaultOrderType")]
-        public virtual Nullable<Microsoft.Dynamics.DataEntities.ReqPOType> DefaultOrderType
+        public virtual Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReqPOType> DefaultOrderType
         {
             get
             {

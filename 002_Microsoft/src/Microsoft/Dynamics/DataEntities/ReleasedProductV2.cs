@@ -3,9 +3,11 @@ using Microsoft.OData.Client;
 
 namespace Microsoft.Dynamics.DataEntities
 {
+#if false
     [KeyAttribute("dataAreaId", "ItemNumber")]
     [EntitySetAttribute("ReleasedProductsV2")]
     [OriginalNameAttribute("ReleasedProductV2")]
+#endif
     public partial class ReleasedProductV2 : BaseEntityType, System.ComponentModel.INotifyPropertyChanged
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]

@@ -136,7 +136,7 @@ namespace Microsoft.Dynamics.DataEntities
         private string _ContractID;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.WriterRole> _WriterRole;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WriterRole> _WriterRole;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private decimal _TaxAmount;
@@ -862,7 +862,7 @@ namespace Microsoft.Dynamics.DataEntities
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("WriterRole")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.WriterRole> WriterRole
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WriterRole> WriterRole
         {
             get
             {

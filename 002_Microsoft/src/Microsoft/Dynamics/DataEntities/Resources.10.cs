@@ -3,7 +3,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <summary>
     /// There are no comments for Resources in the schema.
     /// </summary>
-    [global::Microsoft.OData.Client.OriginalNameAttribute("Resources")]
+    // [global::Microsoft.OData.Client.OriginalNameAttribute("Resources")]
     public partial class Resources : global::Microsoft.OData.Client.DataServiceContext
     {
         /// <summary>

@@ -2,7 +2,7 @@
 
 namespace Microsoft.Dynamics.DataEntities {
     
-    [Microsoft.OData.Client.OriginalNameAttribute("Resources")]
+    // [Microsoft.OData.Client.OriginalNameAttribute("Resources")]
     public partial class Resources : Microsoft.OData.Client.DataServiceContext {
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]

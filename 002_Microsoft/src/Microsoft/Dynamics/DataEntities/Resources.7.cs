@@ -4,7 +4,7 @@ namespace Microsoft.Dynamics.DataEntities {
     /// <summary>
     /// There are no comments for Resources in the schema.
     /// </summary>
-    [Microsoft.OData.Client.OriginalNameAttribute("Resources")]
+    // [Microsoft.OData.Client.OriginalNameAttribute("Resources")]
     public partial class Resources : Microsoft.OData.Client.DataServiceContext {
         /// <summary>
         /// There are no comments for PartyRelationships in the schema.

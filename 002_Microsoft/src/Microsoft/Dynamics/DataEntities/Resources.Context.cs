@@ -4,7 +4,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <summary>
     /// There are no comments for Resources in the schema.
     /// </summary>
-    [global::Microsoft.OData.Client.OriginalNameAttribute("Resources")]
+    // [global::Microsoft.OData.Client.OriginalNameAttribute("Resources")]
     public partial class Resources : global::Microsoft.OData.Client.DataServiceContext
     {
         #region Query Properties

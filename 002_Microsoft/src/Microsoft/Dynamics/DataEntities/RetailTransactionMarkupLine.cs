@@ -102,7 +102,7 @@ namespace Microsoft.Dynamics.DataEntities
         private decimal _TaxAmount;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.ITCCategory_IN? _ITCCategory;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ITCCategory_IN? _ITCCategory;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private Microsoft.Dynamics.DataEntities.NoYes? _IsOverriddenLine;
@@ -495,7 +495,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ITCCategory")]
-        public virtual Microsoft.Dynamics.DataEntities.ITCCategory_IN? ITCCategory
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ITCCategory_IN? ITCCategory
         {
             get
             {

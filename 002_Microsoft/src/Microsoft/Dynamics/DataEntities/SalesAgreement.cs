@@ -100,7 +100,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CommissionAgreement")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.AgencyAgreement_RU> CommissionAgreement
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AgencyAgreement_RU> CommissionAgreement
         {
             get
             {
@@ -113,7 +113,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
 
-        private System.Nullable<Microsoft.Dynamics.DataEntities.AgencyAgreement_RU> _CommissionAgreement;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AgencyAgreement_RU> _CommissionAgreement;
 
         /// <summary>
         /// There are no comments for AgreementVatAmount in the schema.
@@ -161,7 +161,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("KindOfActivity")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.InventProfileType_RU> KindOfActivity
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileType_RU> KindOfActivity
         {
             get
             {
@@ -174,7 +174,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
 
-        private System.Nullable<Microsoft.Dynamics.DataEntities.InventProfileType_RU> _KindOfActivity;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileType_RU> _KindOfActivity;
 
         /// <summary>
         /// There are no comments for AgreementCustomerAccountNumber in the schema.
@@ -381,7 +381,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AgreementStatus")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.AgreementState> AgreementStatus
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AgreementState> AgreementStatus
         {
             get
             {
@@ -394,7 +394,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
 
-        private System.Nullable<Microsoft.Dynamics.DataEntities.AgreementState> _AgreementStatus;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AgreementState> _AgreementStatus;
 
         /// <summary>
         /// There are no comments for PaymDay in the schema.
@@ -1045,7 +1045,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DefaultCommitmentType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.CommitmentType> DefaultCommitmentType
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CommitmentType> DefaultCommitmentType
         {
             get
             {
@@ -1058,7 +1058,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
 
-        private System.Nullable<Microsoft.Dynamics.DataEntities.CommitmentType> _DefaultCommitmentType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CommitmentType> _DefaultCommitmentType;
 
         /// <summary>
         /// There are no comments for InvoiceCustomerAccountNumber in the schema.

@@ -206,7 +206,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AgreementStatus")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.AgreementState> AgreementStatus {
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AgreementState> AgreementStatus {
             get {
                 return this._AgreementStatus;
             }
@@ -215,7 +215,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("AgreementStatus");
             }
         }
-        private System.Nullable<Microsoft.Dynamics.DataEntities.AgreementState> _AgreementStatus;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AgreementState> _AgreementStatus;
         
         /// <summary>
         /// There are no comments for SalesOrderPoolId in the schema.
@@ -657,7 +657,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DefaultCommitmentType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.CommitmentType> DefaultCommitmentType {
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CommitmentType> DefaultCommitmentType {
             get {
                 return this._DefaultCommitmentType;
             }
@@ -666,7 +666,7 @@ namespace Microsoft.Dynamics.DataEntities {
                 this.OnPropertyChanged("DefaultCommitmentType");
             }
         }
-        private System.Nullable<Microsoft.Dynamics.DataEntities.CommitmentType> _DefaultCommitmentType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CommitmentType> _DefaultCommitmentType;
         
         /// <summary>
         /// There are no comments for InvoiceCustomerAccountNumber in the schema.

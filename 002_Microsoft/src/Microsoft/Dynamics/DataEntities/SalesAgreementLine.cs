@@ -345,7 +345,7 @@ namespace Microsoft.Dynamics.DataEntities {
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CommitmentType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.CommitmentType> CommitmentType {
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CommitmentType> CommitmentType {
             get {
                 return this._CommitmentType;
             }
@@ -355,7 +355,7 @@ namespace Microsoft.Dynamics.DataEntities {
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.CommitmentType> _CommitmentType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CommitmentType> _CommitmentType;
         
         /// <summary>
         /// There are no comments for EffectiveDate in the schema.

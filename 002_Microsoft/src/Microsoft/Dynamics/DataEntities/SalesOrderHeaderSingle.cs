@@ -35,7 +35,7 @@ namespace Microsoft.Dynamics.DataEntities {
         private Microsoft.Dynamics.DataEntities.DimensionSetSingle _DimensionSet;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SalesOrderLine> _SalesOrderLine;
+        private Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesOrderLine> _SalesOrderLine;
 
         /// <summary>
         /// Gets the query that represents the value of the DimensionSet property of the entry that the current query points to.
@@ -58,13 +58,13 @@ namespace Microsoft.Dynamics.DataEntities {
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SalesOrderLine")]
-        public virtual Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SalesOrderLine> SalesOrderLine {
+        public virtual Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesOrderLine> SalesOrderLine {
             get {
                 if ((base.IsComposable == false)) {
                     throw new System.NotSupportedException("The previous function is not composable.");
                 }
                 if ((this._SalesOrderLine == null)) {
-                    this._SalesOrderLine = this.Context.CreateQuery<Microsoft.Dynamics.DataEntities.SalesOrderLine>(this.GetPath("SalesOrderLine"));
+                    this._SalesOrderLine = this.Context.CreateQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesOrderLine>(this.GetPath("SalesOrderLine"));
                 }
                 return this._SalesOrderLine;
             }

@@ -78,7 +78,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [Microsoft.OData.Client.OriginalName("LimitBasis")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.HrpAuthorityBasis> LimitBasis
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HrpAuthorityBasis> LimitBasis
         {
             get
             {
@@ -93,8 +93,8 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.HrpAuthorityBasis> _LimitBasis;
-        partial void OnLimitBasisChanging(System.Nullable<Microsoft.Dynamics.DataEntities.HrpAuthorityBasis> value);
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HrpAuthorityBasis> _LimitBasis;
+        partial void OnLimitBasisChanging(System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.HrpAuthorityBasis> value);
         partial void OnLimitBasisChanged();
 
         /// <summary>

@@ -1069,7 +1069,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("TransferOrderPromisingMethod")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> TransferOrderPromisingMethod
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> TransferOrderPromisingMethod
         {
             get
             {
@@ -1082,7 +1082,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _TransferOrderPromisingMethod;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesDeliveryDateControlType> _TransferOrderPromisingMethod;
         /// <summary>
         /// There are no comments for Property OutboundShipmentPolicy in the schema.
         /// </summary>

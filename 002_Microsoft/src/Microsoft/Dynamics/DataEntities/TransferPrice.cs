@@ -37,7 +37,7 @@ namespace Microsoft.Dynamics.DataEntities
         private string _SalesCurrency;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.ProjTransferPriceTransType> _TransactionType;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjTransferPriceTransType> _TransactionType;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _ProjectContractId;
@@ -46,7 +46,7 @@ namespace Microsoft.Dynamics.DataEntities
         private string _RoleId;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.ProjTransferPriceModel> _TransferPriceModel;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjTransferPriceModel> _TransferPriceModel;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private decimal _Pricing;
@@ -192,7 +192,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("TransactionType")]
-        public virtual Microsoft.Dynamics.DataEntities.ProjTransferPriceTransType? TransactionType
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjTransferPriceTransType? TransactionType
         {
             get
             {
@@ -239,7 +239,7 @@ namespace Microsoft.Dynamics.DataEntities
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("TransferPriceModel")]
-        public virtual Microsoft.Dynamics.DataEntities.ProjTransferPriceModel? TransferPriceModel
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjTransferPriceModel? TransferPriceModel
         {
             get
             {

@@ -83,7 +83,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <summary>
     /// There are no comments for Microsoft.Dynamics.DataEntities.AssetMaintenanceConditionTemplateLine in the schema.
     /// </summary>
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "dataAreaId",
             "ConditionTemplateId",
             "LineNum"})]
@@ -313,7 +313,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <summary>
     /// There are no comments for Microsoft.Dynamics.DataEntities.CourseGroup in the schema.
     /// </summary>
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "Group"})]
     [OriginalNameAttribute("CourseGroup")]
     [EntitySetAttribute("CourseGroups")]

@@ -454,7 +454,7 @@ namespace Microsoft.Dynamics.DataEntities {
         private string _DataAreaId;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> _ValidFor;
+        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> _ValidFor;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _ItemRelation;
@@ -526,7 +526,7 @@ namespace Microsoft.Dynamics.DataEntities {
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ValidFor")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> ValidFor {
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> ValidFor {
             get {
                 return this._ValidFor;
             }

@@ -279,7 +279,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for WarehouseReleaseReservationRequirementRule in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("WarehouseReleaseReservationRequirementRule")]
-        public virtual Microsoft.Dynamics.DataEntities.WHSReleaseToWarehouseRule? WarehouseReleaseReservationRequirementRule
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSReleaseToWarehouseRule? WarehouseReleaseReservationRequirementRule
         {
             get
             {
@@ -292,7 +292,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.WHSReleaseToWarehouseRule? _WarehouseReleaseReservationRequirementRule;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSReleaseToWarehouseRule? _WarehouseReleaseReservationRequirementRule;
 
 
         /// <summary>
@@ -439,7 +439,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for WarehouseType in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("WarehouseType")]
-        public virtual Microsoft.Dynamics.DataEntities.InventLocationType? WarehouseType
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventLocationType? WarehouseType
         {
             get
             {
@@ -452,7 +452,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.InventLocationType? _WarehouseType;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventLocationType? _WarehouseType;
 
 
         /// <summary>
@@ -1062,7 +1062,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for IdentificationGroup in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("IdentificationGroup")]
-        public virtual Microsoft.Dynamics.DataEntities.InventCountingGroup_BR? IdentificationGroup
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventCountingGroup_BR? IdentificationGroup
         {
             get
             {
@@ -1075,14 +1075,14 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.InventCountingGroup_BR? _IdentificationGroup;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventCountingGroup_BR? _IdentificationGroup;
 
 
         /// <summary>
         /// There are no comments for RawMaterialPickingInventoryIssueStatus in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("RawMaterialPickingInventoryIssueStatus")]
-        public virtual Microsoft.Dynamics.DataEntities.WHSRawMaterialPolicy? RawMaterialPickingInventoryIssueStatus
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSRawMaterialPolicy? RawMaterialPickingInventoryIssueStatus
         {
             get
             {
@@ -1095,7 +1095,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.WHSRawMaterialPolicy? _RawMaterialPickingInventoryIssueStatus;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WHSRawMaterialPolicy? _RawMaterialPickingInventoryIssueStatus;
 
 
         /// <summary>
@@ -1424,7 +1424,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for InventProfileType_RU in the schema.
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("InventProfileType_RU")]
-        public virtual Microsoft.Dynamics.DataEntities.InventProfileType_RU? InventProfileType_RU
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileType_RU? InventProfileType_RU
         {
             get
             {
@@ -1437,7 +1437,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.InventProfileType_RU? _InventProfileType_RU;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileType_RU? _InventProfileType_RU;
 
 
         /// <summary>

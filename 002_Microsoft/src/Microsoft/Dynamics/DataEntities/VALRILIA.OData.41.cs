@@ -273,7 +273,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [Microsoft.OData.Client.OriginalNameAttribute("BenefitEligibilityPolicyRuleType")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public virtual Microsoft.Dynamics.DataEntities.BenefitEligibilityPolicyRuleTypeSingle BenefitEligibilityPolicyRuleType
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BenefitEligibilityPolicyRuleTypeSingle BenefitEligibilityPolicyRuleType
         {
             get
             {
@@ -283,13 +283,13 @@ namespace Microsoft.Dynamics.DataEntities
                 }
                 if ((this._BenefitEligibilityPolicyRuleType == null))
                 {
-                    this._BenefitEligibilityPolicyRuleType = new Microsoft.Dynamics.DataEntities.BenefitEligibilityPolicyRuleTypeSingle(this.Context, GetPath("BenefitEligibilityPolicyRuleType"));
+                    this._BenefitEligibilityPolicyRuleType = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BenefitEligibilityPolicyRuleTypeSingle(this.Context, GetPath("BenefitEligibilityPolicyRuleType"));
                 }
                 return this._BenefitEligibilityPolicyRuleType;
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.BenefitEligibilityPolicyRuleTypeSingle _BenefitEligibilityPolicyRuleType;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BenefitEligibilityPolicyRuleTypeSingle _BenefitEligibilityPolicyRuleType;
     }
     
     /// <summary>

@@ -119,11 +119,11 @@ namespace Microsoft.Dynamics.DataEntities
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> _AssetMaintenanceScheduledExecution;
+        private Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> _AssetMaintenanceScheduledExecution;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetMaintenanceScheduledExecution")]
-        public virtual Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> AssetMaintenanceScheduledExecution
+        public virtual Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> AssetMaintenanceScheduledExecution
         {
             get
             {
@@ -133,7 +133,7 @@ namespace Microsoft.Dynamics.DataEntities
                 }
                 if ((this._AssetMaintenanceScheduledExecution == null))
                 {
-                    this._AssetMaintenanceScheduledExecution = this.Context.CreateQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution>(GetPath("AssetMaintenanceScheduledExecution"));
+                    this._AssetMaintenanceScheduledExecution = this.Context.CreateQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution>(GetPath("AssetMaintenanceScheduledExecution"));
                 }
                 return this._AssetMaintenanceScheduledExecution;
             }
@@ -423,7 +423,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetMaintenanceScheduledExecution")]
-        public virtual Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> AssetMaintenanceScheduledExecution
+        public virtual Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> AssetMaintenanceScheduledExecution
         {
             get
             {
@@ -436,7 +436,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> _AssetMaintenanceScheduledExecution = new Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution>(null, Microsoft.OData.Client.TrackingMode.None);
+        private Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution> _AssetMaintenanceScheduledExecution = new Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceScheduledExecution>(null, Microsoft.OData.Client.TrackingMode.None);
         
         
         /// <summary>

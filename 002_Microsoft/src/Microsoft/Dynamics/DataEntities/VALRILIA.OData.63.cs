@@ -426,7 +426,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// <summary>
         /// BudgetType is a nullable enum key added after two strings.
         /// </summary>
-        public static TransactionPostingDefinitionBudgetSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<TransactionPostingDefinitionBudget> _source, string dataAreaId, string budgetCodeRelationName, System.Nullable<Microsoft.Dynamics.DataEntities.BudgetTransactionType> budgetType)
+        public static TransactionPostingDefinitionBudgetSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<TransactionPostingDefinitionBudget> _source, string dataAreaId, string budgetCodeRelationName, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetTransactionType> budgetType)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>();
             _keys.Add("dataAreaId", dataAreaId);
@@ -465,7 +465,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// Like the others, this overload fills in every key part before building the path, so
         /// omitting none of them is required.
         /// </summary>
-        public static CreditManagementBlockExclusionRuleSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<CreditManagementBlockExclusionRule> _source, string dataAreaId, System.Nullable<Microsoft.Dynamics.DataEntities.CredManBlockExclusionRuleType> ruleId, System.Nullable<Microsoft.Dynamics.DataEntities.CredManRuleType> ruleType, System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> tableGroupAll, string custRelation, string riskGroupId)
+        public static CreditManagementBlockExclusionRuleSingle ByKey(this Microsoft.OData.Client.DataServiceQuery<CreditManagementBlockExclusionRule> _source, string dataAreaId, System.Nullable<Microsoft.Dynamics.DataEntities.CredManBlockExclusionRuleType> ruleId, System.Nullable<Microsoft.Dynamics.DataEntities.CredManRuleType> ruleType, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll> tableGroupAll, string custRelation, string riskGroupId)
         {
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>();
             _keys.Add("dataAreaId", dataAreaId);

@@ -171,7 +171,7 @@ namespace Microsoft.Dynamics.DataEntities
 		/// </summary>
 		[Microsoft.OData.Client.OriginalNameAttribute("Format")]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-		public virtual System.Nullable<Microsoft.Dynamics.DataEntities.AmountDisplaySign_CN> Format
+		public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AmountDisplaySign_CN> Format
 		{
 			get
 			{
@@ -184,7 +184,7 @@ namespace Microsoft.Dynamics.DataEntities
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-		private System.Nullable<Microsoft.Dynamics.DataEntities.AmountDisplaySign_CN> _Format;
+		private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AmountDisplaySign_CN> _Format;
 		#endregion
 		#region ChangeTracking
 		/// <summary>

@@ -159,7 +159,7 @@ namespace Microsoft.Dynamics.DataEntities
 	        /// </summary>
 	        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 	        [Microsoft.OData.Client.OriginalNameAttribute("DayOfWeek")]
-	        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.WeekDays> DayOfWeek
+	        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WeekDays> DayOfWeek
 	        {
 	            get
 	            {
@@ -172,14 +172,14 @@ namespace Microsoft.Dynamics.DataEntities
 	            }
 	        }
 	        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-	        private System.Nullable<Microsoft.Dynamics.DataEntities.WeekDays> _DayOfWeek;
+	        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WeekDays> _DayOfWeek;
 
 	        /// <summary>
 	        /// There are no comments for Property Frequency in the schema.
 	        /// </summary>
 	        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 	        [Microsoft.OData.Client.OriginalNameAttribute("Frequency")]
-	        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.WeekMonth> Frequency
+	        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WeekMonth> Frequency
 	        {
 	            get
 	            {
@@ -192,7 +192,7 @@ namespace Microsoft.Dynamics.DataEntities
 	            }
 	        }
 	        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-	        private System.Nullable<Microsoft.Dynamics.DataEntities.WeekMonth> _Frequency;
+	        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WeekMonth> _Frequency;
 
 	    /// <summary>
 	    /// This event is raised when the value of the named property is changed

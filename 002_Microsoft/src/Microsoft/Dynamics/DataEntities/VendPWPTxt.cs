@@ -66,7 +66,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalName("AccountCode")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        public virtual Microsoft.Dynamics.DataEntities.TableGroupAll? AccountCode
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll? AccountCode
         {
             get
             {
@@ -81,7 +81,7 @@ namespace Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.TableGroupAll? _AccountCode;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TableGroupAll? _AccountCode;
     
         /// <summary>
         /// There are no comments for Property VendorGroup in the schema.

@@ -343,7 +343,7 @@ namespace Microsoft.Dynamics.DataEntities
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 		[Microsoft.OData.Client.OriginalName("DeliveryFreightChargeTerms")]
-		public virtual global::System.Nullable<global::Microsoft.Dynamics.DataEntities.WMSFreightChargeTerms> DeliveryFreightChargeTerms
+		public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WMSFreightChargeTerms> DeliveryFreightChargeTerms
 		{
 			get
 			{
@@ -356,7 +356,7 @@ namespace Microsoft.Dynamics.DataEntities
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-		private global::Microsoft.Dynamics.DataEntities.WMSFreightChargeTerms? _DeliveryFreightChargeTerms;
+		private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WMSFreightChargeTerms? _DeliveryFreightChargeTerms;
 		
 		/// <summary>
 		/// There are no comments for BankAccount in the schema.
@@ -950,7 +950,7 @@ namespace Microsoft.Dynamics.DataEntities
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 		[Microsoft.OData.Client.OriginalName("VendorInvoiceType")]
-		public virtual global::System.Nullable<global::Microsoft.Dynamics.DataEntities.PurchInvoiceType> VendorInvoiceType
+		public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchInvoiceType> VendorInvoiceType
 		{
 			get
 			{
@@ -963,7 +963,7 @@ namespace Microsoft.Dynamics.DataEntities
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-		private global::Microsoft.Dynamics.DataEntities.PurchInvoiceType? _VendorInvoiceType;
+		private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchInvoiceType? _VendorInvoiceType;
 		
 		/// <summary>
 		/// There are no comments for CFPSCode in the schema.
@@ -1616,7 +1616,7 @@ namespace Microsoft.Dynamics.DataEntities
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
 		[Microsoft.OData.Client.OriginalName("FreightedBy")]
-		public virtual global::System.Nullable<global::Microsoft.Dynamics.DataEntities.WMSFreightedBy> FreightedBy
+		public virtual global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WMSFreightedBy> FreightedBy
 		{
 			get
 			{
@@ -1629,7 +1629,7 @@ namespace Microsoft.Dynamics.DataEntities
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-		private global::Microsoft.Dynamics.DataEntities.WMSFreightedBy? _FreightedBy;
+		private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WMSFreightedBy? _FreightedBy;
 		
 		/// <summary>
 		/// There are no comments for PostingProfile in the schema.

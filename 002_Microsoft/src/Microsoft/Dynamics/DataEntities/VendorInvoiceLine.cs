@@ -1101,7 +1101,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("LineType")]
-        public virtual System.Nullable<Microsoft.Dynamics.DataEntities.PurchInvoiceLineType> LineType
+        public virtual System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PurchInvoiceLineType> LineType
         {
             get
             {

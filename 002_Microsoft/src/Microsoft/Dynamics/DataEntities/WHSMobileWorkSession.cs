@@ -14,7 +14,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// <KeyProperties>
     /// RecordId
     /// </KeyProperties>
-    [Key("RecordId")]
+    [Microsoft.OData.Client.Key("RecordId")]
     [EntitySet("WHSMobileWorkSessions")]
     [OriginalNameAttribute("WHSMobileWorkSession")]
     public class WHSMobileWorkSession : BaseEntityType, INotifyPropertyChanged

@@ -36,7 +36,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for _Status in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.CatalogState? _Status;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CatalogState? _Status;
         /// <summary>
         /// There are no comments for _IsSnapshotEnabled in the schema.
         /// </summary>
@@ -81,7 +81,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// There are no comments for _Person in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
-        private Microsoft.Dynamics.DataEntities.Person _Person;
+        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Person _Person;
 
         /// <summary>
         /// Create a new RetailCatalog object.
@@ -103,7 +103,7 @@ namespace Microsoft.Dynamics.DataEntities
 			System.DateTimeOffset validToDate, 
 			System.DateTimeOffset validFromDateTime, 
 			System.DateTimeOffset validFromDate, 
-			Microsoft.Dynamics.DataEntities.Person person)
+			global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Person person)
         {
             RetailCatalog retailCatalog = new RetailCatalog();
             retailCatalog.CatalogNumber = catalogNumber;
@@ -198,7 +198,7 @@ namespace Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Status")]
-        public virtual Microsoft.Dynamics.DataEntities.CatalogState? Status
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CatalogState? Status
         {
             get
             {
@@ -488,7 +488,7 @@ namespace Microsoft.Dynamics.DataEntities
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Person")]
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage="Person is required.")]
-        public virtual Microsoft.Dynamics.DataEntities.Person Person
+        public virtual global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Person Person
         {
             get
             {

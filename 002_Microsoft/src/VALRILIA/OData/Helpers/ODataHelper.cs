@@ -10,7 +10,7 @@ namespace VALRILIA.OData.Helpers
         /// Runs the full enumeration. Any exception during it, including a null source, counts as
         /// no data instead of propagating.
         /// </summary>
-        public static bool isExists<T>(IEnumerable<T> data)
+        public static bool isExists<T>(this IEnumerable<T> data)
         {
             bool result = true;
             try

@@ -4,17 +4,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// Query single object for EntityType 'AssetMaintenanceAssetTypeAttribute'
     /// </summary>
     [global::Microsoft.OData.Client.OriginalName("AssetMaintenanceAssetTypeAttributeSingle")]
-    public class AssetMaintenanceAssetTypeAttributeSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute>
+    public class AssetMaintenanceAssetTypeAttributeSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute>
     {
         /// <summary>
         /// Navigation query objects are created on first access and cached, so repeated access
         /// returns the same instance and the same path.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceSpecificationTypeSingle _AssetMaintenanceSpecificationType;
+        private global::Microsoft.Dynamics.DataEntities.AssetMaintenanceSpecificationTypeSingle _AssetMaintenanceSpecificationType;
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeSingle _AssetMaintenanceAssetType;
+        private global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeSingle _AssetMaintenanceAssetType;
 
         /// <summary>
         /// Class constructor
@@ -35,7 +35,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Class constructor
         /// </summary>
-        public AssetMaintenanceAssetTypeAttributeSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute> query) : 
+        public AssetMaintenanceAssetTypeAttributeSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute> query) : 
                 base(query)
         {
         }
@@ -47,7 +47,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("AssetMaintenanceSpecificationType")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceSpecificationTypeSingle AssetMaintenanceSpecificationType
+        public global::Microsoft.Dynamics.DataEntities.AssetMaintenanceSpecificationTypeSingle AssetMaintenanceSpecificationType
         {
             get
             {
@@ -63,7 +63,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 {
                     // The child query reuses this query's context and appends the navigation
                     // segment to the current path.
-                    this._AssetMaintenanceSpecificationType = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceSpecificationTypeSingle(this.Context, this.GetPath("AssetMaintenanceSpecificationType"));
+                    this._AssetMaintenanceSpecificationType = new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceSpecificationTypeSingle(this.Context, this.GetPath("AssetMaintenanceSpecificationType"));
                 }
                 return this._AssetMaintenanceSpecificationType;
             }
@@ -71,7 +71,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("AssetMaintenanceAssetType")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeSingle AssetMaintenanceAssetType
+        public global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeSingle AssetMaintenanceAssetType
         {
             get
             {
@@ -83,7 +83,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._AssetMaintenanceAssetType == null))
                 {
-                    this._AssetMaintenanceAssetType = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeSingle(this.Context, this.GetPath("AssetMaintenanceAssetType"));
+                    this._AssetMaintenanceAssetType = new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeSingle(this.Context, this.GetPath("AssetMaintenanceAssetType"));
                 }
                 return this._AssetMaintenanceAssetType;
             }

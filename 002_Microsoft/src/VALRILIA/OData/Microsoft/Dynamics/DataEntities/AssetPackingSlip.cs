@@ -234,7 +234,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for Property PrintTransportationDetails in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("PrintTransportationDetails")]
-        public global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrintTransportationDetails
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrintTransportationDetails
         {
             get
             {
@@ -254,8 +254,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Nullable, so null is a third state distinct from both NoYes members. It is not part of
         /// the factory and stays null until assigned.
         /// </summary>
-        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrintTransportationDetails;
-        partial void OnPrintTransportationDetailsChanging(global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> value);
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrintTransportationDetails;
+        partial void OnPrintTransportationDetailsChanging(global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> value);
         partial void OnPrintTransportationDetailsChanged();
         /// <summary>
         /// There are no comments for Property DriverName in the schema.

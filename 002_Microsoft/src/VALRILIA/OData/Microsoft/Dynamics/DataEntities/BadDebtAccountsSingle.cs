@@ -4,7 +4,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// Represents the single type for BadDebtAccounts.
     /// </summary>
     [global::Microsoft.OData.Client.OriginalNameAttribute("BadDebtAccountsSingle")]
-    public class BadDebtAccountsSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<Microsoft.Dynamics.DataEntities.BadDebtAccounts>
+    public class BadDebtAccountsSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.BadDebtAccounts>
     {
         /// <summary>
         /// Initializes a new <see cref="BadDebtAccountsSingle"/> instance.
@@ -31,7 +31,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Initializes a new DataServiceQuerySingle of BadDebtAccounts instance.
         /// </summary>
         /// <param name="query">The original query.</param>
-        public BadDebtAccountsSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<Microsoft.Dynamics.DataEntities.BadDebtAccounts> query)
+        public BadDebtAccountsSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.BadDebtAccounts> query)
             : 
                 base(query)
         {

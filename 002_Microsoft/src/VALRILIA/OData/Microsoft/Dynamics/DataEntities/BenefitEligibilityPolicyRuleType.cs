@@ -9,7 +9,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for BenefitDetails in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.BenefitHcmDetail> _BenefitDetails = new global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.BenefitHcmDetail>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.BenefitHcmDetail> _BenefitDetails = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.BenefitHcmDetail>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         /// <summary>
         /// Create a new resource.
@@ -66,7 +66,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("BenefitDetails")]
-        public global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.BenefitHcmDetail> BenefitDetails
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.BenefitHcmDetail> BenefitDetails
         {
             get
             {
@@ -80,7 +80,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("BenefitEligibilityRule")]
-        public Microsoft.Dynamics.DataEntities.BenefitEligibilityRule BenefitEligibilityRule
+        public global::Microsoft.Dynamics.DataEntities.BenefitEligibilityRule BenefitEligibilityRule
         {
             get
             {
@@ -115,7 +115,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for Property BenefitEligibilityRule in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.BenefitEligibilityRule _BenefitEligibilityRule;
+        private global::Microsoft.Dynamics.DataEntities.BenefitEligibilityRule _BenefitEligibilityRule;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]

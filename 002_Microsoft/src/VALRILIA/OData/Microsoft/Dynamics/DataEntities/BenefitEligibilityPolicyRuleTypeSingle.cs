@@ -17,7 +17,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("BenefitDetails")]
-        public global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.BenefitHcmDetail> BenefitDetails
+        public global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BenefitHcmDetail> BenefitDetails
         {
             get
             {
@@ -27,14 +27,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._BenefitDetails == null))
                 {
-                    this._BenefitDetails = this.Context.CreateQuery<Microsoft.Dynamics.DataEntities.BenefitHcmDetail>(GetPath("BenefitDetails"));
+                    this._BenefitDetails = this.Context.CreateQuery<global::Microsoft.Dynamics.DataEntities.BenefitHcmDetail>(GetPath("BenefitDetails"));
                 }
                 return this._BenefitDetails;
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("BenefitEligibilityRule")]
-        public Microsoft.Dynamics.DataEntities.BenefitEligibilityRuleSingle BenefitEligibilityRule
+        public global::Microsoft.Dynamics.DataEntities.BenefitEligibilityRuleSingle BenefitEligibilityRule
         {
             get
             {
@@ -44,7 +44,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._BenefitEligibilityRule == null))
                 {
-                    this._BenefitEligibilityRule = new Microsoft.Dynamics.DataEntities.BenefitEligibilityRuleSingle(this.Context, GetPath("BenefitEligibilityRule"));
+                    this._BenefitEligibilityRule = new global::Microsoft.Dynamics.DataEntities.BenefitEligibilityRuleSingle(this.Context, GetPath("BenefitEligibilityRule"));
                 }
                 return this._BenefitEligibilityRule;
             }
@@ -54,12 +54,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for BenefitDetails in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.BenefitHcmDetail> _BenefitDetails;
+        private global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BenefitHcmDetail> _BenefitDetails;
 
         /// <summary>
         /// There are no comments for BenefitEligibilityRule in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.BenefitEligibilityRuleSingle _BenefitEligibilityRule;
+        private global::Microsoft.Dynamics.DataEntities.BenefitEligibilityRuleSingle _BenefitEligibilityRule;
     }
 }

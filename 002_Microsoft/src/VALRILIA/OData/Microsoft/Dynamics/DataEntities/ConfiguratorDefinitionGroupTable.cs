@@ -29,7 +29,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         private string _RelatedTableName;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _SysRelation;
+        private System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _SysRelation;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private string _TableName;
@@ -136,7 +136,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("SysRelation")]
-        public System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> SysRelation
+        public System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> SysRelation
         {
             get
             {

@@ -370,7 +370,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for Property DeliveryAddressTimeZone in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressTimeZone")]
-        public Microsoft.Dynamics.DataEntities.Timezone? DeliveryAddressTimeZone
+        public global::Microsoft.Dynamics.DataEntities.Timezone? DeliveryAddressTimeZone
         {
             get
             {
@@ -386,8 +386,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("DeliveryAddressTimeZone");
             }
         }
-        private Microsoft.Dynamics.DataEntities.Timezone? _DeliveryAddressTimeZone;
-        partial void OnDeliveryAddressTimeZoneChanging(Microsoft.Dynamics.DataEntities.Timezone? value);
+        private global::Microsoft.Dynamics.DataEntities.Timezone? _DeliveryAddressTimeZone;
+        partial void OnDeliveryAddressTimeZoneChanging(global::Microsoft.Dynamics.DataEntities.Timezone? value);
         partial void OnDeliveryAddressTimeZoneChanged();
 
         /// <summary>
@@ -685,7 +685,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for Property IsDeliveryAddressPrivate in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsDeliveryAddressPrivate")]
-        public Microsoft.Dynamics.DataEntities.NoYes? IsDeliveryAddressPrivate
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsDeliveryAddressPrivate
         {
             get
             {
@@ -701,8 +701,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("IsDeliveryAddressPrivate");
             }
         }
-        private Microsoft.Dynamics.DataEntities.NoYes? _IsDeliveryAddressPrivate;
-        partial void OnIsDeliveryAddressPrivateChanging(Microsoft.Dynamics.DataEntities.NoYes? value);
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsDeliveryAddressPrivate;
+        partial void OnIsDeliveryAddressPrivateChanging(global::Microsoft.Dynamics.DataEntities.NoYes? value);
         partial void OnIsDeliveryAddressPrivateChanged();
 
         /// <summary>
@@ -799,7 +799,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// No documentation is available.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("ConsignmentReplenishmentOrderLine")]
-        public global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine> ConsignmentReplenishmentOrderLine
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine> ConsignmentReplenishmentOrderLine
         {
             get
             {
@@ -822,8 +822,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Starts empty, with a null context and TrackingMode.None. Adding lines to it does not
         /// make a context record new links or objects on its own.
         /// </summary>
-        private global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine> _ConsignmentReplenishmentOrderLine = new global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine>(null, global::Microsoft.OData.Client.TrackingMode.None);
-        partial void OnConsignmentReplenishmentOrderLineChanging(global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine> value);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine> _ConsignmentReplenishmentOrderLine = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        partial void OnConsignmentReplenishmentOrderLineChanging(global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine> value);
         partial void OnConsignmentReplenishmentOrderLineChanged();
 
         /// <summary>

@@ -201,7 +201,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("MustTransferGeneralLedgerEntries")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? MustTransferGeneralLedgerEntries
+        public global::Microsoft.Dynamics.DataEntities.NoYes? MustTransferGeneralLedgerEntries
         {
             get
             {
@@ -214,7 +214,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _MustTransferGeneralLedgerEntries;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _MustTransferGeneralLedgerEntries;
         #endregion
         #region NotifyPropertyChanged implementation
     

@@ -175,7 +175,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsFuelSurchargeApplied")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsFuelSurchargeApplied
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsFuelSurchargeApplied
         {
             get
             {
@@ -188,7 +188,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsFuelSurchargeApplied;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsFuelSurchargeApplied;
         
         /// <summary>
         /// There are no comments for SalesTaxGroup in the schema.
@@ -355,7 +355,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("PrimaryContactEmailIsIM")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactEmailIsIM
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactEmailIsIM
         {
             get
             {
@@ -368,7 +368,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactEmailIsIM;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactEmailIsIM;
         
         /// <summary>
         /// There are no comments for PrimaryContactTwitter in the schema.
@@ -415,7 +415,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsFinalUser")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsFinalUser
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsFinalUser
         {
             get
             {
@@ -428,7 +428,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsFinalUser;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsFinalUser;
         
         /// <summary>
         /// There are no comments for PrimaryContactEmail in the schema.
@@ -475,7 +475,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("HasSuframaDiscountPISandCOFINS")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> HasSuframaDiscountPISandCOFINS
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> HasSuframaDiscountPISandCOFINS
         {
             get
             {
@@ -488,7 +488,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _HasSuframaDiscountPISandCOFINS;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _HasSuframaDiscountPISandCOFINS;
         
         /// <summary>
         /// There are no comments for InvoiceAddressStreet in the schema.
@@ -635,7 +635,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsServiceDeliveryAddressBased")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsServiceDeliveryAddressBased
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsServiceDeliveryAddressBased
         {
             get
             {
@@ -648,7 +648,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsServiceDeliveryAddressBased;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsServiceDeliveryAddressBased;
         
         /// <summary>
         /// There are no comments for PrimaryContactTelexDescription in the schema.
@@ -695,7 +695,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("InvoiceAddressTimeZone")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Timezone> InvoiceAddressTimeZone
+        public Nullable<global::Microsoft.Dynamics.DataEntities.Timezone> InvoiceAddressTimeZone
         {
             get
             {
@@ -708,7 +708,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Timezone> _InvoiceAddressTimeZone;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.Timezone> _InvoiceAddressTimeZone;
         
         /// <summary>
         /// There are no comments for SalesAccountNumber in the schema.
@@ -735,7 +735,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("PrimaryContactPhoneIsMobile")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactPhoneIsMobile
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactPhoneIsMobile
         {
             get
             {
@@ -748,7 +748,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactPhoneIsMobile;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactPhoneIsMobile;
         
         /// <summary>
         /// There are no comments for PrimaryContactFacebookDescription in the schema.
@@ -815,7 +815,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("InterCompanyAutoCreateOrders")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> InterCompanyAutoCreateOrders
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> InterCompanyAutoCreateOrders
         {
             get
             {
@@ -828,7 +828,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _InterCompanyAutoCreateOrders;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _InterCompanyAutoCreateOrders;
         
         /// <summary>
         /// There are no comments for AddressZipCode in the schema.
@@ -995,7 +995,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("CalculateWithholdingTax")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> CalculateWithholdingTax
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> CalculateWithholdingTax
         {
             get
             {
@@ -1008,7 +1008,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _CalculateWithholdingTax;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _CalculateWithholdingTax;
         
         /// <summary>
         /// There are no comments for ElectronicInvoiceEAN in the schema.
@@ -1315,7 +1315,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("WarehouseIsASNGenerated")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> WarehouseIsASNGenerated
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> WarehouseIsASNGenerated
         {
             get
             {
@@ -1328,7 +1328,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _WarehouseIsASNGenerated;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _WarehouseIsASNGenerated;
         
         /// <summary>
         /// There are no comments for AddressLongitude in the schema.
@@ -1415,7 +1415,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsFreightAccrued")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsFreightAccrued
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsFreightAccrued
         {
             get
             {
@@ -1428,7 +1428,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsFreightAccrued;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsFreightAccrued;
         
         /// <summary>
         /// There are no comments for PartyState in the schema.
@@ -1915,7 +1915,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IRS1099CIndicator")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IRS1099CIndicator
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IRS1099CIndicator
         {
             get
             {
@@ -1928,7 +1928,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IRS1099CIndicator;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IRS1099CIndicator;
         
         /// <summary>
         /// There are no comments for FrenchSiret in the schema.
@@ -2095,7 +2095,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("AddressTimeZone")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Timezone> AddressTimeZone
+        public Nullable<global::Microsoft.Dynamics.DataEntities.Timezone> AddressTimeZone
         {
             get
             {
@@ -2108,7 +2108,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Timezone> _AddressTimeZone;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.Timezone> _AddressTimeZone;
         
         /// <summary>
         /// There are no comments for PrimaryContactPhone in the schema.
@@ -2235,7 +2235,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsSalesTaxIncludedInPrices")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsSalesTaxIncludedInPrices
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsSalesTaxIncludedInPrices
         {
             get
             {
@@ -2248,7 +2248,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsSalesTaxIncludedInPrices;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsSalesTaxIncludedInPrices;
         
         /// <summary>
         /// There are no comments for BrazilianCNPJOrCPF in the schema.
@@ -2495,7 +2495,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsWithholdingTaxCalculated")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsWithholdingTaxCalculated
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsWithholdingTaxCalculated
         {
             get
             {
@@ -2508,7 +2508,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsWithholdingTaxCalculated;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsWithholdingTaxCalculated;
         
         /// <summary>
         /// There are no comments for PaymentSpecification in the schema.
@@ -2615,7 +2615,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsExpressBillOfLadingAccepted")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsExpressBillOfLadingAccepted
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsExpressBillOfLadingAccepted
         {
             get
             {
@@ -2628,7 +2628,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsExpressBillOfLadingAccepted;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsExpressBillOfLadingAccepted;
         
         /// <summary>
         /// There are no comments for CreditCardAddressVerification in the schema.
@@ -2675,7 +2675,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsExcludedFromCollectionFeeCalculation")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsExcludedFromCollectionFeeCalculation
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsExcludedFromCollectionFeeCalculation
         {
             get
             {
@@ -2688,7 +2688,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsExcludedFromCollectionFeeCalculation;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsExcludedFromCollectionFeeCalculation;
         
         /// <summary>
         /// There are no comments for CustomerPaymentFinancialInterestCode in the schema.
@@ -2715,7 +2715,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsTransactionPostedAsShipment")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsTransactionPostedAsShipment
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsTransactionPostedAsShipment
         {
             get
             {
@@ -2728,14 +2728,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsTransactionPostedAsShipment;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsTransactionPostedAsShipment;
         
         /// <summary>
         /// There are no comments for CreditLimitIsMandatory in the schema.
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("CreditLimitIsMandatory")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> CreditLimitIsMandatory
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> CreditLimitIsMandatory
         {
             get
             {
@@ -2748,14 +2748,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _CreditLimitIsMandatory;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _CreditLimitIsMandatory;
         
         /// <summary>
         /// There are no comments for IsExternallyMaintained in the schema.
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsExternallyMaintained")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsExternallyMaintained
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsExternallyMaintained
         {
             get
             {
@@ -2768,7 +2768,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsExternallyMaintained;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsExternallyMaintained;
         
         /// <summary>
         /// There are no comments for PaymentTermsBaseDays in the schema.
@@ -2895,7 +2895,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("PreferentialCustomer")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PreferentialCustomer
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PreferentialCustomer
         {
             get
             {
@@ -2908,7 +2908,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PreferentialCustomer;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PreferentialCustomer;
         
         /// <summary>
         /// There are no comments for ReceiptOption in the schema.
@@ -2975,7 +2975,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("PersonAnniversaryMonth")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MonthsOfYear> PersonAnniversaryMonth
+        public Nullable<global::Microsoft.Dynamics.DataEntities.MonthsOfYear> PersonAnniversaryMonth
         {
             get
             {
@@ -2988,7 +2988,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MonthsOfYear> _PersonAnniversaryMonth;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.MonthsOfYear> _PersonAnniversaryMonth;
         
         /// <summary>
         /// There are no comments for PrimaryContactPhoneExtension in the schema.
@@ -3035,7 +3035,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("ExportSale")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> ExportSale
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> ExportSale
         {
             get
             {
@@ -3048,7 +3048,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _ExportSale;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _ExportSale;
         
         /// <summary>
         /// There are no comments for OrganizationNumber in the schema.
@@ -3075,7 +3075,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("CreditCardAddressVerificationIsAuthorizationVoidedOnFailure")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> CreditCardAddressVerificationIsAuthorizationVoidedOnFailure
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> CreditCardAddressVerificationIsAuthorizationVoidedOnFailure
         {
             get
             {
@@ -3088,7 +3088,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _CreditCardAddressVerificationIsAuthorizationVoidedOnFailure;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _CreditCardAddressVerificationIsAuthorizationVoidedOnFailure;
         
         /// <summary>
         /// There are no comments for InvoiceAddressState in the schema.
@@ -3235,7 +3235,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("CustomerWithholdingContributionType")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustWhtContributionType_BR> CustomerWithholdingContributionType
+        public Nullable<global::Microsoft.Dynamics.DataEntities.CustWhtContributionType_BR> CustomerWithholdingContributionType
         {
             get
             {
@@ -3248,14 +3248,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustWhtContributionType_BR> _CustomerWithholdingContributionType;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.CustWhtContributionType_BR> _CustomerWithholdingContributionType;
         
         /// <summary>
         /// There are no comments for IsElectronicInvoice in the schema.
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsElectronicInvoice")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsElectronicInvoice
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsElectronicInvoice
         {
             get
             {
@@ -3268,7 +3268,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsElectronicInvoice;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsElectronicInvoice;
         
         /// <summary>
         /// There are no comments for FederalAgencyLocationCode in the schema.
@@ -3675,7 +3675,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsInSuframaRegion")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsInSuframaRegion
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsInSuframaRegion
         {
             get
             {
@@ -3688,14 +3688,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsInSuframaRegion;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsInSuframaRegion;
         
         /// <summary>
         /// There are no comments for IsIncomingFiscalDocumentGenerated in the schema.
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsIncomingFiscalDocumentGenerated")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsIncomingFiscalDocumentGenerated
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsIncomingFiscalDocumentGenerated
         {
             get
             {
@@ -3708,7 +3708,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsIncomingFiscalDocumentGenerated;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsIncomingFiscalDocumentGenerated;
         
         /// <summary>
         /// There are no comments for SalesMemo in the schema.
@@ -3755,7 +3755,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsExcludedFromInterestChargeCalculation")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsExcludedFromInterestChargeCalculation
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsExcludedFromInterestChargeCalculation
         {
             get
             {
@@ -3768,7 +3768,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsExcludedFromInterestChargeCalculation;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsExcludedFromInterestChargeCalculation;
         
         /// <summary>
         /// There are no comments for StatisticsGroupId in the schema.
@@ -3835,7 +3835,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsOrderNumberReferenceUsed")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsOrderNumberReferenceUsed
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsOrderNumberReferenceUsed
         {
             get
             {
@@ -3848,7 +3848,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsOrderNumberReferenceUsed;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsOrderNumberReferenceUsed;
         
         /// <summary>
         /// There are no comments for AddressValidTo in the schema.
@@ -4015,7 +4015,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsICMSContributor")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsICMSContributor
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsICMSContributor
         {
             get
             {
@@ -4028,7 +4028,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsICMSContributor;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsICMSContributor;
         
         /// <summary>
         /// There are no comments for InvoiceAddressValidTo in the schema.
@@ -4055,7 +4055,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("DeliveryAddressTimeZone")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Timezone> DeliveryAddressTimeZone
+        public Nullable<global::Microsoft.Dynamics.DataEntities.Timezone> DeliveryAddressTimeZone
         {
             get
             {
@@ -4068,7 +4068,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Timezone> _DeliveryAddressTimeZone;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.Timezone> _DeliveryAddressTimeZone;
         
         /// <summary>
         /// There are no comments for InvoiceAddressValidFrom in the schema.
@@ -4135,7 +4135,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("WarehouseIsEntireShipmentFilled")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> WarehouseIsEntireShipmentFilled
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> WarehouseIsEntireShipmentFilled
         {
             get
             {
@@ -4148,7 +4148,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _WarehouseIsEntireShipmentFilled;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _WarehouseIsEntireShipmentFilled;
         
         /// <summary>
         /// There are no comments for PackingDutyLicense in the schema.
@@ -4555,7 +4555,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsOneTimeCustomer")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsOneTimeCustomer
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsOneTimeCustomer
         {
             get
             {
@@ -4568,14 +4568,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsOneTimeCustomer;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsOneTimeCustomer;
         
         /// <summary>
         /// There are no comments for ForeignCustomer in the schema.
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("ForeignCustomer")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> ForeignCustomer
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> ForeignCustomer
         {
             get
             {
@@ -4588,7 +4588,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _ForeignCustomer;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _ForeignCustomer;
         
         /// <summary>
         /// There are no comments for CustomerTMAGroupId in the schema.
@@ -5055,7 +5055,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("NatureOfAssessee")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NatureOfAssessee_IN> NatureOfAssessee
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NatureOfAssessee_IN> NatureOfAssessee
         {
             get
             {
@@ -5068,7 +5068,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NatureOfAssessee_IN> _NatureOfAssessee;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NatureOfAssessee_IN> _NatureOfAssessee;
         
         /// <summary>
         /// There are no comments for WriteoffReason in the schema.
@@ -5195,7 +5195,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("IsPurchRequestUsed")]
-        public Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsPurchRequestUsed
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsPurchRequestUsed
         {
             get
             {
@@ -5208,14 +5208,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsPurchRequestUsed;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsPurchRequestUsed;
         
         /// <summary>
         /// There are no comments for DimensionSet in the schema.
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("DimensionSet")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSet DimensionSet
+        public global::Microsoft.Dynamics.DataEntities.DimensionSet DimensionSet
         {
             get
             {
@@ -5228,7 +5228,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSet _DimensionSet;
+        private global::Microsoft.Dynamics.DataEntities.DimensionSet _DimensionSet;
         
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         public event PropertyChangedEventHandler PropertyChanged;

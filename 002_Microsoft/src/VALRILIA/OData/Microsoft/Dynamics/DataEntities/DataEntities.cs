@@ -51,7 +51,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private decimal _LineDiscountPercentage;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Dynamics.DataEntities.NoYes? _IsCommitmentMaximumEnforced;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsCommitmentMaximumEnforced;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private decimal _Price;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
@@ -83,30 +83,30 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private string _InvoiceVendorAccountNumber;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Dynamics.DataEntities.NoYes? _IsPriceAndDiscountFixed;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsPriceAndDiscountFixed;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private string _ProductStyleId;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private Dynamics.DataEntities.VendorV2 _AgreementVendor;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Dynamics.DataEntities.OperationalSite _ReceivingSite;
+        private global::Microsoft.Dynamics.DataEntities.OperationalSite _ReceivingSite;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private Dynamics.DataEntities.ReleasedProductV2 _ReleasedProduct;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Dynamics.DataEntities.UnitOfMeasure _Unit;
+        private global::Microsoft.Dynamics.DataEntities.UnitOfMeasure _Unit;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Dynamics.DataEntities.DimensionSet _DefaultLedgerDimension;
+        private global::Microsoft.Dynamics.DataEntities.DimensionSet _DefaultLedgerDimension;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Dynamics.DataEntities.Project _Project;
+        private global::Microsoft.Dynamics.DataEntities.Project _Project;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Dynamics.DataEntities.Warehouse _ReceivingWarehouse;
+        private global::Microsoft.Dynamics.DataEntities.Warehouse _ReceivingWarehouse;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Dynamics.DataEntities.PurchaseAgreement _PurchaseAgreementHeader;
+        private global::Microsoft.Dynamics.DataEntities.PurchaseAgreement _PurchaseAgreementHeader;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private Dynamics.DataEntities.VendorV2 _InvoiceVendor;
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public static PurchaseAgreementConfirmationLine CreatePurchaseAgreementConfirmationLine(string dataAreaId, string purchaseAgreementId, string confirmationNumber, decimal lineNumber, System.DateTimeOffset expirationDate, decimal minimumReleaseAmount, System.DateTimeOffset confirmationCreationDateTime, decimal priceQuantity, decimal committedQuantity, System.DateTimeOffset effectiveDate, decimal lineDiscountPercentage, decimal price, decimal maximumReleaseAmount, decimal committedCatchWeightQuantity, decimal committedAmount, decimal lineDiscountAmount, Dynamics.DataEntities.VendorV2 agreementVendor, Dynamics.DataEntities.PurchaseAgreement purchaseAgreementHeader)
+        public static PurchaseAgreementConfirmationLine CreatePurchaseAgreementConfirmationLine(string dataAreaId, string purchaseAgreementId, string confirmationNumber, decimal lineNumber, System.DateTimeOffset expirationDate, decimal minimumReleaseAmount, System.DateTimeOffset confirmationCreationDateTime, decimal priceQuantity, decimal committedQuantity, System.DateTimeOffset effectiveDate, decimal lineDiscountPercentage, decimal price, decimal maximumReleaseAmount, decimal committedCatchWeightQuantity, decimal committedAmount, decimal lineDiscountAmount, Dynamics.DataEntities.VendorV2 agreementVendor, global::Microsoft.Dynamics.DataEntities.PurchaseAgreement purchaseAgreementHeader)
         {
             Dynamics.DataEntities.PurchaseAgreementConfirmationLine purchaseAgreementConfirmationLine = new Dynamics.DataEntities.PurchaseAgreementConfirmationLine();
             purchaseAgreementConfirmationLine.DataAreaId = dataAreaId;
@@ -485,7 +485,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsCommitmentMaximumEnforced")]
-        public Dynamics.DataEntities.NoYes? IsCommitmentMaximumEnforced
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsCommitmentMaximumEnforced
         {
             get
             {
@@ -773,7 +773,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsPriceAndDiscountFixed")]
-        public Dynamics.DataEntities.NoYes? IsPriceAndDiscountFixed
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsPriceAndDiscountFixed
         {
             get
             {
@@ -827,7 +827,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ReceivingSite")]
-        public Dynamics.DataEntities.OperationalSite ReceivingSite
+        public global::Microsoft.Dynamics.DataEntities.OperationalSite ReceivingSite
         {
             get
             {
@@ -863,7 +863,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Unit")]
-        public Dynamics.DataEntities.UnitOfMeasure Unit
+        public global::Microsoft.Dynamics.DataEntities.UnitOfMeasure Unit
         {
             get
             {
@@ -881,7 +881,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("DefaultLedgerDimension")]
-        public Dynamics.DataEntities.DimensionSet DefaultLedgerDimension
+        public global::Microsoft.Dynamics.DataEntities.DimensionSet DefaultLedgerDimension
         {
             get
             {
@@ -899,7 +899,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Project")]
-        public Dynamics.DataEntities.Project Project
+        public global::Microsoft.Dynamics.DataEntities.Project Project
         {
             get
             {
@@ -917,7 +917,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ReceivingWarehouse")]
-        public Dynamics.DataEntities.Warehouse ReceivingWarehouse
+        public global::Microsoft.Dynamics.DataEntities.Warehouse ReceivingWarehouse
         {
             get
             {
@@ -935,7 +935,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("PurchaseAgreementHeader")]
-        public Dynamics.DataEntities.PurchaseAgreement PurchaseAgreementHeader
+        public global::Microsoft.Dynamics.DataEntities.PurchaseAgreement PurchaseAgreementHeader
         {
             get
             {

@@ -113,7 +113,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("AreEarningsGeneratedFromSchedule")]
-        public Microsoft.Dynamics.DataEntities.NoYes? AreEarningsGeneratedFromSchedule
+        public global::Microsoft.Dynamics.DataEntities.NoYes? AreEarningsGeneratedFromSchedule
         {
             get
             {
@@ -126,7 +126,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.NoYes? _AreEarningsGeneratedFromSchedule;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _AreEarningsGeneratedFromSchedule;
         /// <summary>
         /// There are no comments for AnnualRegularHours in the schema.
         /// </summary>
@@ -227,7 +227,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsSalaryGenerated")]
-        public Microsoft.Dynamics.DataEntities.NoYes? IsSalaryGenerated
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsSalaryGenerated
         {
             get
             {
@@ -240,7 +240,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.NoYes? _IsSalaryGenerated;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsSalaryGenerated;
         /// <summary>
         /// There are no comments for BenefitId in the schema.
         /// </summary>
@@ -284,7 +284,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("PayCycle")]
-        public Microsoft.Dynamics.DataEntities.PayCycle PayCycle
+        public global::Microsoft.Dynamics.DataEntities.PayCycle PayCycle
         {
             get
             {
@@ -297,13 +297,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.PayCycle _PayCycle;
+        private global::Microsoft.Dynamics.DataEntities.PayCycle _PayCycle;
         /// <summary>
         /// There are no comments for Position in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Position")]
-        public Microsoft.Dynamics.DataEntities.PositionV2 Position
+        public global::Microsoft.Dynamics.DataEntities.PositionV2 Position
         {
             get
             {
@@ -316,13 +316,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.PositionV2 _Position;
+        private global::Microsoft.Dynamics.DataEntities.PositionV2 _Position;
         /// <summary>
         /// There are no comments for Benefit in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Benefit")]
-        public Microsoft.Dynamics.DataEntities.Benefit Benefit
+        public global::Microsoft.Dynamics.DataEntities.Benefit Benefit
         {
             get
             {
@@ -335,7 +335,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.Benefit _Benefit;
+        private global::Microsoft.Dynamics.DataEntities.Benefit _Benefit;
         #endregion
         #region PropertyChanged
         /// <summary>
@@ -382,7 +382,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileOffsetAccountRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileOffsetAccountRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileOffsetAccountRole
         {
             get
             {
@@ -392,19 +392,19 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._VendorPostingProfileOffsetAccountRole == null))
                 {
-                    this._VendorPostingProfileOffsetAccountRole = new Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileOffsetAccountRole"));
+                    this._VendorPostingProfileOffsetAccountRole = new global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileOffsetAccountRole"));
                 }
                 return this._VendorPostingProfileOffsetAccountRole;
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileOffsetAccountRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileOffsetAccountRole;
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.PostingProfileLineSingle.VendorPostingProfileSalesTaxPrepayRole in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileSalesTaxPrepayRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileSalesTaxPrepayRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileSalesTaxPrepayRole
         {
             get
             {
@@ -414,19 +414,19 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._VendorPostingProfileSalesTaxPrepayRole == null))
                 {
-                    this._VendorPostingProfileSalesTaxPrepayRole = new Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileSalesTaxPrepayRole"));
+                    this._VendorPostingProfileSalesTaxPrepayRole = new global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileSalesTaxPrepayRole"));
                 }
                 return this._VendorPostingProfileSalesTaxPrepayRole;
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileSalesTaxPrepayRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileSalesTaxPrepayRole;
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.PostingProfileLineSingle.VendorPostingProfileSettleAccountRole in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileSettleAccountRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileSettleAccountRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileSettleAccountRole
         {
             get
             {
@@ -436,19 +436,19 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._VendorPostingProfileSettleAccountRole == null))
                 {
-                    this._VendorPostingProfileSettleAccountRole = new Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileSettleAccountRole"));
+                    this._VendorPostingProfileSettleAccountRole = new global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileSettleAccountRole"));
                 }
                 return this._VendorPostingProfileSettleAccountRole;
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileSettleAccountRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileSettleAccountRole;
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.PostingProfileLineSingle.VendorPostingProfileSummaryAccountRole in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileSummaryAccountRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileSummaryAccountRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileSummaryAccountRole
         {
             get
             {
@@ -458,19 +458,19 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._VendorPostingProfileSummaryAccountRole == null))
                 {
-                    this._VendorPostingProfileSummaryAccountRole = new Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileSummaryAccountRole"));
+                    this._VendorPostingProfileSummaryAccountRole = new global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileSummaryAccountRole"));
                 }
                 return this._VendorPostingProfileSummaryAccountRole;
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileSummaryAccountRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileSummaryAccountRole;
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.PostingProfileLineSingle.VendorPostingProfileArrivalAccountRole in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileArrivalAccountRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileArrivalAccountRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle VendorPostingProfileArrivalAccountRole
         {
             get
             {
@@ -480,13 +480,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._VendorPostingProfileArrivalAccountRole == null))
                 {
-                    this._VendorPostingProfileArrivalAccountRole = new Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileArrivalAccountRole"));
+                    this._VendorPostingProfileArrivalAccountRole = new global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle(this.Context, this.GetPath("VendorPostingProfileArrivalAccountRole"));
                 }
                 return this._VendorPostingProfileArrivalAccountRole;
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileArrivalAccountRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombinationSingle _VendorPostingProfileArrivalAccountRole;
     }
     /// <summary>
     /// There are no comments for Microsoft.Dynamics.DataEntities.PostingProfileLine in the schema.
@@ -833,7 +833,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileOffsetAccountRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileOffsetAccountRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileOffsetAccountRole
         {
             get
             {
@@ -846,13 +846,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileOffsetAccountRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileOffsetAccountRole;
         /// <summary>
         /// There are no comments for VendorPostingProfileSalesTaxPrepayRole in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileSalesTaxPrepayRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileSalesTaxPrepayRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileSalesTaxPrepayRole
         {
             get
             {
@@ -865,13 +865,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileSalesTaxPrepayRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileSalesTaxPrepayRole;
         /// <summary>
         /// There are no comments for VendorPostingProfileSettleAccountRole in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileSettleAccountRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileSettleAccountRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileSettleAccountRole
         {
             get
             {
@@ -884,13 +884,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileSettleAccountRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileSettleAccountRole;
         /// <summary>
         /// There are no comments for VendorPostingProfileSummaryAccountRole in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileSummaryAccountRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileSummaryAccountRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileSummaryAccountRole
         {
             get
             {
@@ -903,13 +903,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileSummaryAccountRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileSummaryAccountRole;
         /// <summary>
         /// There are no comments for VendorPostingProfileArrivalAccountRole in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorPostingProfileArrivalAccountRole")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileArrivalAccountRole
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombination VendorPostingProfileArrivalAccountRole
         {
             get
             {
@@ -922,7 +922,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileArrivalAccountRole;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombination _VendorPostingProfileArrivalAccountRole;
         #endregion
         #region PropertyChanged
         /// <summary>

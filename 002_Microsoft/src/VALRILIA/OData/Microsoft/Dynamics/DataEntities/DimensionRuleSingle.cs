@@ -10,7 +10,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// </KeyProperties>
     /// <remarks />
     [global::Microsoft.OData.Client.OriginalNameAttribute("DimensionRuleSingle")]
-    public class DimensionRuleSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionRule>
+    public class DimensionRuleSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.DimensionRule>
     {
         /// <summary>
         /// Initialize a new DimensionRuleSingle object.
@@ -31,7 +31,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Initialize a new DimensionRuleSingle object.
         /// </summary>
-        public DimensionRuleSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionRule> query)
+        public DimensionRuleSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.DimensionRule> query)
             : base(query)
         {
         }

@@ -4,7 +4,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// Represents the single type for EducationDisciplineCategory.
     /// </summary>
     [global::Microsoft.OData.Client.OriginalNameAttribute("EducationDisciplineCategorySingle")]
-    public class EducationDisciplineCategorySingle : global::Microsoft.OData.Client.DataServiceQuerySingle<Microsoft.Dynamics.DataEntities.EducationDisciplineCategory>
+    public class EducationDisciplineCategorySingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.EducationDisciplineCategory>
     {
         /// <summary>
         /// Initializes a new <see cref="EducationDisciplineCategorySingle"/> instance.
@@ -31,7 +31,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Initializes a new DataServiceQuerySingle of EducationDisciplineCategory instance.
         /// </summary>
         /// <param name="query">The original query.</param>
-        public EducationDisciplineCategorySingle(global::Microsoft.OData.Client.DataServiceQuerySingle<Microsoft.Dynamics.DataEntities.EducationDisciplineCategory> query)
+        public EducationDisciplineCategorySingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.EducationDisciplineCategory> query)
             : 
                 base(query)
         {
@@ -42,7 +42,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// No documentation is available.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("EducationDisciplineGroups")]
-        public global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.EducationDisciplineGroup> EducationDisciplineGroups
+        public global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EducationDisciplineGroup> EducationDisciplineGroups
         {
             get
             {
@@ -58,7 +58,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 {
                     // The path is this single's own request path followed by the
                     // EducationDisciplineGroups segment.
-                    this._EducationDisciplineGroups = this.Context.CreateQuery<Microsoft.Dynamics.DataEntities.EducationDisciplineGroup>(GetPath("EducationDisciplineGroups"));
+                    this._EducationDisciplineGroups = this.Context.CreateQuery<global::Microsoft.Dynamics.DataEntities.EducationDisciplineGroup>(GetPath("EducationDisciplineGroups"));
                 }
                 return this._EducationDisciplineGroups;
             }
@@ -67,6 +67,6 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Null until the first read of EducationDisciplineGroups.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.EducationDisciplineGroup> _EducationDisciplineGroups;
+        private global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EducationDisciplineGroup> _EducationDisciplineGroups;
     }
 }

@@ -45,10 +45,10 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SmmActivityTaskTimeType> _ActivityTaskTimeType;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsTaskClosed;
+        private System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsTaskClosed;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsCategoryMandatory;
+        private System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsCategoryMandatory;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private string _Note;
@@ -57,7 +57,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         private string _Category;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsTaskMandatory;
+        private System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsTaskMandatory;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SmmActivityPriority> _TaskPriority;
@@ -72,16 +72,16 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         private System.DateTimeOffset _EndDate;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectCategoryEntity _ProjectCategories;
+        private global::Microsoft.Dynamics.DataEntities.ProjectCategoryEntity _ProjectCategories;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Project _Projects;
+        private global::Microsoft.Dynamics.DataEntities.Project _Projects;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ResourceCategory _Roles;
+        private global::Microsoft.Dynamics.DataEntities.ResourceCategory _Roles;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectWBSDraft CreateProjectWBSDraft(string dataAreaId, string projectId, string wBSId, decimal duration, decimal effort, decimal taskCostAtComplete, decimal taskEffortAtComplete, decimal numberOfResources, System.DateTimeOffset startDate, System.DateTimeOffset endDate, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Project projects)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectWBSDraft CreateProjectWBSDraft(string dataAreaId, string projectId, string wBSId, decimal duration, decimal effort, decimal taskCostAtComplete, decimal taskEffortAtComplete, decimal numberOfResources, System.DateTimeOffset startDate, System.DateTimeOffset endDate, global::Microsoft.Dynamics.DataEntities.Project projects)
         {
             global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectWBSDraft projectWBSDraft = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectWBSDraft();
             projectWBSDraft.DataAreaId = dataAreaId;
@@ -284,7 +284,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsTaskClosed")]
-        public System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsTaskClosed
+        public System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsTaskClosed
         {
             get
             {
@@ -299,7 +299,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsCategoryMandatory")]
-        public System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsCategoryMandatory
+        public System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsCategoryMandatory
         {
             get
             {
@@ -344,7 +344,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsTaskMandatory")]
-        public System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsTaskMandatory
+        public System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsTaskMandatory
         {
             get
             {
@@ -419,7 +419,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ProjectCategories")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectCategoryEntity ProjectCategories
+        public global::Microsoft.Dynamics.DataEntities.ProjectCategoryEntity ProjectCategories
         {
             get
             {
@@ -434,7 +434,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Projects")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Project Projects
+        public global::Microsoft.Dynamics.DataEntities.Project Projects
         {
             get
             {
@@ -449,7 +449,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Roles")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ResourceCategory Roles
+        public global::Microsoft.Dynamics.DataEntities.ResourceCategory Roles
         {
             get
             {

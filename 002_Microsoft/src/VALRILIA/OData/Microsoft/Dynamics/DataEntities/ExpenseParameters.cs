@@ -77,7 +77,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsAllowSubmitExpenseOnBudgetFail")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? IsAllowSubmitExpenseOnBudgetFail
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsAllowSubmitExpenseOnBudgetFail
         {
             get
             {
@@ -92,7 +92,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _IsAllowSubmitExpenseOnBudgetFail;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsAllowSubmitExpenseOnBudgetFail;
         /// <summary>
         /// There are no comments for DeductLunch in the schema.
         /// </summary>
@@ -140,7 +140,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("EnableTaxRecovery")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? EnableTaxRecovery
+        public global::Microsoft.Dynamics.DataEntities.NoYes? EnableTaxRecovery
         {
             get
             {
@@ -153,7 +153,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _EnableTaxRecovery;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _EnableTaxRecovery;
         /// <summary>
         /// There are no comments for GlWorkSheet in the schema.
         /// </summary>
@@ -178,7 +178,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsAllowSubmitRequisitionOnBudgetFail")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? IsAllowSubmitRequisitionOnBudgetFail
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsAllowSubmitRequisitionOnBudgetFail
         {
             get
             {
@@ -191,7 +191,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _IsAllowSubmitRequisitionOnBudgetFail;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsAllowSubmitRequisitionOnBudgetFail;
         /// <summary>
         /// There are no comments for PerDiemCalculation in the schema.
         /// </summary>
@@ -256,7 +256,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("DisplayEntireExpenseOnDrillBack")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? DisplayEntireExpenseOnDrillBack
+        public global::Microsoft.Dynamics.DataEntities.NoYes? DisplayEntireExpenseOnDrillBack
         {
             get
             {
@@ -269,13 +269,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _DisplayEntireExpenseOnDrillBack;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _DisplayEntireExpenseOnDrillBack;
         /// <summary>
         /// There are no comments for IsAllowUpdateAccountingDate in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsAllowUpdateAccountingDate")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? IsAllowUpdateAccountingDate
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsAllowUpdateAccountingDate
         {
             get
             {
@@ -288,13 +288,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _IsAllowUpdateAccountingDate;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsAllowUpdateAccountingDate;
         /// <summary>
         /// There are no comments for IsAllowApproveExpenseOnBudgetFail in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsAllowApproveExpenseOnBudgetFail")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? IsAllowApproveExpenseOnBudgetFail
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsAllowApproveExpenseOnBudgetFail
         {
             get
             {
@@ -307,13 +307,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _IsAllowApproveExpenseOnBudgetFail;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsAllowApproveExpenseOnBudgetFail;
         /// <summary>
         /// There are no comments for UseInterCompanyExpense in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("UseInterCompanyExpense")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? UseInterCompanyExpense
+        public global::Microsoft.Dynamics.DataEntities.NoYes? UseInterCompanyExpense
         {
             get
             {
@@ -326,7 +326,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _UseInterCompanyExpense;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _UseInterCompanyExpense;
         /// <summary>
         /// There are no comments for MinHours in the schema.
         /// </summary>
@@ -353,7 +353,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IncludeOverviewInCoverPage")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? IncludeOverviewInCoverPage
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IncludeOverviewInCoverPage
         {
             get
             {
@@ -366,13 +366,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _IncludeOverviewInCoverPage;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IncludeOverviewInCoverPage;
         /// <summary>
         /// There are no comments for IncludeUserIDInBarcode in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IncludeUserIDInBarcode")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? IncludeUserIDInBarcode
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IncludeUserIDInBarcode
         {
             get
             {
@@ -385,7 +385,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _IncludeUserIDInBarcode;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IncludeUserIDInBarcode;
         /// <summary>
         /// There are no comments for MealReductionDef in the schema.
         /// </summary>
@@ -429,7 +429,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("TaxIncluded")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? TaxIncluded
+        public global::Microsoft.Dynamics.DataEntities.NoYes? TaxIncluded
         {
             get
             {
@@ -442,7 +442,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _TaxIncluded;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _TaxIncluded;
         /// <summary>
         /// There are no comments for WhenToEvaluatePolicy in the schema.
         /// </summary>
@@ -488,7 +488,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsTravelRequisitionMandatoryForExpense")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? IsTravelRequisitionMandatoryForExpense
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsTravelRequisitionMandatoryForExpense
         {
             get
             {
@@ -501,7 +501,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _IsTravelRequisitionMandatoryForExpense;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsTravelRequisitionMandatoryForExpense;
         /// <summary>
         /// There are no comments for LedgerDimensionDisplayValue in the schema.
         /// </summary>
@@ -528,7 +528,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("ValidateTravelPurpose")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? ValidateTravelPurpose
+        public global::Microsoft.Dynamics.DataEntities.NoYes? ValidateTravelPurpose
         {
             get
             {
@@ -541,13 +541,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _ValidateTravelPurpose;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _ValidateTravelPurpose;
         /// <summary>
         /// There are no comments for UseAntiCorruption in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("UseAntiCorruption")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? UseAntiCorruption
+        public global::Microsoft.Dynamics.DataEntities.NoYes? UseAntiCorruption
         {
             get
             {
@@ -560,13 +560,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _UseAntiCorruption;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _UseAntiCorruption;
         /// <summary>
         /// There are no comments for AllowEditDistributions in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("AllowEditDistributions")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? AllowEditDistributions
+        public global::Microsoft.Dynamics.DataEntities.NoYes? AllowEditDistributions
         {
             get
             {
@@ -579,13 +579,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _AllowEditDistributions;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _AllowEditDistributions;
         /// <summary>
         /// There are no comments for AllowEditCreditCardExchRate in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("AllowEditCreditCardExchRate")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? AllowEditCreditCardExchRate
+        public global::Microsoft.Dynamics.DataEntities.NoYes? AllowEditCreditCardExchRate
         {
             get
             {
@@ -598,13 +598,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _AllowEditCreditCardExchRate;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _AllowEditCreditCardExchRate;
         /// <summary>
         /// There are no comments for PostImmediately in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("PostImmediately")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? PostImmediately
+        public global::Microsoft.Dynamics.DataEntities.NoYes? PostImmediately
         {
             get
             {
@@ -617,13 +617,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _PostImmediately;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _PostImmediately;
         /// <summary>
         /// There are no comments for IsReleaseEncumbrancesOnCloseRequisition in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsReleaseEncumbrancesOnCloseRequisition")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? IsReleaseEncumbrancesOnCloseRequisition
+        public global::Microsoft.Dynamics.DataEntities.NoYes? IsReleaseEncumbrancesOnCloseRequisition
         {
             get
             {
@@ -636,7 +636,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _IsReleaseEncumbrancesOnCloseRequisition;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _IsReleaseEncumbrancesOnCloseRequisition;
         /// <summary>
         /// There are no comments for BarCodeSetupId in the schema.
         /// </summary>
@@ -682,7 +682,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("ConvertPBSExchToInternal")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? ConvertPBSExchToInternal
+        public global::Microsoft.Dynamics.DataEntities.NoYes? ConvertPBSExchToInternal
         {
             get
             {
@@ -695,7 +695,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _ConvertPBSExchToInternal;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _ConvertPBSExchToInternal;
         /// <summary>
         /// There are no comments for MealReductionType in the schema.
         /// </summary>

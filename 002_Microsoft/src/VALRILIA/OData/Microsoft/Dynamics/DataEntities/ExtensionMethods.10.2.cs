@@ -8,18 +8,18 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a MarkupTransTransTaxInformation by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformation> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformation> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// This overload applies no checks. The dictionary must carry all four key parts with
 			// the CLR types the typed overload uses: a decimal for LineNum, a long for TransRecId
 			// and an int for TransTableId.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a MarkupTransTransTaxInformation by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformation> source, string dataAreaId, decimal lineNum, long transRecId, int transTableId)
+		public static global::Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformation> source, string dataAreaId, decimal lineNum, long transRecId, int transTableId)
 		{
 			// The numeric parts keep their distinct types. TransRecId is a long and TransTableId
 			// an int, so a record id too large for an int still fits.
@@ -30,7 +30,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			keys["TransRecId"] = transRecId;
 			keys["TransTableId"] = transTableId;
 			// The path addresses one markup tax line by all four parts together.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.MarkupTransTransTaxInformationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

@@ -8,17 +8,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a CompensationPayPerformanceAllocation by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocation> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocation> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// The caller's dictionary is used as is. It needs dataAreaId, DepartmentNumber and
 			// Plan, named exactly as in the typed overload below.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a CompensationPayPerformanceAllocation by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocation> source, string dataAreaId, string departmentNumber, string plan)
+		public static global::Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocation> source, string dataAreaId, string departmentNumber, string plan)
 		{
 			// An allocation is identified by company, department and plan together. Dropping any
 			// part leaves the key incomplete.
@@ -28,7 +28,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			// "Plan" is the service's property name and is kept as written.
 			keys["Plan"] = plan;
 			// The returned Single shares the context of the source query.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.CompensationPayPerformanceAllocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

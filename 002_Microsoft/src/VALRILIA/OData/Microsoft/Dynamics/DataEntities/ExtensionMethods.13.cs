@@ -14,8 +14,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of PackingSlipTrackingInformation.</param>
         /// <returns>Returns PackingSlipTrackingInformationSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformationSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformation> source, 
+        public static global::Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformationSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformation> source, 
             Dictionary<string, object> keys)
         {
             // This overload takes a dictionary the caller fills in. Its entry names must match the
@@ -23,7 +23,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             // entries; the dictionary is passed straight to the serializer. The returned object
             // keeps the query's context, so reads and changes made through it go through that same
             // context.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="deliveryDate">The deliveryDate.</param>
         /// <param name="trackingNumber">The trackingNumber.</param>
         /// <returns>Returns PackingSlipTrackingInformationSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformationSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformation> source, 
+        public static global::Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformationSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformation> source, 
             string dataAreaId, 
             string salesOrderNumber, 
             string packingSlipNumber, 
@@ -59,7 +59,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             // DeliveryDate is a DateTimeOffset, so the key carries both a time and an offset. Two
             // values for the same calendar day with different times or offsets are different keys
             // and can address different records, or none at all.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PackingSlipTrackingInformationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -68,13 +68,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of ProductMaster.</param>
         /// <returns>Returns ProductMasterSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSingle ByKey(
+        public static global::Microsoft.Dynamics.DataEntities.ProductMasterSingle ByKey(
             this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMaster> source, 
             Dictionary<string, object> keys)
         {
             // This overload takes a caller-built dictionary for ProductMaster. The typed overload
             // below uses the single key "ProductNumber".
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductMasterSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="productNumber">The productNumber.</param>
         /// <returns>Returns ProductMasterSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSingle ByKey(
+        public static global::Microsoft.Dynamics.DataEntities.ProductMasterSingle ByKey(
             this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMaster> source, 
             string productNumber)
         {
@@ -93,7 +93,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             {
                 { "ProductNumber", productNumber }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductMasterSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="keys">The keys of AssetMaintenanceAssetTypeAttribute.</param>
         /// <returns>Returns AssetMaintenanceAssetTypeAttributeSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
         public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttributeSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute> source, 
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute> source, 
             Dictionary<string, object> keys)
         {
             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttributeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
@@ -118,7 +118,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="attributeTypeId">The attributeTypeId.</param>
         /// <returns>Returns AssetMaintenanceAssetTypeAttributeSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
         public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttributeSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute> source, 
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeAttribute> source, 
             string dataAreaId, 
             string maintenanceAssetTypeId, 
             string attributeTypeId)
@@ -139,11 +139,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of CertificateType.</param>
         /// <returns>Returns CertificateTypeSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateTypeSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateType> source, 
+        public static global::Microsoft.Dynamics.DataEntities.CertificateTypeSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CertificateType> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateTypeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CertificateTypeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -152,8 +152,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="certificateType">The certificateType.</param>
         /// <returns>Returns CertificateTypeSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateTypeSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateType> source, 
+        public static global::Microsoft.Dynamics.DataEntities.CertificateTypeSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CertificateType> source, 
             string certificateType)
         {
             // This is a single-key entity. The entry name "CertificateType" is the same as the
@@ -162,7 +162,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             {
                 { "CertificateType", certificateType }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateTypeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CertificateTypeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="keys">The keys of CardTypes.</param>
         /// <returns>Returns CardTypesSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
         public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CardTypesSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CardTypes> source, 
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CardTypes> source, 
             Dictionary<string, object> keys)
         {
             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CardTypesSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
@@ -218,7 +218,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="trvCreditCardType">The trvCreditCardType.</param>
         /// <returns>Returns CardTypesSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
         public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CardTypesSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CardTypes> source, 
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CardTypes> source, 
             string dataAreaId, 
             string trvCreditCardType)
         {
@@ -238,11 +238,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of CurrencyParameters.</param>
         /// <returns>Returns CurrencyParametersSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CurrencyParametersSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CurrencyParameters> source, 
+        public static global::Microsoft.Dynamics.DataEntities.CurrencyParametersSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CurrencyParameters> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CurrencyParametersSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CurrencyParametersSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -253,8 +253,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="ledger_Name">The ledger_Name.</param>
         /// <param name="currency">The currency.</param>
         /// <returns>Returns CurrencyParametersSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CurrencyParametersSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CurrencyParameters> source, 
+        public static global::Microsoft.Dynamics.DataEntities.CurrencyParametersSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CurrencyParameters> source, 
             string dataAreaId, 
             string ledger_Name, 
             string currency)
@@ -267,7 +267,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "Ledger_Name", ledger_Name }, 
                 { "Currency", currency }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CurrencyParametersSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CurrencyParametersSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -276,11 +276,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of ProjPeriodEmplEntity_DataEntity.</param>
         /// <returns>Returns ProjPeriodEmplEntity_DataEntitySingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntitySingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntity> source, 
+        public static global::Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntitySingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntity> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -291,8 +291,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="periodId">The periodId.</param>
         /// <param name="periodFrom">The periodFrom.</param>
         /// <returns>Returns ProjPeriodEmplEntity_DataEntitySingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntitySingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntity> source, 
+        public static global::Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntitySingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntity> source, 
             string dataAreaId, 
             string periodId, 
             global::System.DateTimeOffset periodFrom)
@@ -305,7 +305,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "PeriodId", periodId }, 
                 { "PeriodFrom", periodFrom }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjPeriodEmplEntity_DataEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -314,11 +314,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of FiscalOrganizationAuditor.</param>
         /// <returns>Returns FiscalOrganizationAuditorSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditorSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditor> source, 
+        public static global::Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditorSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditor> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditorSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditorSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -330,8 +330,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="rootFiscalEstablishmentDataArea">The rootFiscalEstablishmentDataArea.</param>
         /// <param name="rootFiscalEstablishment">The rootFiscalEstablishment.</param>
         /// <returns>Returns FiscalOrganizationAuditorSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditorSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditor> source, 
+        public static global::Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditorSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditor> source, 
             string cVMNumber, 
             string name, 
             string rootFiscalEstablishmentDataArea, 
@@ -347,7 +347,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "RootFiscalEstablishmentDataArea", rootFiscalEstablishmentDataArea }, 
                 { "RootFiscalEstablishment", rootFiscalEstablishment }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditorSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.FiscalOrganizationAuditorSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -356,11 +356,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of PayrollTaxGroup.</param>
         /// <returns>Returns PayrollTaxGroupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayrollTaxGroupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayrollTaxGroup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.PayrollTaxGroupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PayrollTaxGroup> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayrollTaxGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PayrollTaxGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -369,8 +369,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="groupId">The groupId.</param>
         /// <returns>Returns PayrollTaxGroupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayrollTaxGroupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayrollTaxGroup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.PayrollTaxGroupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PayrollTaxGroup> source, 
             string groupId)
         {
             // A single key. GroupId is enough to address the record, with no company part.
@@ -378,7 +378,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             {
                 { "GroupId", groupId }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PayrollTaxGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PayrollTaxGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -387,11 +387,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of TransactionPostingDefinitionReceivable.</param>
         /// <returns>Returns TransactionPostingDefinitionReceivableSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivableSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivable> source, 
+        public static global::Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivableSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivable> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -404,8 +404,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="billingClassification">The billingClassification.</param>
         /// <param name="billingCode">The billingCode.</param>
         /// <returns>Returns TransactionPostingDefinitionReceivableSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivableSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivable> source, 
+        public static global::Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivableSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivable> source, 
             string dataAreaId, 
             global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BillingCodeBillingClassAll> attributeTypeBillingClassificationBillingCodeAll, 
             global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerTransactionType> customerTransactionType, 
@@ -423,7 +423,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "BillingClassification", billingClassification }, 
                 { "BillingCode", billingCode }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TransactionPostingDefinitionReceivableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -432,11 +432,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of DefinitionGroupTemplateHeader.</param>
         /// <returns>Returns DefinitionGroupTemplateHeaderSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeaderSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeader> source, 
+        public static global::Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeaderSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeader> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -445,8 +445,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="templateId">The templateId.</param>
         /// <returns>Returns DefinitionGroupTemplateHeaderSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeaderSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeader> source, 
+        public static global::Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeaderSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeader> source, 
             string templateId)
         {
             // A single key, TemplateId, with no company part.
@@ -454,7 +454,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             {
                 { "TemplateId", templateId }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DefinitionGroupTemplateHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -463,11 +463,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of InventoryProfileRelation.</param>
         /// <returns>Returns InventoryProfileRelationSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileRelationSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileRelation> source, 
+        public static global::Microsoft.Dynamics.DataEntities.InventoryProfileRelationSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.InventoryProfileRelation> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileRelationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.InventoryProfileRelationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -478,8 +478,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="inventoryProfileId">The inventoryProfileId.</param>
         /// <param name="compatibleInventoryProfileId">The compatibleInventoryProfileId.</param>
         /// <returns>Returns InventoryProfileRelationSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileRelationSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileRelation> source, 
+        public static global::Microsoft.Dynamics.DataEntities.InventoryProfileRelationSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.InventoryProfileRelation> source, 
             string dataAreaId, 
             string inventoryProfileId, 
             string compatibleInventoryProfileId)
@@ -492,7 +492,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "InventoryProfileId", inventoryProfileId }, 
                 { "CompatibleInventoryProfileId", compatibleInventoryProfileId }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileRelationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.InventoryProfileRelationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -501,11 +501,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of EMProcessingActionSequence.</param>
         /// <returns>Returns EMProcessingActionSequenceSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EMProcessingActionSequenceSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EMProcessingActionSequence> source, 
+        public static global::Microsoft.Dynamics.DataEntities.EMProcessingActionSequenceSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EMProcessingActionSequence> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EMProcessingActionSequenceSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.EMProcessingActionSequenceSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -515,8 +515,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId.</param>
         /// <param name="sequenceId">The sequenceId.</param>
         /// <returns>Returns EMProcessingActionSequenceSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EMProcessingActionSequenceSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EMProcessingActionSequence> source, 
+        public static global::Microsoft.Dynamics.DataEntities.EMProcessingActionSequenceSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EMProcessingActionSequence> source, 
             string dataAreaId, 
             string sequenceId)
         {
@@ -526,7 +526,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "dataAreaId", dataAreaId }, 
                 { "SequenceId", sequenceId }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EMProcessingActionSequenceSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.EMProcessingActionSequenceSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -535,11 +535,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of RetailReceiptMask.</param>
         /// <returns>Returns RetailReceiptMaskSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReceiptMaskSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReceiptMask> source, 
+        public static global::Microsoft.Dynamics.DataEntities.RetailReceiptMaskSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailReceiptMask> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReceiptMaskSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailReceiptMaskSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -549,8 +549,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="functionalityProfileId">The functionalityProfileId.</param>
         /// <param name="receiptTransactionType">The receiptTransactionType.</param>
         /// <returns>Returns RetailReceiptMaskSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReceiptMaskSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReceiptMask> source, 
+        public static global::Microsoft.Dynamics.DataEntities.RetailReceiptMaskSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailReceiptMask> source, 
             string functionalityProfileId, 
             global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReceiptTransaction> receiptTransactionType)
         {
@@ -561,7 +561,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "FunctionalityProfileId", functionalityProfileId }, 
                 { "ReceiptTransactionType", receiptTransactionType }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReceiptMaskSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailReceiptMaskSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -570,11 +570,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of ValueModelSetup.</param>
         /// <returns>Returns ValueModelSetupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValueModelSetupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValueModelSetup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.ValueModelSetupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ValueModelSetup> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValueModelSetupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ValueModelSetupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -584,8 +584,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId.</param>
         /// <param name="valueModelId">The valueModelId.</param>
         /// <returns>Returns ValueModelSetupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValueModelSetupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValueModelSetup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.ValueModelSetupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ValueModelSetup> source, 
             string dataAreaId, 
             string valueModelId)
         {
@@ -595,7 +595,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "dataAreaId", dataAreaId }, 
                 { "ValueModelId", valueModelId }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValueModelSetupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ValueModelSetupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -604,11 +604,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of ProductAttributeValue.</param>
         /// <returns>Returns ProductAttributeValueSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductAttributeValueSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductAttributeValue> source, 
+        public static global::Microsoft.Dynamics.DataEntities.ProductAttributeValueSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductAttributeValue> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductAttributeValueSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductAttributeValueSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -619,8 +619,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="attributeTypeName">The attributeTypeName.</param>
         /// <param name="attributeName">The attributeName.</param>
         /// <returns>Returns ProductAttributeValueSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductAttributeValueSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductAttributeValue> source, 
+        public static global::Microsoft.Dynamics.DataEntities.ProductAttributeValueSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductAttributeValue> source, 
             string productNumber, 
             string attributeTypeName, 
             string attributeName)
@@ -633,7 +633,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "AttributeTypeName", attributeTypeName }, 
                 { "AttributeName", attributeName }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductAttributeValueSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductAttributeValueSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -642,13 +642,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of Vendor.</param>
         /// <returns>Returns VendorSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Vendor> source, 
+        public static global::Microsoft.Dynamics.DataEntities.VendorSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Vendor> source, 
             Dictionary<string, object> keys)
         {
             // This overload takes a caller-built dictionary for Vendor. It should hold
             // "dataAreaId" and "VendorAccountNumber", as in the overload below.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.VendorSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -658,8 +658,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId.</param>
         /// <param name="vendorAccountNumber">The vendorAccountNumber.</param>
         /// <returns>Returns VendorSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Vendor> source, 
+        public static global::Microsoft.Dynamics.DataEntities.VendorSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Vendor> source, 
             string dataAreaId, 
             string vendorAccountNumber)
         {
@@ -670,7 +670,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "dataAreaId", dataAreaId }, 
                 { "VendorAccountNumber", vendorAccountNumber }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.VendorSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -679,11 +679,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of UnrealizedDocuSetTable.</param>
         /// <returns>Returns UnrealizedDocuSetTableSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTableSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTable> source, 
+        public static global::Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTableSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTable> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -694,8 +694,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="code">The code.</param>
         /// <param name="lineId">The lineId.</param>
         /// <returns>Returns UnrealizedDocuSetTableSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTableSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTable> source, 
+        public static global::Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTableSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTable> source, 
             string dataAreaId, 
             string code, 
             global::System.Guid lineId)
@@ -709,7 +709,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "Code", code }, 
                 { "LineId", lineId }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.UnrealizedDocuSetTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -718,11 +718,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of LedgerMatrixDimensionReport.</param>
         /// <returns>Returns LedgerMatrixDimensionReportSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReportSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReport> source, 
+        public static global::Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReportSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReport> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -733,8 +733,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dimensionMatrix">The dimensionMatrix.</param>
         /// <param name="dimensionValue">The dimensionValue.</param>
         /// <returns>Returns LedgerMatrixDimensionReportSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReportSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReport> source, 
+        public static global::Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReportSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReport> source, 
             string dataAreaId, 
             string dimensionMatrix, 
             string dimensionValue)
@@ -746,7 +746,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "DimensionMatrix", dimensionMatrix }, 
                 { "DimensionValue", dimensionValue }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.LedgerMatrixDimensionReportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -756,7 +756,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="keys">The keys of CustomerPaymentJournalFee.</param>
         /// <returns>Returns CustomerPaymentJournalFeeSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
         public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerPaymentJournalFeeSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerPaymentJournalFee> source, 
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CustomerPaymentJournalFee> source, 
             Dictionary<string, object> keys)
         {
             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerPaymentJournalFeeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
@@ -772,7 +772,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="paymentFeeId">The paymentFeeId.</param>
         /// <returns>Returns CustomerPaymentJournalFeeSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
         public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerPaymentJournalFeeSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerPaymentJournalFee> source, 
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CustomerPaymentJournalFee> source, 
             string dataAreaId, 
             string sourceJournalBatchNumber, 
             decimal sourceJournalLineNumber, 
@@ -796,11 +796,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of CustomsShippingBillNumber.</param>
         /// <returns>Returns CustomsShippingBillNumberSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomsShippingBillNumberSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomsShippingBillNumber> source, 
+        public static global::Microsoft.Dynamics.DataEntities.CustomsShippingBillNumberSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CustomsShippingBillNumber> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomsShippingBillNumberSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CustomsShippingBillNumberSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -810,8 +810,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId.</param>
         /// <param name="shippingBill">The shippingBill.</param>
         /// <returns>Returns CustomsShippingBillNumberSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomsShippingBillNumberSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomsShippingBillNumber> source, 
+        public static global::Microsoft.Dynamics.DataEntities.CustomsShippingBillNumberSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CustomsShippingBillNumber> source, 
             string dataAreaId, 
             string shippingBill)
         {
@@ -821,7 +821,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "dataAreaId", dataAreaId }, 
                 { "ShippingBill", shippingBill }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomsShippingBillNumberSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CustomsShippingBillNumberSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -830,11 +830,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of RetailInventItemLabelReportSetup.</param>
         /// <returns>Returns RetailInventItemLabelReportSetupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetup> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -845,8 +845,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="type">The type.</param>
         /// <param name="reportName">The reportName.</param>
         /// <returns>Returns RetailInventItemLabelReportSetupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetup> source, 
             string dataAreaId, 
             global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailLabelTypeBase> type, 
             string reportName)
@@ -859,7 +859,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "Type", type }, 
                 { "ReportName", reportName }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailInventItemLabelReportSetupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -868,11 +868,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of ProductMasterSize.</param>
         /// <returns>Returns ProductMasterSizeSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSizeSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSize> source, 
+        public static global::Microsoft.Dynamics.DataEntities.ProductMasterSizeSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductMasterSize> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSizeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductMasterSizeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -882,8 +882,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="productMasterNumber">The productMasterNumber.</param>
         /// <param name="productSizeId">The productSizeId.</param>
         /// <returns>Returns ProductMasterSizeSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSizeSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSize> source, 
+        public static global::Microsoft.Dynamics.DataEntities.ProductMasterSizeSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductMasterSize> source, 
             string productMasterNumber, 
             string productSizeId)
         {
@@ -893,7 +893,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "ProductMasterNumber", productMasterNumber }, 
                 { "ProductSizeId", productSizeId }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSizeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductMasterSizeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -902,11 +902,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of RetailStoreHardwareStation.</param>
         /// <returns>Returns RetailStoreHardwareStationSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreHardwareStationSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreHardwareStation> source, 
+        public static global::Microsoft.Dynamics.DataEntities.RetailStoreHardwareStationSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailStoreHardwareStation> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreHardwareStationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailStoreHardwareStationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -919,8 +919,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="hardwareProfileId">The hardwareProfileId.</param>
         /// <param name="port">The port.</param>
         /// <returns>Returns RetailStoreHardwareStationSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreHardwareStationSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreHardwareStation> source, 
+        public static global::Microsoft.Dynamics.DataEntities.RetailStoreHardwareStationSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailStoreHardwareStation> source, 
             string storeNumber, 
             string eftTerminalId, 
             string hostName, 
@@ -937,7 +937,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "HardwareProfileId", hardwareProfileId }, 
                 { "Port", port }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreHardwareStationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailStoreHardwareStationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -946,11 +946,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of EXIMProductGroup.</param>
         /// <returns>Returns EXIMProductGroupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EXIMProductGroupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EXIMProductGroup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.EXIMProductGroupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EXIMProductGroup> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EXIMProductGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.EXIMProductGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -960,8 +960,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId.</param>
         /// <param name="groupId">The groupId.</param>
         /// <returns>Returns EXIMProductGroupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EXIMProductGroupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EXIMProductGroup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.EXIMProductGroupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EXIMProductGroup> source, 
             string dataAreaId, 
             string groupId)
         {
@@ -972,7 +972,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "dataAreaId", dataAreaId }, 
                 { "GroupId", groupId }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EXIMProductGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.EXIMProductGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -981,11 +981,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of VariableCompensationEnrollment.</param>
         /// <returns>Returns VariableCompensationEnrollmentSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VariableCompensationEnrollmentSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VariableCompensationEnrollment> source, 
+        public static global::Microsoft.Dynamics.DataEntities.VariableCompensationEnrollmentSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VariableCompensationEnrollment> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VariableCompensationEnrollmentSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.VariableCompensationEnrollmentSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -997,8 +997,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="plan">The plan.</param>
         /// <param name="effectiveDate">The effectiveDate.</param>
         /// <returns>Returns VariableCompensationEnrollmentSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VariableCompensationEnrollmentSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VariableCompensationEnrollment> source, 
+        public static global::Microsoft.Dynamics.DataEntities.VariableCompensationEnrollmentSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VariableCompensationEnrollment> source, 
             string dataAreaId, 
             string personnelNumber, 
             string plan, 
@@ -1013,7 +1013,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "Plan", plan }, 
                 { "EffectiveDate", effectiveDate }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VariableCompensationEnrollmentSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.VariableCompensationEnrollmentSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -1022,11 +1022,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of TradeAllowanceAgreementMerchandisingEventBillBack.</param>
         /// <returns>Returns TradeAllowanceAgreementMerchandisingEventBillBackSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBackSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBack> source, 
+        public static global::Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBackSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBack> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBackSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBackSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -1039,8 +1039,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="tradeAllowanceAgreementMerchandisingEventId">The tradeAllowanceAgreementMerchandisingEventId.</param>
         /// <param name="billBackId">The billBackId.</param>
         /// <returns>Returns TradeAllowanceAgreementMerchandisingEventBillBackSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBackSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBack> source, 
+        public static global::Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBackSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBack> source, 
             string dataAreaId, 
             string tradeAllowanceAgreementId, 
             string customerAccountNumber, 
@@ -1057,7 +1057,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "TradeAllowanceAgreementMerchandisingEventId", tradeAllowanceAgreementMerchandisingEventId }, 
                 { "BillBackId", billBackId }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBackSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventBillBackSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -1066,11 +1066,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of DimAttributeInventItemGroup.</param>
         /// <returns>Returns DimAttributeInventItemGroupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroup> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -1080,8 +1080,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId.</param>
         /// <param name="value">The value.</param>
         /// <returns>Returns DimAttributeInventItemGroupSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroupSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroup> source, 
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroupSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroup> source, 
             string dataAreaId, 
             string value)
         {
@@ -1092,7 +1092,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "dataAreaId", dataAreaId }, 
                 { "Value", value }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeInventItemGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -1101,11 +1101,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of BatchOrderHeader.</param>
         /// <returns>Returns BatchOrderHeaderSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(
+        public static global::Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(
             this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BatchOrderHeader> source, 
             Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -1115,7 +1115,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId.</param>
         /// <param name="batchOrderNumber">The batchOrderNumber.</param>
         /// <returns>Returns BatchOrderHeaderSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(
+        public static global::Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle ByKey(
             this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BatchOrderHeader> source, 
             string dataAreaId, 
             string batchOrderNumber)
@@ -1126,7 +1126,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 { "dataAreaId", dataAreaId }, 
                 { "BatchOrderNumber", batchOrderNumber }, 
             };
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BatchOrderHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -1135,14 +1135,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source to find the entity.</param>
         /// <param name="keys">The keys of ConsignmentReplenishmentOrderLine.</param>
         /// <returns>Returns ConsignmentReplenishmentOrderLineSingle, representing the entity with the given key values and the query options specified in the currentt expression.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLineSingle ByKey(
-            this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine> source, 
+        public static global::Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLineSingle ByKey(
+            this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLine> source, 
             Dictionary<string, object> keys)
         {
             // This overload only takes the key dictionary. Its entry names have to match the key
             // properties of ConsignmentReplenishmentOrderLine, because they are passed on without
             // checks.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ConsignmentReplenishmentOrderLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
     }
 }

@@ -8,18 +8,18 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a ProductMasterConfigurationTranslation by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslation> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslation> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// This overload does not check the dictionary. It must carry ProductMasterNumber,
 			// ProductMasterConfigurationId and LanguageId, named exactly as the service declares
 			// them.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a ProductMasterConfigurationTranslation by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslation> source, string productMasterNumber, string productMasterConfigurationId, string languageId)
+		public static global::Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslation> source, string productMasterNumber, string productMasterConfigurationId, string languageId)
 		{
 			// A translation is keyed by product master, configuration and language, with no
 			// company part. The same configuration in another language is another record.
@@ -29,7 +29,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			keys["LanguageId"] = languageId;
 			// Entries are matched by name, so the order of the assignments above does not affect
 			// which record is addressed.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.ProductMasterConfigurationTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

@@ -8,17 +8,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a RetailTillLayoutImageZone by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZoneSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZone> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZoneSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZone> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// The dictionary is used as given. It must carry both int parts, DeviceType and
 			// PictureId, as ints alongside the three string parts.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZoneSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZoneSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a RetailTillLayoutImageZone by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZoneSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZone> source, string layoutId, int deviceType, string zoneId, int pictureId, string layoutSizeId)
+		public static global::Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZoneSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZone> source, string layoutId, int deviceType, string zoneId, int pictureId, string layoutSizeId)
 		{
 			// Five parts identify one image zone: layout, device type, zone, picture and layout
 			// size. None of them is a company id.
@@ -30,7 +30,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			keys["PictureId"] = pictureId;
 			keys["LayoutSizeId"] = layoutSizeId;
 			// The Single is only a composed path on the source context until it is executed.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZoneSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.RetailTillLayoutImageZoneSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

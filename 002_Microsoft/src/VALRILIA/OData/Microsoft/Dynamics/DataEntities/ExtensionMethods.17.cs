@@ -11,7 +11,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static CDSCustomerContactPersonSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CDSCustomerContactPerson> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static CDSCustomerContactPersonSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CDSCustomerContactPerson> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // The dictionary is passed through unchecked, so its names must match the entity's key
             // property names exactly, including case, and it must hold every key part. A missing
@@ -24,7 +24,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static CDSCustomerContactPersonSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CDSCustomerContactPerson> source, string dataAreaId, string contactPersonPartyNumber, string customerAccountNumber)
+        public static CDSCustomerContactPersonSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CDSCustomerContactPerson> source, string dataAreaId, string contactPersonPartyNumber, string customerAccountNumber)
         {
             // The key names below are case-sensitive wire names. "dataAreaId" starts with a
             // lowercase letter while the other parts are Pascal case, so keep each spelling
@@ -46,7 +46,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static TradeAllowanceAgreementMerchandisingEventFundSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventFund> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static TradeAllowanceAgreementMerchandisingEventFundSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventFund> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Same rule as the other dictionary overloads: the names must be the five key property
             // names of this entity, spelled exactly as in the typed overload below.
@@ -58,7 +58,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static TradeAllowanceAgreementMerchandisingEventFundSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventFund> source, string dataAreaId, string tradeAllowanceAgreementId, string customerAccountNumber, string tradeAllowanceAgreementMerchandisingEventId, string promotionFundId)
+        public static TradeAllowanceAgreementMerchandisingEventFundSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TradeAllowanceAgreementMerchandisingEventFund> source, string dataAreaId, string tradeAllowanceAgreementId, string customerAccountNumber, string tradeAllowanceAgreementMerchandisingEventId, string promotionFundId)
         {
             // All five parts are required. Leaving one out changes the key path, and the service
             // no longer addresses a single record.
@@ -77,7 +77,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static CashDiscountSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CashDiscount> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static CashDiscountSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CashDiscount> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // A caller building this dictionary by hand needs both "dataAreaId" and
             // "CashDiscountCode", matching the typed overload.
@@ -89,7 +89,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static CashDiscountSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CashDiscount> source, string dataAreaId, string cashDiscountCode)
+        public static CashDiscountSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CashDiscount> source, string dataAreaId, string cashDiscountCode)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;
@@ -103,7 +103,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static PositionWorkerAssignmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PositionWorkerAssignment> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static PositionWorkerAssignmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PositionWorkerAssignment> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new PositionWorkerAssignmentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -113,7 +113,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static PositionWorkerAssignmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PositionWorkerAssignment> source, string positionId, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
+        public static PositionWorkerAssignmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PositionWorkerAssignment> source, string positionId, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
         {
             // Neither key part here is "dataAreaId", so this entity is addressed without a legal
             // entity part in its key.
@@ -186,7 +186,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static DateIntervalSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DateInterval> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static DateIntervalSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DateInterval> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new DateIntervalSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -196,7 +196,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static DateIntervalSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DateInterval> source, string dataAreaId, string dateIntervalCode)
+        public static DateIntervalSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DateInterval> source, string dataAreaId, string dateIntervalCode)
         {
             // The interval code is only unique within one legal entity, which is why dataAreaId is
             // part of the key.
@@ -212,7 +212,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static ProductMasterColorTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterColorTranslation> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static ProductMasterColorTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductMasterColorTranslation> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new ProductMasterColorTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -222,7 +222,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static ProductMasterColorTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterColorTranslation> source, string productMasterNumber, string productMasterColorId, string languageId)
+        public static ProductMasterColorTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductMasterColorTranslation> source, string productMasterNumber, string productMasterColorId, string languageId)
         {
             // No "dataAreaId" is added here, so the translation key has no legal entity part.
             // LanguageId is what tells translations of the same color apart.
@@ -239,7 +239,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static FiscalCalendarEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCalendarEntity> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static FiscalCalendarEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.FiscalCalendarEntity> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new FiscalCalendarEntitySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -249,7 +249,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static FiscalCalendarEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCalendarEntity> source, string calendarId)
+        public static FiscalCalendarEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.FiscalCalendarEntity> source, string calendarId)
         {
             // The calendar has a single key part with no legal entity, so one CalendarId addresses
             // the same record from every company context.
@@ -264,7 +264,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static ScreeningTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ScreeningType> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static ScreeningTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ScreeningType> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new ScreeningTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -274,7 +274,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static ScreeningTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ScreeningType> source, string screeningTypeId)
+        public static ScreeningTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ScreeningType> source, string screeningTypeId)
         {
             // The single key part means that, in the dictionary overload, a one-entry dictionary
             // with "ScreeningTypeId" is enough.
@@ -289,7 +289,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static PositionForecastDimensionValidationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PositionForecastDimensionValidation> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static PositionForecastDimensionValidationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PositionForecastDimensionValidation> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new PositionForecastDimensionValidationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -299,7 +299,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static PositionForecastDimensionValidationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PositionForecastDimensionValidation> source, string positionId, string budgetPlanningProcessName, string budgetPlanScenarioName)
+        public static PositionForecastDimensionValidationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PositionForecastDimensionValidation> source, string positionId, string budgetPlanningProcessName, string budgetPlanScenarioName)
         {
             // No legal entity part: the position together with process and scenario names forms
             // the whole key.
@@ -316,7 +316,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static JournalSettingsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JournalSettings> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static JournalSettingsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.JournalSettings> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new JournalSettingsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -326,7 +326,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static JournalSettingsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JournalSettings> source, string dataAreaId, System.Guid lineId)
+        public static JournalSettingsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.JournalSettings> source, string dataAreaId, System.Guid lineId)
         {
             // LineId is a Guid and is serialized as a Guid literal, not a quoted string. A
             // dictionary caller must pass a System.Guid, not its text form, for the same key to be
@@ -343,7 +343,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static DimAttributeWrkCtrTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeWrkCtrTable> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static DimAttributeWrkCtrTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeWrkCtrTable> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new DimAttributeWrkCtrTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -353,7 +353,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static DimAttributeWrkCtrTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeWrkCtrTable> source, string dataAreaId, string value)
+        public static DimAttributeWrkCtrTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeWrkCtrTable> source, string dataAreaId, string value)
         {
             // The key property is literally named "Value". Keep that exact name when building the
             // dictionary by hand.
@@ -369,7 +369,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static EmploymentTermSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EmploymentTerm> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static EmploymentTermSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EmploymentTerm> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new EmploymentTermSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -379,7 +379,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static EmploymentTermSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.EmploymentTerm> source, string personnelNumber, string legalEntityId, System.DateTimeOffset employmentStartDate, System.DateTimeOffset employmentEndDate, string agreementTermId, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
+        public static EmploymentTermSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.EmploymentTerm> source, string personnelNumber, string legalEntityId, System.DateTimeOffset employmentStartDate, System.DateTimeOffset employmentEndDate, string agreementTermId, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
         {
             // All seven parts, including the four DateTimeOffset values, must equal the stored
             // values exactly. A single date that is off by its offset or time of day misses the
@@ -401,7 +401,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static InventorySiteGateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventorySiteGate> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static InventorySiteGateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.InventorySiteGate> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new InventorySiteGateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -411,7 +411,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static InventorySiteGateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventorySiteGate> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventSiteGateType_IN> gateType, string gateId, string siteId)
+        public static InventorySiteGateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.InventorySiteGate> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventSiteGateType_IN> gateType, string gateId, string siteId)
         {
             // GateType is a nullable enum boxed into the dictionary. A null value is still added
             // as an entry, so the key string is built with a null for that part rather than
@@ -432,7 +432,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static ExpensePaymentDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpensePaymentDetails> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static ExpensePaymentDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpensePaymentDetails> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new ExpensePaymentDetailsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -442,7 +442,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static ExpensePaymentDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpensePaymentDetails> source, string dataAreaId, string invoiceId, string expNumber, string expTransNumber)
+        public static ExpensePaymentDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpensePaymentDetails> source, string dataAreaId, string invoiceId, string expNumber, string expTransNumber)
         {
             // InvoiceId, ExpNumber and ExpTransNumber together identify one payment detail within
             // the legal entity. Each part is required.
@@ -460,7 +460,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static VendInvoiceRegisterHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendInvoiceRegisterHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static VendInvoiceRegisterHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VendInvoiceRegisterHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new VendInvoiceRegisterHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -470,7 +470,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static VendInvoiceRegisterHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendInvoiceRegisterHeader> source, string dataAreaId, string journalBatchNumber)
+        public static VendInvoiceRegisterHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VendInvoiceRegisterHeader> source, string dataAreaId, string journalBatchNumber)
         {
             // The journal batch number is unique only per legal entity, which is why dataAreaId is
             // part of the key.
@@ -486,7 +486,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static CodaParameterSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CodaParameter> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static CodaParameterSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CodaParameter> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new CodaParameterSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -496,7 +496,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static CodaParameterSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CodaParameter> source, string dataAreaId)
+        public static CodaParameterSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CodaParameter> source, string dataAreaId)
         {
             // dataAreaId is the only key part, so there is exactly one such parameter record per
             // legal entity.
@@ -511,7 +511,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static AssetMaintenanceCounterRelationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceCounterRelation> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static AssetMaintenanceCounterRelationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceCounterRelation> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new AssetMaintenanceCounterRelationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -521,7 +521,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static AssetMaintenanceCounterRelationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceCounterRelation> source, string dataAreaId, string counterId, string relatedCounterId)
+        public static AssetMaintenanceCounterRelationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceCounterRelation> source, string dataAreaId, string counterId, string relatedCounterId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             // CounterId and RelatedCounterId are ordered parts. Swapping them addresses a
@@ -538,7 +538,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static DebtPeriodSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DebtPeriod> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static DebtPeriodSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DebtPeriod> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new DebtPeriodSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -548,7 +548,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static DebtPeriodSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DebtPeriod> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RTax25DebtType> debtType, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RTax25BadDebtType> periodDebtType, int from)
+        public static DebtPeriodSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DebtPeriod> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RTax25DebtType> debtType, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RTax25BadDebtType> periodDebtType, int from)
         {
             // Two nullable enum parts and an int make up the key. A null enum is added as an
             // entry, and From is sent as an integer literal.
@@ -568,7 +568,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static StoreHoursTemplateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StoreHoursTemplate> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static StoreHoursTemplateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.StoreHoursTemplate> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new StoreHoursTemplateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -578,7 +578,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static StoreHoursTemplateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StoreHoursTemplate> source, string dataAreaId, string id)
+        public static StoreHoursTemplateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.StoreHoursTemplate> source, string dataAreaId, string id)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;
@@ -592,7 +592,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static PositionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Position> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static PositionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Position> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new PositionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -602,7 +602,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static PositionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Position> source, string positionId)
+        public static PositionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Position> source, string positionId)
         {
             // A single key with no legal entity part: a bare PositionId is enough.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
@@ -616,7 +616,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static DisposableIncomeEarningSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DisposableIncomeEarning> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static DisposableIncomeEarningSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DisposableIncomeEarning> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new DisposableIncomeEarningSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -626,7 +626,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static DisposableIncomeEarningSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DisposableIncomeEarning> source, string earningCodeId, string name)
+        public static DisposableIncomeEarningSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DisposableIncomeEarning> source, string earningCodeId, string name)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             // Name is part of the key here, so a renamed record becomes a different key.
@@ -641,7 +641,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static JobTemplateEducationDisciplineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobTemplateEducationDiscipline> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static JobTemplateEducationDisciplineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.JobTemplateEducationDiscipline> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new JobTemplateEducationDisciplineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -651,7 +651,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static JobTemplateEducationDisciplineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobTemplateEducationDiscipline> source, string jobTemplateId, string educationId)
+        public static JobTemplateEducationDisciplineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.JobTemplateEducationDiscipline> source, string jobTemplateId, string educationId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["JobTemplateId"] = jobTemplateId;
@@ -665,7 +665,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static FiscalTransSalesLinesAdjustmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalTransSalesLinesAdjustment> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static FiscalTransSalesLinesAdjustmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.FiscalTransSalesLinesAdjustment> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new FiscalTransSalesLinesAdjustmentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -675,7 +675,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static FiscalTransSalesLinesAdjustmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalTransSalesLinesAdjustment> source, string dataAreaId, string store, string terminal, string transactionId, decimal fiscalTransactionLineNumber, System.Guid fiscalTransactionRecordGuid, decimal salesTransactionLineNumber)
+        public static FiscalTransSalesLinesAdjustmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.FiscalTransSalesLinesAdjustment> source, string dataAreaId, string store, string terminal, string transactionId, decimal fiscalTransactionLineNumber, System.Guid fiscalTransactionRecordGuid, decimal salesTransactionLineNumber)
         {
             // Seven parts: the store, terminal and transaction strings, two decimal line numbers
             // and a Guid. Each is serialized in its own literal form, so a dictionary caller must
@@ -699,7 +699,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static AssetUndepreciatedBalanceScheduleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetUndepreciatedBalanceSchedule> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static AssetUndepreciatedBalanceScheduleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetUndepreciatedBalanceSchedule> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new AssetUndepreciatedBalanceScheduleSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -709,7 +709,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static AssetUndepreciatedBalanceScheduleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetUndepreciatedBalanceSchedule> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDepreciationMethod> fromMethod, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDepreciationMethod> toMethod, decimal serviceLife, decimal yearsPassed)
+        public static AssetUndepreciatedBalanceScheduleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetUndepreciatedBalanceSchedule> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDepreciationMethod> fromMethod, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetDepreciationMethod> toMethod, decimal serviceLife, decimal yearsPassed)
         {
             // FromMethod and ToMethod are nullable enums. ServiceLife and YearsPassed are decimals
             // and must equal the stored numbers exactly for the key to match.
@@ -755,7 +755,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static AssetMaintenanceAssetPrioritySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetPriority> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static AssetMaintenanceAssetPrioritySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetPriority> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new AssetMaintenanceAssetPrioritySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -765,7 +765,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static AssetMaintenanceAssetPrioritySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetPriority> source, string dataAreaId, string functionalLocationId, string maintenanceAssetTypeId, string productId, string modelProductId, string modelId, string maintenanceAssetId, string workOrderTypeId)
+        public static AssetMaintenanceAssetPrioritySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetPriority> source, string dataAreaId, string functionalLocationId, string maintenanceAssetTypeId, string productId, string modelProductId, string modelId, string maintenanceAssetId, string workOrderTypeId)
         {
             // Eight string parts, all required. Some of them may be empty in stored records, but
             // they still have to be passed so the key string is complete.
@@ -787,7 +787,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static BudgetPlanLayoutSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanLayout> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static BudgetPlanLayoutSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetPlanLayout> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new BudgetPlanLayoutSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -797,7 +797,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static BudgetPlanLayoutSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanLayout> source, string layoutName, string elementDefinitionName)
+        public static BudgetPlanLayoutSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetPlanLayout> source, string layoutName, string elementDefinitionName)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             // No legal entity part. Layout name and element definition name alone form the key.
@@ -812,7 +812,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static CDSReleasedDistinctProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CDSReleasedDistinctProduct> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static CDSReleasedDistinctProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CDSReleasedDistinctProduct> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new CDSReleasedDistinctProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -822,7 +822,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="source">Source query.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static CDSReleasedDistinctProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CDSReleasedDistinctProduct> source, string dataAreaId, string productNumber)
+        public static CDSReleasedDistinctProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CDSReleasedDistinctProduct> source, string dataAreaId, string productNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             // The product number is scoped by dataAreaId, so the same number in two legal entities
@@ -838,7 +838,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">Source query.</param>
         /// <param name="keys">Dictionary with entity key values.</param>
         /// <returns>A query with the single result obtainable via GetValue or via the enumerator.</returns>
-        public static RetailTransactionAuditableDiscountLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionAuditableDiscountLine> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static RetailTransactionAuditableDiscountLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTransactionAuditableDiscountLine> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Only the dictionary overload is shown for this entity, so callers must supply every
             // key part by its exact property name.

@@ -8,17 +8,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a AssetRetirementObligationDocument by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocumentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocument> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocumentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocument> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// The caller's dictionary is used as is. It must hold dataAreaId and DocumentId named
 			// as shown in the typed overload.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocumentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocumentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a AssetRetirementObligationDocument by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocumentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocument> source, string dataAreaId, string documentId)
+		public static global::Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocumentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocument> source, string dataAreaId, string documentId)
 		{
 			// A document id is unique only within a company, so dataAreaId is a required part of
 			// the key.
@@ -26,7 +26,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			keys["dataAreaId"] = dataAreaId;
 			keys["DocumentId"] = documentId;
 			// Building the Single sends nothing. Missing records are reported only on execution.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocumentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.AssetRetirementObligationDocumentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

@@ -8,17 +8,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a InventoryCountingJournalLine by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryCountingJournalLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryCountingJournalLine> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.InventoryCountingJournalLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.InventoryCountingJournalLine> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// This overload does not check the dictionary. It needs dataAreaId, JournalNumber and
 			// a decimal LineNumber, named exactly as shown in the typed overload.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryCountingJournalLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.InventoryCountingJournalLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a InventoryCountingJournalLine by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryCountingJournalLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryCountingJournalLine> source, string dataAreaId, string journalNumber, decimal lineNumber)
+		public static global::Microsoft.Dynamics.DataEntities.InventoryCountingJournalLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.InventoryCountingJournalLine> source, string dataAreaId, string journalNumber, decimal lineNumber)
 		{
 			// A counting journal line is addressed by company, journal and line. The line number
 			// alone repeats across journals.
@@ -29,7 +29,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			// integer.
 			keys["LineNumber"] = lineNumber;
 			// The path targets one journal line on the source query's context.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryCountingJournalLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.InventoryCountingJournalLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

@@ -8,17 +8,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a SystemGlobalConfiguration by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SystemGlobalConfigurationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SystemGlobalConfiguration> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.SystemGlobalConfigurationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SystemGlobalConfiguration> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// The caller's dictionary is used unchanged. It must hold AOSInstanceName and Name,
 			// with the capitalised AOS prefix exactly as the service declares it.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SystemGlobalConfigurationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.SystemGlobalConfigurationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a SystemGlobalConfiguration by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SystemGlobalConfigurationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SystemGlobalConfiguration> source, string aOSInstanceName, string name)
+		public static global::Microsoft.Dynamics.DataEntities.SystemGlobalConfigurationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SystemGlobalConfiguration> source, string aOSInstanceName, string name)
 		{
 			// This key has no company part. A setting is identified by instance name and setting
 			// name together.
@@ -27,7 +27,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			keys["Name"] = name;
 			// Since "Name" is a key part here, renaming a setting means addressing a different
 			// record, not updating this one.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SystemGlobalConfigurationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.SystemGlobalConfigurationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

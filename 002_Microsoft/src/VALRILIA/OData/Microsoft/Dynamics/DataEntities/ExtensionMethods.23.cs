@@ -8,17 +8,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a CatchWeightItemHandlingPolicy by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicy> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicy> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// This overload passes the dictionary through unchecked. It must name dataAreaId and
 			// PolicyName exactly.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a CatchWeightItemHandlingPolicy by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicy> source, string dataAreaId, string policyName)
+		public static global::Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicy> source, string dataAreaId, string policyName)
 		{
 			// A policy name is unique within a company, so both parts are needed to address one
 			// policy.
@@ -27,7 +27,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			keys["PolicyName"] = policyName;
 			// No request is sent while building. The service reports an unknown key only when the
 			// Single is executed.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.CatchWeightItemHandlingPolicySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

@@ -8,17 +8,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a RetailReturnReasoncodePolicyLine by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLine> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLine> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// The caller's dictionary goes straight to the serializer. It needs dataAreaId,
 			// PolicyNumber and a decimal LineNumber, named exactly as the service declares them.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a RetailReturnReasoncodePolicyLine by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLine> source, string dataAreaId, string policyNumber, decimal lineNumber)
+		public static global::Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLine> source, string dataAreaId, string policyNumber, decimal lineNumber)
 		{
 			// A policy line is keyed by company, policy and line together, because line numbers
 			// repeat across policies.
@@ -28,7 +28,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			// LineNumber is a decimal key value, so fractional line numbers can address records
 			// too.
 			keys["LineNumber"] = lineNumber;
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.RetailReturnReasoncodePolicyLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

@@ -17,12 +17,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String
         /// tradeAgreementJournalNameId) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.TradeAgreementJournalNameSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.TradeAgreementJournalName> source, System.String dataAreaId, System.String tradeAgreementJournalNameId)
+        public static global::Microsoft.Dynamics.DataEntities.TradeAgreementJournalNameSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TradeAgreementJournalName> source, System.String dataAreaId, System.String tradeAgreementJournalNameId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("TradeAgreementJournalNameId", tradeAgreementJournalNameId);
-            return new Microsoft.Dynamics.DataEntities.TradeAgreementJournalNameSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TradeAgreementJournalNameSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -32,9 +32,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCodeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCode> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCodeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCode> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCodeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCodeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -43,11 +43,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Microsoft.OData.Client.DataServiceQuery&lt;Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCode&gt;
         /// source, System.String reasonCode) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCodeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCode> source, System.String reasonCode)
+        public static global::Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCodeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCode> source, System.String reasonCode)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("ReasonCode", reasonCode);
-            return new Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCodeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SigningLimitRevocationReasonCodeSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -57,9 +57,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceProduct> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceProduct> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.AssetMaintenanceProductSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceProductSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -69,12 +69,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String productId) in the
         /// schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceProduct> source, System.String dataAreaId, System.String productId)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceProduct> source, System.String dataAreaId, System.String productId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("ProductId", productId);
-            return new Microsoft.Dynamics.DataEntities.AssetMaintenanceProductSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceProductSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -83,9 +83,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.DocumentPostingSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.DocumentPosting> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DocumentPostingSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DocumentPosting> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.DocumentPostingSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DocumentPostingSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -95,14 +95,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Microsoft.Dynamics.DataEntities.TableGroupAll accountCode, System.String
         /// facilityGroup, System.String facilityType) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.DocumentPostingSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.DocumentPosting> source, System.String dataAreaId, System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode, System.String facilityGroup, System.String facilityType)
+        public static global::Microsoft.Dynamics.DataEntities.DocumentPostingSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DocumentPosting> source, System.String dataAreaId, System.Nullable<Microsoft.Dynamics.DataEntities.TableGroupAll> accountCode, System.String facilityGroup, System.String facilityType)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("AccountCode", accountCode);
             keys.Add("FacilityGroup", facilityGroup);
             keys.Add("FacilityType", facilityType);
-            return new Microsoft.Dynamics.DataEntities.DocumentPostingSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DocumentPostingSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -111,9 +111,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.SecurityDutyV2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SecurityDutyV2> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.SecurityDutyV2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SecurityDutyV2> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.SecurityDutyV2Single(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SecurityDutyV2Single(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -122,12 +122,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String securityRoleIdentifier, System.String
         /// securityDutyIdentifier) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.SecurityDutyV2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.SecurityDutyV2> source, System.String securityRoleIdentifier, System.String securityDutyIdentifier)
+        public static global::Microsoft.Dynamics.DataEntities.SecurityDutyV2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SecurityDutyV2> source, System.String securityRoleIdentifier, System.String securityDutyIdentifier)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("SecurityRoleIdentifier", securityRoleIdentifier);
             keys.Add("SecurityDutyIdentifier", securityDutyIdentifier);
-            return new Microsoft.Dynamics.DataEntities.SecurityDutyV2Single(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SecurityDutyV2Single(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -136,7 +136,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ReturnPackageSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ReturnPackage> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static Microsoft.Dynamics.DataEntities.ReturnPackageSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ReturnPackage> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new Microsoft.Dynamics.DataEntities.ReturnPackageSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
@@ -147,7 +147,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String packagingCode) in the
         /// schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ReturnPackageSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ReturnPackage> source, System.String dataAreaId, System.String packagingCode)
+        public static Microsoft.Dynamics.DataEntities.ReturnPackageSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ReturnPackage> source, System.String dataAreaId, System.String packagingCode)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
@@ -161,9 +161,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AgentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.Agent> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AgentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Agent> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.AgentSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AgentSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -172,12 +172,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String agentId) in the
         /// schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AgentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.Agent> source, System.String dataAreaId, System.String agentId)
+        public static global::Microsoft.Dynamics.DataEntities.AgentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Agent> source, System.String dataAreaId, System.String agentId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("AgentId", agentId);
-            return new Microsoft.Dynamics.DataEntities.AgentSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AgentSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -186,9 +186,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CustomerV2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CustomerV2> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CustomerV2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CustomerV2> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.CustomerV2Single(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CustomerV2Single(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -197,12 +197,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String customerAccount) in
         /// the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CustomerV2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CustomerV2> source, System.String dataAreaId, System.String customerAccount)
+        public static global::Microsoft.Dynamics.DataEntities.CustomerV2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CustomerV2> source, System.String dataAreaId, System.String customerAccount)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("CustomerAccount", customerAccount);
-            return new Microsoft.Dynamics.DataEntities.CustomerV2Single(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CustomerV2Single(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -212,9 +212,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNext> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNext> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -225,7 +225,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// System.String lifecycleModelId, System.String lifecycleStateIdNext,
         /// System.String lifecycleModelIdNext) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNext> source, System.String dataAreaId, System.String lifecycleStateId, System.String lifecycleModelId, System.String lifecycleStateIdNext, System.String lifecycleModelIdNext)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNext> source, System.String dataAreaId, System.String lifecycleStateId, System.String lifecycleModelId, System.String lifecycleStateIdNext, System.String lifecycleModelIdNext)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
@@ -233,7 +233,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             keys.Add("LifecycleModelId", lifecycleModelId);
             keys.Add("LifecycleStateIdNext", lifecycleStateIdNext);
             keys.Add("LifecycleModelIdNext", lifecycleModelIdNext);
-            return new Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceRequestLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -242,9 +242,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ADARequirementReportSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ADARequirementReport> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ADARequirementReportSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ADARequirementReport> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.ADARequirementReportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ADARequirementReportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -253,12 +253,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String jobId, System.String jobTemplateId) in the
         /// schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ADARequirementReportSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ADARequirementReport> source, System.String jobId, System.String jobTemplateId)
+        public static global::Microsoft.Dynamics.DataEntities.ADARequirementReportSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ADARequirementReport> source, System.String jobId, System.String jobTemplateId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("JobId", jobId);
             keys.Add("JobTemplateId", jobTemplateId);
-            return new Microsoft.Dynamics.DataEntities.ADARequirementReportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ADARequirementReportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -268,9 +268,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLine> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLine> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -280,13 +280,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String warrantyId, System.Decimal
         /// lineNumber) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLine> source, System.String dataAreaId, System.String warrantyId, System.Decimal lineNumber)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLine> source, System.String dataAreaId, System.String warrantyId, System.Decimal lineNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("WarrantyId", warrantyId);
             keys.Add("LineNumber", lineNumber);
-            return new Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWarrantyLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -296,9 +296,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetails> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetails> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetailsSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetailsSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -310,7 +310,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// System.DateTimeOffset benefitDetailValidFrom, System.DateTimeOffset
         /// benefitDetailValidTo) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetails> source, System.String benefitId, System.String personnelNumber, System.DateTimeOffset enrollmentStart, System.DateTimeOffset enrollmentEnd, System.DateTimeOffset benefitDetailValidFrom, System.DateTimeOffset benefitDetailValidTo)
+        public static global::Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetails> source, System.String benefitId, System.String personnelNumber, System.DateTimeOffset enrollmentStart, System.DateTimeOffset enrollmentEnd, System.DateTimeOffset benefitDetailValidFrom, System.DateTimeOffset benefitDetailValidTo)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("BenefitId", benefitId);
@@ -319,7 +319,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             keys.Add("EnrollmentEnd", enrollmentEnd);
             keys.Add("BenefitDetailValidFrom", benefitDetailValidFrom);
             keys.Add("BenefitDetailValidTo", benefitDetailValidTo);
-            return new Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetailsSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitDetailsSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -329,9 +329,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CodaTransactionGroupExportSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CodaTransactionGroupExport> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CodaTransactionGroupExportSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CodaTransactionGroupExport> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.CodaTransactionGroupExportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CodaTransactionGroupExportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -341,12 +341,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String transactionGroup) in
         /// the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CodaTransactionGroupExportSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CodaTransactionGroupExport> source, System.String dataAreaId, System.String transactionGroup)
+        public static global::Microsoft.Dynamics.DataEntities.CodaTransactionGroupExportSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CodaTransactionGroupExport> source, System.String dataAreaId, System.String transactionGroup)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("TransactionGroup", transactionGroup);
-            return new Microsoft.Dynamics.DataEntities.CodaTransactionGroupExportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CodaTransactionGroupExportSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -355,9 +355,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.DimAttributeAssetTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.DimAttributeAssetTable> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeAssetTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeAssetTable> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.DimAttributeAssetTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeAssetTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -365,12 +365,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Microsoft.OData.Client.DataServiceQuery&lt;Microsoft.Dynamics.DataEntities.DimAttributeAssetTable&gt;
         /// source, System.String dataAreaId, System.String value) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.DimAttributeAssetTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.DimAttributeAssetTable> source, System.String dataAreaId, System.String value)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeAssetTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeAssetTable> source, System.String dataAreaId, System.String value)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("Value", value);
-            return new Microsoft.Dynamics.DataEntities.DimAttributeAssetTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeAssetTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -379,9 +379,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AutoTaxHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AutoTaxHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AutoTaxHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AutoTaxHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.AutoTaxHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AutoTaxHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -389,11 +389,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Microsoft.OData.Client.DataServiceQuery&lt;Microsoft.Dynamics.DataEntities.AutoTaxHeader&gt;
         /// source, System.String dataAreaId) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AutoTaxHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AutoTaxHeader> source, System.String dataAreaId)
+        public static global::Microsoft.Dynamics.DataEntities.AutoTaxHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AutoTaxHeader> source, System.String dataAreaId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
-            return new Microsoft.Dynamics.DataEntities.AutoTaxHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AutoTaxHeaderSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -403,9 +403,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetails> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetails> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetailsSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetailsSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -415,13 +415,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String approve, System.String
         /// statusValue) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetails> source, System.String dataAreaId, System.String approve, System.String statusValue)
+        public static global::Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetailsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetails> source, System.String dataAreaId, System.String approve, System.String statusValue)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("Approve", approve);
             keys.Add("StatusValue", statusValue);
-            return new Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetailsSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjectJournalApprovalDetailsSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -431,9 +431,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.TransactionSafeTenderTransSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.TransactionSafeTenderTrans> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.TransactionSafeTenderTransSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TransactionSafeTenderTrans> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.TransactionSafeTenderTransSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TransactionSafeTenderTransSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -444,7 +444,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// System.String terminal, System.String transactionNumber, System.String statementId,
         /// System.Decimal lineNumber) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.TransactionSafeTenderTransSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.TransactionSafeTenderTrans> source, System.String dataAreaId, System.String retailChannelId, System.String storeNumber, System.String terminal, System.String transactionNumber, System.String statementId, System.Decimal lineNumber)
+        public static global::Microsoft.Dynamics.DataEntities.TransactionSafeTenderTransSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TransactionSafeTenderTrans> source, System.String dataAreaId, System.String retailChannelId, System.String storeNumber, System.String terminal, System.String transactionNumber, System.String statementId, System.Decimal lineNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
@@ -454,7 +454,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             keys.Add("TransactionNumber", transactionNumber);
             keys.Add("StatementId", statementId);
             keys.Add("LineNumber", lineNumber);
-            return new Microsoft.Dynamics.DataEntities.TransactionSafeTenderTransSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TransactionSafeTenderTransSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -464,9 +464,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ExpenseTravelRequisitionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ExpenseTravelRequisition> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ExpenseTravelRequisitionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseTravelRequisition> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.ExpenseTravelRequisitionSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ExpenseTravelRequisitionSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -476,12 +476,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String travelRequisitionNumber) in
         /// the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ExpenseTravelRequisitionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ExpenseTravelRequisition> source, System.String dataAreaId, System.String travelRequisitionNumber)
+        public static global::Microsoft.Dynamics.DataEntities.ExpenseTravelRequisitionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseTravelRequisition> source, System.String dataAreaId, System.String travelRequisitionNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("TravelRequisitionNumber", travelRequisitionNumber);
-            return new Microsoft.Dynamics.DataEntities.ExpenseTravelRequisitionSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ExpenseTravelRequisitionSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -491,9 +491,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CDSSalesQuotationLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CDSSalesQuotationLine> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CDSSalesQuotationLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CDSSalesQuotationLine> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.CDSSalesQuotationLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CDSSalesQuotationLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -503,13 +503,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.Int32 lineCreationSequenceNumber, System.String
         /// salesQuotationNumber) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CDSSalesQuotationLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CDSSalesQuotationLine> source, System.String dataAreaId, System.Int32 lineCreationSequenceNumber, System.String salesQuotationNumber)
+        public static global::Microsoft.Dynamics.DataEntities.CDSSalesQuotationLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CDSSalesQuotationLine> source, System.String dataAreaId, System.Int32 lineCreationSequenceNumber, System.String salesQuotationNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("LineCreationSequenceNumber", lineCreationSequenceNumber);
             keys.Add("SalesQuotationNumber", salesQuotationNumber);
-            return new Microsoft.Dynamics.DataEntities.CDSSalesQuotationLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CDSSalesQuotationLineSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -519,9 +519,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfoSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfo> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfoSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfo> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfoSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfoSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -530,11 +530,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Microsoft.OData.Client.DataServiceQuery&lt;Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfo&gt;
         /// source, System.String profileId) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfoSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfo> source, System.String profileId)
+        public static global::Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfoSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfo> source, System.String profileId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("ProfileId", profileId);
-            return new Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfoSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailHardwareProfileMerchantInfoSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -544,9 +544,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailInternalOrganizationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailInternalOrganization> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailInternalOrganizationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailInternalOrganization> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.RetailInternalOrganizationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailInternalOrganizationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -555,11 +555,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Microsoft.OData.Client.DataServiceQuery&lt;Microsoft.Dynamics.DataEntities.RetailInternalOrganization&gt;
         /// source, System.String partyNumber) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailInternalOrganizationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailInternalOrganization> source, System.String partyNumber)
+        public static global::Microsoft.Dynamics.DataEntities.RetailInternalOrganizationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailInternalOrganization> source, System.String partyNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("PartyNumber", partyNumber);
-            return new Microsoft.Dynamics.DataEntities.RetailInternalOrganizationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailInternalOrganizationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -569,9 +569,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntity> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntity> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -582,7 +582,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// System.Int64 monthGregorianId, System.String productNumber,
         /// System.String terminalId, System.String employeeId) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntity> source, System.Int64 yearOffset, System.String retailChannelId, System.String legalEntityId, System.Int64 monthGregorianId, System.String productNumber, System.String terminalId, System.String employeeId)
+        public static global::Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntity> source, System.Int64 yearOffset, System.String retailChannelId, System.String legalEntityId, System.Int64 monthGregorianId, System.String productNumber, System.String terminalId, System.String employeeId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("YearOffset", yearOffset);
@@ -592,7 +592,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             keys.Add("ProductNumber", productNumber);
             keys.Add("TerminalId", terminalId);
             keys.Add("EmployeeId", employeeId);
-            return new Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailTransVoidedMetaEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -602,9 +602,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatusSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatus> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatusSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatus> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatusSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatusSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -616,13 +616,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// dataValidationProjectTask_LineNumber, System.String
         /// legalEntity) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatusSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatus> source, System.String dataValidationProject_Name, System.Decimal dataValidationProjectTask_LineNumber, System.String legalEntity)
+        public static global::Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatusSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatus> source, System.String dataValidationProject_Name, System.Decimal dataValidationProjectTask_LineNumber, System.String legalEntity)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("DataValidationProject_Name", dataValidationProject_Name);
             keys.Add("DataValidationProjectTask_LineNumber", dataValidationProjectTask_LineNumber);
             keys.Add("LegalEntity", legalEntity);
-            return new Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatusSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ValidationProjectTaskStatusSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -631,9 +631,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProductColorGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProductColorGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ProductColorGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductColorGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.ProductColorGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductColorGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -641,11 +641,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Microsoft.OData.Client.DataServiceQuery&lt;Microsoft.Dynamics.DataEntities.ProductColorGroup&gt;
         /// source, System.String groupId) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProductColorGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProductColorGroup> source, System.String groupId)
+        public static global::Microsoft.Dynamics.DataEntities.ProductColorGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductColorGroup> source, System.String groupId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("GroupId", groupId);
-            return new Microsoft.Dynamics.DataEntities.ProductColorGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductColorGroupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -655,7 +655,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.PurchCommitmentLineEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PurchCommitmentLineEntity> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static Microsoft.Dynamics.DataEntities.PurchCommitmentLineEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PurchCommitmentLineEntity> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new Microsoft.Dynamics.DataEntities.PurchCommitmentLineEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
@@ -667,7 +667,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String commitmentNumber) in the
         /// schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.PurchCommitmentLineEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.PurchCommitmentLineEntity> source, System.String dataAreaId, System.String commitmentNumber)
+        public static Microsoft.Dynamics.DataEntities.PurchCommitmentLineEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PurchCommitmentLineEntity> source, System.String dataAreaId, System.String commitmentNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
@@ -682,9 +682,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplate> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplate> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplateSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplateSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -694,13 +694,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.String dataAreaId, System.String maintenanceAssetTypeId, System.String
         /// conditionTemplateId) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplate> source, System.String dataAreaId, System.String maintenanceAssetTypeId, System.String conditionTemplateId)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplate> source, System.String dataAreaId, System.String maintenanceAssetTypeId, System.String conditionTemplateId)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("MaintenanceAssetTypeId", maintenanceAssetTypeId);
             keys.Add("ConditionTemplateId", conditionTemplateId);
-            return new Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplateSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetTypeConditionTemplateSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -709,9 +709,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CodaAccountTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CodaAccountTable> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CodaAccountTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CodaAccountTable> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.CodaAccountTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CodaAccountTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -719,12 +719,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Microsoft.OData.Client.DataServiceQuery&lt;Microsoft.Dynamics.DataEntities.CodaAccountTable&gt;
         /// source, System.String dataAreaId, System.String accountID) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.CodaAccountTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.CodaAccountTable> source, System.String dataAreaId, System.String accountID)
+        public static global::Microsoft.Dynamics.DataEntities.CodaAccountTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CodaAccountTable> source, System.String dataAreaId, System.String accountID)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("AccountID", accountID);
-            return new Microsoft.Dynamics.DataEntities.CodaAccountTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CodaAccountTableSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -733,9 +733,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RAssetMoveHistSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RAssetMoveHist> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RAssetMoveHistSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RAssetMoveHist> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.RAssetMoveHistSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RAssetMoveHistSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -745,14 +745,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// date, Microsoft.Dynamics.DataEntities.RAssetMoveType typeOfTransfer) in the
         /// schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RAssetMoveHistSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RAssetMoveHist> source, System.String dataAreaId, System.String fAInventoryNumber, System.DateTimeOffset date, System.Nullable<Microsoft.Dynamics.DataEntities.RAssetMoveType> typeOfTransfer)
+        public static global::Microsoft.Dynamics.DataEntities.RAssetMoveHistSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RAssetMoveHist> source, System.String dataAreaId, System.String fAInventoryNumber, System.DateTimeOffset date, System.Nullable<Microsoft.Dynamics.DataEntities.RAssetMoveType> typeOfTransfer)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("FAInventoryNumber", fAInventoryNumber);
             keys.Add("Date", date);
             keys.Add("TypeOfTransfer", typeOfTransfer);
-            return new Microsoft.Dynamics.DataEntities.RAssetMoveHistSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RAssetMoveHistSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -762,9 +762,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperation> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperation> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -775,14 +775,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// operationNumber, Microsoft.Dynamics.DataEntities.RouteOprPriority operationPriority) in the
         /// schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperation> source, System.String dataAreaId, System.String productionOrderNumber, System.Int32 operationNumber, System.Nullable<Microsoft.Dynamics.DataEntities.RouteOprPriority> operationPriority)
+        public static global::Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperation> source, System.String dataAreaId, System.String productionOrderNumber, System.Int32 operationNumber, System.Nullable<Microsoft.Dynamics.DataEntities.RouteOprPriority> operationPriority)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("dataAreaId", dataAreaId);
             keys.Add("ProductionOrderNumber", productionOrderNumber);
             keys.Add("OperationNumber", operationNumber);
             keys.Add("OperationPriority", operationPriority);
-            return new Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductionOrderRouteOperationSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -792,9 +792,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayoutSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayout> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayoutSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayout> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayoutSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayoutSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -805,14 +805,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// budgetPlanningProcess, System.String budgetPlanningWorkflow,
         /// System.String budgetPlanningStage) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayoutSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayout> source, System.String budgetPlanLayout, System.String budgetPlanningProcess, System.String budgetPlanningWorkflow, System.String budgetPlanningStage)
+        public static global::Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayoutSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayout> source, System.String budgetPlanLayout, System.String budgetPlanningProcess, System.String budgetPlanningWorkflow, System.String budgetPlanningStage)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("BudgetPlanLayout", budgetPlanLayout);
             keys.Add("BudgetPlanningProcess", budgetPlanningProcess);
             keys.Add("BudgetPlanningWorkflow", budgetPlanningWorkflow);
             keys.Add("BudgetPlanningStage", budgetPlanningStage);
-            return new Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayoutSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BudgetPlanAlternateLayoutSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -821,9 +821,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// source, System.Collections.Generic.Dictionary&lt;System.String,
         /// System.Object&gt; keys) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailCatalogSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailCatalog> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailCatalogSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailCatalog> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new Microsoft.Dynamics.DataEntities.RetailCatalogSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailCatalogSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// There are no comments for
@@ -831,11 +831,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Microsoft.OData.Client.DataServiceQuery&lt;Microsoft.Dynamics.DataEntities.RetailCatalog&gt;
         /// source, System.String catalogNumber) in the schema.
         /// </summary>
-        public static Microsoft.Dynamics.DataEntities.RetailCatalogSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<Microsoft.Dynamics.DataEntities.RetailCatalog> source, System.String catalogNumber)
+        public static global::Microsoft.Dynamics.DataEntities.RetailCatalogSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailCatalog> source, System.String catalogNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys.Add("CatalogNumber", catalogNumber);
-            return new Microsoft.Dynamics.DataEntities.RetailCatalogSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailCatalogSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
     }
 }

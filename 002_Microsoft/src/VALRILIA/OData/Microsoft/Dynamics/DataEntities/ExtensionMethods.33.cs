@@ -8,7 +8,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a CustomerPaymentJournalLine by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerPaymentJournalLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerPaymentJournalLine> source, string dataAreaId, string journalBatchNumber, decimal lineNumber)
+		public static global::Microsoft.Dynamics.DataEntities.CustomerPaymentJournalLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CustomerPaymentJournalLine> source, string dataAreaId, string journalBatchNumber, decimal lineNumber)
 		{
 			// Each key name must match the entity's key property name in the service metadata,
 			// case included, so the lowercase "dataAreaId" stays as written. All three parts are
@@ -19,7 +19,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			// The decimal is passed through as a decimal, so a line number such as 3 stays a
 			// decimal key value rather than becoming an integer.
 			keys["LineNumber"] = lineNumber;
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerPaymentJournalLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.CustomerPaymentJournalLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

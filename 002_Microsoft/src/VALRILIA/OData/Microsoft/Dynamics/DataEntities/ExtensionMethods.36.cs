@@ -64,7 +64,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Gets a AssetMaintenanceAssetCounterRegistration by key values
         /// </summary>
-        public static AssetMaintenanceAssetCounterRegistrationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<AssetMaintenanceAssetCounterRegistration> source, string dataAreaId, string objectId, global::System.DateTimeOffset counterDateTime, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> counterReplaced, string counterId)
+        public static AssetMaintenanceAssetCounterRegistrationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<AssetMaintenanceAssetCounterRegistration> source, string dataAreaId, string objectId, global::System.DateTimeOffset counterDateTime, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> counterReplaced, string counterId)
         {
             // The key mixes a timestamp, a nullable NoYes enum and strings. The CounterDateTime
             // value must equal the stored instant, offset included. A registration recorded at
@@ -558,7 +558,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Gets a InventItemPrice by key values
         /// </summary>
-        public static InventItemPriceSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<InventItemPrice> source, string dataAreaId, string itemNumber, string costingVersionId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostingVersionPriceType> priceType, global::System.DateTimeOffset fromDate, string priceSiteId, string productConfigurationId, string productColorId, string productSizeId, string productStyleId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> isActive, global::System.DateTimeOffset priceCreatedDateTime)
+        public static InventItemPriceSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<InventItemPrice> source, string dataAreaId, string itemNumber, string costingVersionId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostingVersionPriceType> priceType, global::System.DateTimeOffset fromDate, string priceSiteId, string productConfigurationId, string productColorId, string productSizeId, string productStyleId, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> isActive, global::System.DateTimeOffset priceCreatedDateTime)
         {
             // Twelve values form this key, so a lookup must supply every one of them, including
             // the price site, the four product dimension ids, the active flag and the creation
@@ -594,7 +594,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Gets a CostStatementEntry by key values
         /// </summary>
-        public static CostStatementEntrySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<CostStatementEntry> source, string dataAreaId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementType> costStatementType, global::System.DateTimeOffset accountingDate, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel1> levelOneCostStatementLineCategoryName, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel2> levelTwoCostStatementLineCategoryName, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel3> levelThreeCostStatementLineCategoryName, string operationalSiteId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventValueReportResourceType> costResourceType, string costResourceId, string productConfigurationId, string productColorId, string productSizeId, string productStyleId)
+        public static CostStatementEntrySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<CostStatementEntry> source, string dataAreaId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementType> costStatementType, global::System.DateTimeOffset accountingDate, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel1> levelOneCostStatementLineCategoryName, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel2> levelTwoCostStatementLineCategoryName, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel3> levelThreeCostStatementLineCategoryName, string operationalSiteId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventValueReportResourceType> costResourceType, string costResourceId, string productConfigurationId, string productColorId, string productSizeId, string productStyleId)
         {
             // This is the widest key in the file, with thirteen parts. Several parts are nullable
             // enums, which are added to the dictionary even when they hold no value, so a null

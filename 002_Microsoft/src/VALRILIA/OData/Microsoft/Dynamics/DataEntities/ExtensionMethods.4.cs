@@ -105,7 +105,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// The key has no dataAreaId entry of its own. The fiscal organization's data area is
 		/// carried as an ordinary key part instead. The role is a nullable enum and is added boxed.
 		/// </summary>
-		public static LegalRepresentativeContactSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<LegalRepresentativeContact> source, string fiscalOrganizationRootFiscalEstablishmentDataArea, string fiscalOrganizationRootFiscalEstablishment, string legalRepresentativeCPF, global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LegalRepresentativeType_BR> legalRepresentativeRole, string contactNumberOrAddress)
+		public static LegalRepresentativeContactSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<LegalRepresentativeContact> source, string fiscalOrganizationRootFiscalEstablishmentDataArea, string fiscalOrganizationRootFiscalEstablishment, string legalRepresentativeCPF, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.LegalRepresentativeType_BR> legalRepresentativeRole, string contactNumberOrAddress)
 		{
 			System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
 			keys.Add("FiscalOrganizationRootFiscalEstablishmentDataArea", fiscalOrganizationRootFiscalEstablishmentDataArea);

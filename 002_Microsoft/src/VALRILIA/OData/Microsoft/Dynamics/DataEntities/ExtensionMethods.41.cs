@@ -384,7 +384,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// entity type here and not System.Action, which the using System directive brings into
         /// scope.
         /// </summary>
-        public static ActionSingle ByKey(this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Action> source, Dictionary<string, object> keys)
+        public static ActionSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Action> source, Dictionary<string, object> keys)
         {
             return new ActionSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
@@ -392,7 +392,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// The parameter named action fills the key property "Action". It is unrelated to the
         /// delegate type of the same name.
         /// </summary>
-        public static ActionSingle ByKey(this DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Action> source, string dataAreaId, string action)
+        public static ActionSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Action> source, string dataAreaId, string action)
         {
             var keys = new Dictionary<string, object>
             {

@@ -15,7 +15,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="lineNumber">The LineNumber to use to build the key.</param>
         /// <param name="operatingUnitNumber">The OperatingUnitNumber to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionSalesLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionSalesLine> source, string dataAreaId, string terminal, string transactionNumber, decimal lineNumber, string operatingUnitNumber)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionSalesLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTransactionSalesLine> source, string dataAreaId, string terminal, string transactionNumber, decimal lineNumber, string operatingUnitNumber)
         {
             // The dictionary names must match the entity's key property names exactly, including
             // case. "dataAreaId" starts with a lower-case letter while the other names are Pascal
@@ -41,12 +41,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DeferallsLedgerSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DeferallsLedger> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DeferallsLedgerSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DeferallsLedger> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // The caller's dictionary is passed on unchanged. Its entries must name every key
             // property of DeferallsLedger with the exact casing, and nothing here checks for a
             // missing or misspelled name.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DeferallsLedgerSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DeferallsLedgerSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.DeferallsLedger as DeferallsLedgerSingle specified key.
@@ -55,14 +55,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId to use to build the key.</param>
         /// <param name="postingProfile">The PostingProfile to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DeferallsLedgerSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DeferallsLedger> source, string dataAreaId, string postingProfile)
+        public static global::Microsoft.Dynamics.DataEntities.DeferallsLedgerSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DeferallsLedger> source, string dataAreaId, string postingProfile)
         {
             // Entries go into a Dictionary, so adding the same name twice would throw
             // ArgumentException. Every name in this method is distinct.
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("PostingProfile", postingProfile);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DeferallsLedgerSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.DeferallsLedgerSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.MileageRate as MileageRateSingle specified key.
@@ -70,11 +70,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MileageRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MileageRate> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.MileageRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.MileageRate> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Uses the caller's dictionary as the whole key. Every one of the six MileageRate key
             // names must be present with the same casing as in the typed overload.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MileageRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.MileageRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.MileageRate as MileageRateSingle specified key.
@@ -87,7 +87,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="rateType">The RateType to use to build the key.</param>
         /// <param name="vehicleType">The VehicleType to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MileageRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MileageRate> source, string dataAreaId, string expenseCategory, System.DateTimeOffset fromDate, decimal quantity, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TrvMileageRateType? rateType, string vehicleType)
+        public static global::Microsoft.Dynamics.DataEntities.MileageRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.MileageRate> source, string dataAreaId, string expenseCategory, System.DateTimeOffset fromDate, decimal quantity, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TrvMileageRateType? rateType, string vehicleType)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
@@ -102,7 +102,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             // the key as null and is not left out.
             keyValues.Add("RateType", rateType);
             keyValues.Add("VehicleType", vehicleType);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.MileageRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.MileageRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ElectronicPaymentInstruction as ElectronicPaymentInstructionSingle specified key.
@@ -110,9 +110,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ElectronicPaymentInstructionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ElectronicPaymentInstruction> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ElectronicPaymentInstructionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ElectronicPaymentInstruction> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ElectronicPaymentInstructionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ElectronicPaymentInstructionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ElectronicPaymentInstruction as ElectronicPaymentInstructionSingle specified key.
@@ -122,13 +122,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="layoutGroupId">The LayoutGroupId to use to build the key.</param>
         /// <param name="instruction">The Instruction to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ElectronicPaymentInstructionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ElectronicPaymentInstruction> source, string dataAreaId, string layoutGroupId, string instruction)
+        public static global::Microsoft.Dynamics.DataEntities.ElectronicPaymentInstructionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ElectronicPaymentInstruction> source, string dataAreaId, string layoutGroupId, string instruction)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("LayoutGroupId", layoutGroupId);
             keyValues.Add("Instruction", instruction);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ElectronicPaymentInstructionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.ElectronicPaymentInstructionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.AccrualPlan as AccrualPlanSingle specified key.
@@ -136,9 +136,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AccrualPlanSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AccrualPlan> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AccrualPlanSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AccrualPlan> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AccrualPlanSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AccrualPlanSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.AccrualPlan as AccrualPlanSingle specified key.
@@ -146,13 +146,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="accrualId">The AccrualId to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AccrualPlanSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AccrualPlan> source, string accrualId)
+        public static global::Microsoft.Dynamics.DataEntities.AccrualPlanSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AccrualPlan> source, string accrualId)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // AccrualPlan has a single key property and no dataAreaId, so the key does not name a
             // company.
             keyValues.Add("AccrualId", accrualId);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AccrualPlanSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.AccrualPlanSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquiry as WorkerEnrolledBenefitInquirySingle specified key.
@@ -160,7 +160,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquirySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquiry> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquirySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquiry> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquirySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -171,7 +171,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="validFrom">The ValidFrom to use to build the key.</param>
         /// <param name="validTo">The ValidTo to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquirySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquiry> source, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquirySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.WorkerEnrolledBenefitInquiry> source, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
         {
             // Both ValidFrom and ValidTo make up the whole key. The two date ranges, including
             // their offsets, must match the stored record exactly.
@@ -186,9 +186,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentFacilityAgreementSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentFacilityAgreement> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DocumentFacilityAgreementSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DocumentFacilityAgreement> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentFacilityAgreementSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DocumentFacilityAgreementSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.DocumentFacilityAgreement as DocumentFacilityAgreementSingle specified key.
@@ -198,13 +198,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="agreementNumber">The AgreementNumber to use to build the key.</param>
         /// <param name="facilityType">The FacilityType to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentFacilityAgreementSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentFacilityAgreement> source, string dataAreaId, string agreementNumber, string facilityType)
+        public static global::Microsoft.Dynamics.DataEntities.DocumentFacilityAgreementSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DocumentFacilityAgreement> source, string dataAreaId, string agreementNumber, string facilityType)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("AgreementNumber", agreementNumber);
             keyValues.Add("FacilityType", facilityType);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentFacilityAgreementSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.DocumentFacilityAgreementSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.BusinessUnit as BusinessUnitSingle specified key.
@@ -212,9 +212,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BusinessUnitSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BusinessUnit> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.BusinessUnitSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BusinessUnit> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BusinessUnitSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BusinessUnitSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.BusinessUnit as BusinessUnitSingle specified key.
@@ -222,12 +222,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="operatingUnitNumber">The OperatingUnitNumber to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BusinessUnitSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BusinessUnit> source, string operatingUnitNumber)
+        public static global::Microsoft.Dynamics.DataEntities.BusinessUnitSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BusinessUnit> source, string operatingUnitNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // BusinessUnit is keyed by OperatingUnitNumber alone, with no dataAreaId.
             keyValues.Add("OperatingUnitNumber", operatingUnitNumber);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BusinessUnitSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.BusinessUnitSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RetailKitOrder as RetailKitOrderSingle specified key.
@@ -235,9 +235,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailKitOrderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailKitOrder> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailKitOrderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailKitOrder> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailKitOrderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailKitOrderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RetailKitOrder as RetailKitOrderSingle specified key.
@@ -245,13 +245,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="name">The Name to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailKitOrderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailKitOrder> source, string name)
+        public static global::Microsoft.Dynamics.DataEntities.RetailKitOrderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailKitOrder> source, string name)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // RetailKitOrder is keyed only by Name. The name has to match exactly, since it is the
             // entire key.
             keyValues.Add("Name", name);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailKitOrderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailKitOrderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RetailInfocodeGroup as RetailInfocodeGroupSingle specified key.
@@ -259,9 +259,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailInfocodeGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailInfocodeGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailInfocodeGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RetailInfocodeGroup as RetailInfocodeGroupSingle specified key.
@@ -270,12 +270,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId to use to build the key.</param>
         /// <param name="groupId">The GroupId to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeGroup> source, string dataAreaId, string groupId)
+        public static global::Microsoft.Dynamics.DataEntities.RetailInfocodeGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailInfocodeGroup> source, string dataAreaId, string groupId)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("GroupId", groupId);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailInfocodeGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ReportExtraFieldsBE as ReportExtraFieldsBESingle specified key.
@@ -283,9 +283,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsBESingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsBE> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsBESingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsBE> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsBESingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsBESingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ReportExtraFieldsBE as ReportExtraFieldsBESingle specified key.
@@ -296,7 +296,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="validFrom">The ValidFrom to use to build the key.</param>
         /// <param name="validTo">The ValidTo to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsBESingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsBE> source, string dataAreaId, string taxPeriod, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
+        public static global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsBESingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsBE> source, string dataAreaId, string taxPeriod, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
@@ -305,7 +305,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             // period. All four values must match.
             keyValues.Add("ValidFrom", validFrom);
             keyValues.Add("ValidTo", validTo);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsBESingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsBESingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfo as DimAttributeCompanyInfoSingle specified key.
@@ -313,9 +313,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfoSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfo> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfoSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfo> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfoSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfoSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfo as DimAttributeCompanyInfoSingle specified key.
@@ -323,12 +323,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="value">The Value to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfoSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfo> source, string value)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfoSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfo> source, string value)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // The single key property is named "Value", and the parameter carries the same name.
             keyValues.Add("Value", value);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfoSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeCompanyInfoSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.VATNumTable as VATNumTableSingle specified key.
@@ -336,9 +336,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VATNumTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VATNumTable> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.VATNumTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VATNumTable> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VATNumTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.VATNumTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.VATNumTable as VATNumTableSingle specified key.
@@ -348,13 +348,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="vATNum">The VATNum to use to build the key.</param>
         /// <param name="countryRegionId">The CountryRegionId to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VATNumTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VATNumTable> source, string dataAreaId, string vATNum, string countryRegionId)
+        public static global::Microsoft.Dynamics.DataEntities.VATNumTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VATNumTable> source, string dataAreaId, string vATNum, string countryRegionId)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("VATNum", vATNum);
             keyValues.Add("CountryRegionId", countryRegionId);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VATNumTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.VATNumTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.LocationTransferHistory as LocationTransferHistorySingle specified key.
@@ -362,9 +362,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LocationTransferHistorySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LocationTransferHistory> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.LocationTransferHistorySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LocationTransferHistory> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LocationTransferHistorySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.LocationTransferHistorySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.LocationTransferHistory as LocationTransferHistorySingle specified key.
@@ -374,14 +374,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="fixedAssetNumber">The FixedAssetNumber to use to build the key.</param>
         /// <param name="id">The Id to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LocationTransferHistorySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LocationTransferHistory> source, string dataAreaId, string fixedAssetNumber, int id)
+        public static global::Microsoft.Dynamics.DataEntities.LocationTransferHistorySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LocationTransferHistory> source, string dataAreaId, string fixedAssetNumber, int id)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("FixedAssetNumber", fixedAssetNumber);
             // Id is an int key part, so it goes into the key as a number, not a quoted string.
             keyValues.Add("Id", id);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LocationTransferHistorySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.LocationTransferHistorySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.DimensionAttributeTranslation as DimensionAttributeTranslationSingle specified key.
@@ -389,7 +389,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeTranslation> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimensionAttributeTranslation> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -400,7 +400,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="financialDimension">The FinancialDimension to use to build the key.</param>
         /// <param name="languageCode">The LanguageCode to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeTranslation> source, string financialDimension, string languageCode)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimensionAttributeTranslation> source, string financialDimension, string languageCode)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // DimensionAttributeTranslation has no dataAreaId in its key. A translation is
@@ -415,9 +415,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablementSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablement> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablementSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablement> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablementSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablementSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablement as VendorChangeProposalFieldEnablementSingle specified key.
@@ -426,13 +426,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId to use to build the key.</param>
         /// <param name="field">The Field to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablementSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablement> source, string dataAreaId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendTableChangeProposalField? field)
+        public static global::Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablementSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablement> source, string dataAreaId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendTableChangeProposalField? field)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             // Field is a nullable enum key part, added as given, including when it is null.
             keyValues.Add("Field", field);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablementSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.VendorChangeProposalFieldEnablementSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RetailStoreSection as RetailStoreSectionSingle specified key.
@@ -440,7 +440,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSectionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSection> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSectionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailStoreSection> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSectionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -452,7 +452,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="sectionId">The SectionId to use to build the key.</param>
         /// <param name="oMOperatingUnitNumber">The OMOperatingUnitNumber to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSectionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSection> source, string dataAreaId, string sectionId, string oMOperatingUnitNumber)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSectionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailStoreSection> source, string dataAreaId, string sectionId, string oMOperatingUnitNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
@@ -468,9 +468,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetConditionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetCondition> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AssetConditionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetCondition> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetConditionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetConditionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.AssetCondition as AssetConditionSingle specified key.
@@ -479,21 +479,21 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId to use to build the key.</param>
         /// <param name="conditionCode">The ConditionCode to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetConditionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetCondition> source, string dataAreaId, string conditionCode)
+        public static global::Microsoft.Dynamics.DataEntities.AssetConditionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetCondition> source, string dataAreaId, string conditionCode)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("ConditionCode", conditionCode);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetConditionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetConditionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ValidationProject as ValidationProjectSingle specified key.
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValidationProjectSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValidationProject> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ValidationProjectSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ValidationProject> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValidationProjectSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ValidationProjectSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ValidationProject as ValidationProjectSingle specified key.
@@ -501,13 +501,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="name">The Name to use to build the key.</param>
         /// <param name="legalEntity">The LegalEntity to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValidationProjectSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValidationProject> source, string name, string legalEntity)
+        public static global::Microsoft.Dynamics.DataEntities.ValidationProjectSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ValidationProject> source, string name, string legalEntity)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // ValidationProject uses LegalEntity in its key instead of dataAreaId.
             keyValues.Add("Name", name);
             keyValues.Add("LegalEntity", legalEntity);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ValidationProjectSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.ValidationProjectSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RetailTenderTypeCard as RetailTenderTypeCardSingle specified key.
@@ -515,9 +515,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTenderTypeCardSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTenderTypeCard> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailTenderTypeCardSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTenderTypeCard> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTenderTypeCardSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailTenderTypeCardSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RetailTenderTypeCard as RetailTenderTypeCardSingle specified key.
@@ -525,21 +525,21 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="cardTypeId">The CardTypeId to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTenderTypeCardSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTenderTypeCard> source, string cardTypeId)
+        public static global::Microsoft.Dynamics.DataEntities.RetailTenderTypeCardSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTenderTypeCard> source, string cardTypeId)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // RetailTenderTypeCard is keyed by CardTypeId alone, with no company.
             keyValues.Add("CardTypeId", cardTypeId);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTenderTypeCardSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailTenderTypeCardSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RouteHeader as RouteHeaderSingle specified key.
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RouteHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RouteHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RouteHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RouteHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RouteHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RouteHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RouteHeader as RouteHeaderSingle specified key.
@@ -547,12 +547,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId to use to build the key.</param>
         /// <param name="routeId">The RouteId to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RouteHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RouteHeader> source, string dataAreaId, string routeId)
+        public static global::Microsoft.Dynamics.DataEntities.RouteHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RouteHeader> source, string dataAreaId, string routeId)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("RouteId", routeId);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RouteHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.RouteHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeading as NRTaxItemGroupHeadingSingle specified key.
@@ -560,7 +560,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeadingSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeading> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeadingSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeading> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeadingSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -572,7 +572,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="taxGroupOnNaturalResources">The TaxGroupOnNaturalResources to use to build the key.</param>
         /// <param name="taxCode">The TaxCode to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeadingSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeading> source, string dataAreaId, string taxGroupOnNaturalResources, string taxCode)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeadingSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.NRTaxItemGroupHeading> source, string dataAreaId, string taxGroupOnNaturalResources, string taxCode)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
@@ -586,9 +586,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AdjustmentParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AdjustmentParameters> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AdjustmentParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AdjustmentParameters> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AdjustmentParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AdjustmentParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.AdjustmentParameters as AdjustmentParametersSingle specified key.
@@ -596,12 +596,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="ledgerName">The LedgerName to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AdjustmentParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AdjustmentParameters> source, string ledgerName)
+        public static global::Microsoft.Dynamics.DataEntities.AdjustmentParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AdjustmentParameters> source, string ledgerName)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // AdjustmentParameters is keyed by LedgerName alone.
             keyValues.Add("LedgerName", ledgerName);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AdjustmentParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.AdjustmentParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeader as AssetMaintenanceWorkOrderLineChecklistHeaderSingle specified key.
@@ -609,9 +609,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeader as AssetMaintenanceWorkOrderLineChecklistHeaderSingle specified key.
@@ -621,7 +621,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="workOrderId">The WorkOrderId to use to build the key.</param>
         /// <param name="workOrderLineNumber">The WorkOrderLineNumber to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeader> source, string dataAreaId, string workOrderId, long workOrderLineNumber)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeader> source, string dataAreaId, string workOrderId, long workOrderLineNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
@@ -629,16 +629,16 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             // WorkOrderLineNumber is a long. The transfer order and retail line numbers are
             // decimal, so the types differ between entities.
             keyValues.Add("WorkOrderLineNumber", workOrderLineNumber);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceWorkOrderLineChecklistHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployee as ProjectExpensePolicyGroupEmployeeSingle specified key.
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployeeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployee> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployeeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployee> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployeeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployeeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployee as ProjectExpensePolicyGroupEmployeeSingle specified key.
@@ -646,12 +646,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId to use to build the key.</param>
         /// <param name="personnelNumber">The PersonnelNumber to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployeeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployee> source, string dataAreaId, string personnelNumber)
+        public static global::Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployeeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployee> source, string dataAreaId, string personnelNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("PersonnelNumber", personnelNumber);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployeeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjectExpensePolicyGroupEmployeeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLine as RetailTransactionAffiliationLineSingle specified key.
@@ -659,9 +659,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLine> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLine> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLine as RetailTransactionAffiliationLineSingle specified key.
@@ -673,7 +673,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="terminal">The Terminal to use to build the key.</param>
         /// <param name="transactionNumber">The TransactionNumber to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLine> source, string dataAreaId, string affiliationName, string operatingUnitNumber, string terminal, string transactionNumber)
+        public static global::Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLine> source, string dataAreaId, string affiliationName, string operatingUnitNumber, string terminal, string transactionNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // The order of entries here differs from the parameter order of
@@ -684,7 +684,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             keyValues.Add("OperatingUnitNumber", operatingUnitNumber);
             keyValues.Add("Terminal", terminal);
             keyValues.Add("TransactionNumber", transactionNumber);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailTransactionAffiliationLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminal as DimAttributeRetailTerminalSingle specified key.
@@ -692,9 +692,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminalSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminal> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminalSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminal> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminalSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminalSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminal as DimAttributeRetailTerminalSingle specified key.
@@ -702,11 +702,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="value">The Value to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminalSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminal> source, string value)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminalSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminal> source, string value)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("Value", value);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminalSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeRetailTerminalSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterial as AssetMaintenanceAssetBillOfMaterialSingle specified key.
@@ -714,9 +714,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterialSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterial> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterialSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterial> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterialSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterialSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterial as AssetMaintenanceAssetBillOfMaterialSingle specified key.
@@ -728,7 +728,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="validFrom">The ValidFrom to use to build the key.</param>
         /// <param name="validTo">The ValidTo to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterialSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterial> source, string dataAreaId, string maintenanceAssetId, long lineNumber, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterialSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterial> source, string dataAreaId, string maintenanceAssetId, long lineNumber, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
@@ -740,7 +740,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             // line of the bill of materials. All five values must match.
             keyValues.Add("ValidFrom", validFrom);
             keyValues.Add("ValidTo", validTo);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterialSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetBillOfMaterialSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ReceiptProfileLine as ReceiptProfileLineSingle specified key.
@@ -748,9 +748,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReceiptProfileLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReceiptProfileLine> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ReceiptProfileLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ReceiptProfileLine> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReceiptProfileLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ReceiptProfileLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.ReceiptProfileLine as ReceiptProfileLineSingle specified key.
@@ -759,14 +759,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="profileId">The ProfileId to use to build the key.</param>
         /// <param name="receiptType">The ReceiptType to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReceiptProfileLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReceiptProfileLine> source, string profileId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReceipt? receiptType)
+        public static global::Microsoft.Dynamics.DataEntities.ReceiptProfileLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ReceiptProfileLine> source, string profileId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReceipt? receiptType)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             // ReceiptProfileLine has no dataAreaId. ProfileId together with the nullable
             // ReceiptType enum is the whole key.
             keyValues.Add("ProfileId", profileId);
             keyValues.Add("ReceiptType", receiptType);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReceiptProfileLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.ReceiptProfileLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.TravelLocation as TravelLocationSingle specified key.
@@ -774,9 +774,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TravelLocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TravelLocation> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.TravelLocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TravelLocation> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TravelLocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TravelLocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.TravelLocation as TravelLocationSingle specified key.
@@ -785,12 +785,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="dataAreaId">The dataAreaId to use to build the key.</param>
         /// <param name="destination">The Destination to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TravelLocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TravelLocation> source, string dataAreaId, string destination)
+        public static global::Microsoft.Dynamics.DataEntities.TravelLocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TravelLocation> source, string dataAreaId, string destination)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("Destination", destination);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TravelLocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.TravelLocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.TransferOrderLine as TransferOrderLineSingle specified key.
@@ -798,9 +798,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderLine> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.TransferOrderLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TransferOrderLine> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TransferOrderLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.TransferOrderLine as TransferOrderLineSingle specified key.
@@ -810,14 +810,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="transferOrderNumber">The TransferOrderNumber to use to build the key.</param>
         /// <param name="lineNumber">The LineNumber to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderLine> source, string dataAreaId, string transferOrderNumber, decimal lineNumber)
+        public static global::Microsoft.Dynamics.DataEntities.TransferOrderLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TransferOrderLine> source, string dataAreaId, string transferOrderNumber, decimal lineNumber)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
             keyValues.Add("TransferOrderNumber", transferOrderNumber);
             // LineNumber is a decimal key part, so it is written as a decimal literal.
             keyValues.Add("LineNumber", lineNumber);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.TransferOrderLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.StoreHoursRange as StoreHoursRangeSingle specified key.
@@ -825,9 +825,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StoreHoursRangeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StoreHoursRange> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.StoreHoursRangeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.StoreHoursRange> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StoreHoursRangeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.StoreHoursRangeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.StoreHoursRange as StoreHoursRangeSingle specified key.
@@ -837,7 +837,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="storeHoursTemplateId">The StoreHoursTemplateId to use to build the key.</param>
         /// <param name="lineNum">The LineNum to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StoreHoursRangeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StoreHoursRange> source, string dataAreaId, string storeHoursTemplateId, decimal lineNum)
+        public static global::Microsoft.Dynamics.DataEntities.StoreHoursRangeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.StoreHoursRange> source, string dataAreaId, string storeHoursTemplateId, decimal lineNum)
         {
             System.Collections.Generic.Dictionary<string, object> keyValues = new System.Collections.Generic.Dictionary<string, object>();
             keyValues.Add("dataAreaId", dataAreaId);
@@ -845,7 +845,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             // The key name is "LineNum", not "LineNumber". It must match the property name
             // exactly.
             keyValues.Add("LineNum", lineNum);
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.StoreHoursRangeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
+            return new global::Microsoft.Dynamics.DataEntities.StoreHoursRangeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keyValues)));
         }
         /// <summary>
         /// Get an entity of type Microsoft.Dynamics.DataEntities.AssetMaintenanceFunctionalLocationLifecycleModelStateNext as AssetMaintenanceFunctionalLocationLifecycleModelStateNextSingle specified key.
@@ -853,11 +853,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         /// <param name="keys">Dictionary with the key values to use to build the key.</param>
         /// <returns>Single entity with the given key values</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceFunctionalLocationLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceFunctionalLocationLifecycleModelStateNext> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceFunctionalLocationLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceFunctionalLocationLifecycleModelStateNext> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Only a dictionary overload is shown for this entity. The caller supplies every key
             // name and value.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceFunctionalLocationLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceFunctionalLocationLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
     }
 }

@@ -9,7 +9,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 	/// <summary>
 	/// Represents extension methods.
 	/// </summary>
-	public static class ExtensionMethods
+	public static partial class ExtensionMethods
 	{
 		/// <summary>
 		/// Get an entity of type LanguageCode as LanguageCodeSingle specified by key from an entity set. 

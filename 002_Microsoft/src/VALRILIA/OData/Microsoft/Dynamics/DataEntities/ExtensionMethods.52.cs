@@ -12,7 +12,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// ready-made key dictionary. The other takes typed key values and builds that dictionary
     /// itself. Both produce the same path when given the same names and values.
     /// </summary>
-    public static class ExtensionMethods
+    public static partial class ExtensionMethods
     {
     
         /// <summary>

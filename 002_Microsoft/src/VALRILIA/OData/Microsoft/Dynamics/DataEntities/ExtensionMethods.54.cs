@@ -412,7 +412,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// who knows only the formula and line number cannot use this overload. The dictionary
         /// overload of this entity type is the way to supply a different set of names.
         /// </summary>
-        public static CoProductSingle ByKey(this DataServiceQuery<CoProduct> source, string dataAreaId, string formulaId, decimal lineNumber, string versionManufacturedItemNumber, string versionProductionSiteId, string versionProductConfigurationId, string versionProductColorId, string versionProductSizeId, string versionProductStyleId, VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? isVersionActive, System.DateTimeOffset versionValidFromDate, decimal versionFromQuantity)
+        public static CoProductSingle ByKey(this DataServiceQuery<CoProduct> source, string dataAreaId, string formulaId, decimal lineNumber, string versionManufacturedItemNumber, string versionProductionSiteId, string versionProductConfigurationId, string versionProductColorId, string versionProductSizeId, string versionProductStyleId, global::Microsoft.Dynamics.DataEntities.NoYes? isVersionActive, System.DateTimeOffset versionValidFromDate, decimal versionFromQuantity)
         {
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;

@@ -464,7 +464,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Attaches the specified keys to the instance.
         /// </summary>
-        public static WorkerContactSingle ByKey(this DataServiceQuery<WorkerContact> source, string personnelNumber, Microsoft.Dynamics.DataEntities.LogisticsElectronicAddressMethodType? type, string locator, string description)
+        public static WorkerContactSingle ByKey(this DataServiceQuery<WorkerContact> source, string personnelNumber, global::Microsoft.Dynamics.DataEntities.LogisticsElectronicAddressMethodType? type, string locator, string description)
         {
             Dictionary<string, object> keys = new Dictionary<string, object> { {"PersonnelNumber", personnelNumber }, {"Type", type }, {"Locator", locator }, {"Description", description }  };
             return new WorkerContactSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));

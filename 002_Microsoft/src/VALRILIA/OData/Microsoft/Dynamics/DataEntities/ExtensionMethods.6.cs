@@ -143,7 +143,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// offset is part of the key value, and the same wall-clock time with a different offset is
 		/// a different key.
 		/// </summary>
-		public static MonthlyCostStatementEntrySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<MonthlyCostStatementEntry> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementType> costStatementType, System.DateTimeOffset accountingMonthStartDate, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel1> levelOneCostStatementLineCategoryName, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel2> levelTwoCostStatementLineCategoryName, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel3> levelThreeCostStatementLineCategoryName, string operationalSiteId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventValueReportResourceType> costResourceType, string costResourceNumber, string productConfigurationId, string productColorId, string productSizeId, string productStyleId)
+		public static MonthlyCostStatementEntrySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<MonthlyCostStatementEntry> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementType> costStatementType, System.DateTimeOffset accountingMonthStartDate, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel1> levelOneCostStatementLineCategoryName, System.Nullable<global::Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel2> levelTwoCostStatementLineCategoryName, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostStatementLineCategoryLevel3> levelThreeCostStatementLineCategoryName, string operationalSiteId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventValueReportResourceType> costResourceType, string costResourceNumber, string productConfigurationId, string productColorId, string productSizeId, string productStyleId)
 		{
 			// The four nullable enum fields may be null. They are still added with a null value,
 			// so the key always has all thirteen names.
@@ -323,7 +323,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// locator text. Any edit to those texts on the record means the old values no longer
 		/// address it.
 		/// </summary>
-		public static LegalEntityContactSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<LegalEntityContact> source, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LogisticsElectronicAddressMethodType> type, string description, string locator, string dataArea)
+		public static LegalEntityContactSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<LegalEntityContact> source, System.Nullable<global::Microsoft.Dynamics.DataEntities.LogisticsElectronicAddressMethodType> type, string description, string locator, string dataArea)
 		{
 			System.Collections.Generic.Dictionary<string, object> key = new System.Collections.Generic.Dictionary<string, object>
 			{

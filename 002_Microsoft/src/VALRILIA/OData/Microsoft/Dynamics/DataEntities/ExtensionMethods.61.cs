@@ -6,7 +6,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// context. The action name passed to AppendRequestUri and each parameter name must match the
     /// service metadata exactly, underscores and letter case included.
     /// </summary>
-    public static class ExtensionMethods
+    public static partial class ExtensionMethods
     {
         /// <summary>
         /// The lookup methods share one shape. Each is bound to a whole entity set rather than one
@@ -14,12 +14,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// back. Whatever structure that string has is decided by the service.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerPeriodCloseTemplateTaskEntityAreaLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerPeriodCloseTemplateTaskEntityAreaLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PeriodCloseTemplateTask> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerPeriodCloseTemplateTaskEntityAreaLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PeriodCloseTemplateTask> source, System.Collections.Generic.ICollection<string> _fields)
         {
             // A source whose last segment is not composable, such as the result of another
             // non-composable call, cannot have an action appended. The check turns that into a
             // NotSupportedException before any URI is built.
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -35,9 +35,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// attribute and the appended string.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerPeriodCloseTemplateTaskEntityCompanySelectionLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerPeriodCloseTemplateTaskEntityCompanySelectionLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PeriodCloseTemplateTask> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerPeriodCloseTemplateTaskEntityCompanySelectionLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PeriodCloseTemplateTask> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -50,9 +50,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// string apart.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerJournalLineEntityOffsetAccountTypeFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerJournalLineEntityOffsetAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerJournalLineEntityOffsetAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LedgerJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -60,9 +60,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerJournalLineEntityAccountTypeFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerJournalLineEntityAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerJournalLineEntityAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LedgerJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -75,9 +75,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// cannot be derived from the type.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerDefaultDescriptionsEntityLanguageFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerDefaultDescriptionsEntityLanguageFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefaultDescriptions> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerDefaultDescriptionsEntityLanguageFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DefaultDescriptions> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -91,7 +91,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         [global::Microsoft.OData.Client.OriginalNameAttribute("BudgetControlDimensionAttributeIdLookup")]
         public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetControlDimensionAttributeIdLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetControlDimensionAttribute> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -104,12 +104,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// measurementName, and neither is checked here for null or empty.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("StartCopyJob")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<bool> StartCopyJob(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BpstConfigurationEntity> source, string sqlConnection, string measurementName)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<bool> StartCopyJob(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.BpstConfigurationEntity> source, string sqlConnection, string measurementName)
         {
             // A DataServiceQuerySingle source is cast to its non-generic base so IsComposable can
             // be read. This has the same purpose as the collection-bound checks: stop before
             // appending to a segment that allows no further path.
-            if (((global::Microsoft.OData.Client.DataServiceQuerySingle)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -125,9 +125,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// name. They are asset transaction type, account type and offset account type.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendInvoiceJournalLineEntityAssetTransTypeFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> VendInvoiceJournalLineEntityAssetTransTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendInvoiceJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> VendInvoiceJournalLineEntityAssetTransTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VendInvoiceJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -135,9 +135,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendInvoiceJournalLineEntityAccountTypeFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> VendInvoiceJournalLineEntityAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendInvoiceJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> VendInvoiceJournalLineEntityAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VendInvoiceJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -145,9 +145,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendInvoiceJournalLineEntityOffsetAccountTypeFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> VendInvoiceJournalLineEntityOffsetAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendInvoiceJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> VendInvoiceJournalLineEntityOffsetAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.VendInvoiceJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -160,9 +160,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// "LedgerAllocationEntity".
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerAllocationEntityDestinationMainAccountFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerAllocationEntityDestinationMainAccountFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllocationForMainAccount> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerAllocationEntityDestinationMainAccountFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AllocationForMainAccount> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -170,9 +170,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerAllocationEntitySourceMainAccountFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerAllocationEntitySourceMainAccountFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllocationForMainAccount> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerAllocationEntitySourceMainAccountFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AllocationForMainAccount> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -185,9 +185,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// a single "Entity".
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("AssetJournalLineEntityEntityOffsetAccountTypeFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> AssetJournalLineEntityEntityOffsetAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> AssetJournalLineEntityEntityOffsetAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -195,9 +195,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("AssetJournalLineEntityAccountTypeFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> AssetJournalLineEntityAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> AssetJournalLineEntityAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -209,9 +209,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// returns one string for the whole set rather than one result per record.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("DimensionAttributeTranslationEntityLanguageCodeCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> DimensionAttributeTranslationEntityLanguageCodeCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeTranslation> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> DimensionAttributeTranslationEntityLanguageCodeCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimensionAttributeTranslation> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -225,9 +225,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// told which one by the entity path in the URI.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RemoveApproval")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuery RemoveApproval(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RouteHeader> source)
+        public static global::Microsoft.OData.Client.DataServiceActionQuery RemoveApproval(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.RouteHeader> source)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuerySingle)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -242,9 +242,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// The two differ only in the entity type of the source query.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("Approve")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuery Approve(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RouteHeader> source, string _approverPersonnelNumber)
+        public static global::Microsoft.OData.Client.DataServiceActionQuery Approve(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.RouteHeader> source, string _approverPersonnelNumber)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuerySingle)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -258,9 +258,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// the source URI decides which line the service acts on.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("Ship")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuery Ship(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderLine> source)
+        public static global::Microsoft.OData.Client.DataServiceActionQuery Ship(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.TransferOrderLine> source)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuerySingle)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -272,9 +272,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// returns no value. The line to receive is taken only from the source URI.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("Receive")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuery Receive(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderLine> source)
+        public static global::Microsoft.OData.Client.DataServiceActionQuery Receive(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.TransferOrderLine> source)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuerySingle)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -286,9 +286,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// entity key, because the action is bound to the collection.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("DimensionIntegrationFormatEntityDimensionFormatTypeCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> DimensionIntegrationFormatEntityDimensionFormatTypeCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionIntegrationFormat> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> DimensionIntegrationFormatEntityDimensionFormatTypeCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimensionIntegrationFormat> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -301,9 +301,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// string tells them apart.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("BudgetRegisterEntryHeaderEntityReasonCodeLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryHeaderEntityReasonCodeLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetRegisterEntryHeader> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryHeaderEntityReasonCodeLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetRegisterEntryHeader> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -311,9 +311,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("BudgetRegisterEntryHeaderEntityBudgetModelIdLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryHeaderEntityBudgetModelIdLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetRegisterEntryHeader> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryHeaderEntityBudgetModelIdLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetRegisterEntryHeader> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -321,9 +321,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("BudgetRegisterEntryHeaderEntityBudgetCodeLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryHeaderEntityBudgetCodeLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetRegisterEntryHeader> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryHeaderEntityBudgetCodeLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetRegisterEntryHeader> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -336,9 +336,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// breaks the pairing with the service.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RemoveApproval")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuery RemoveApproval(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BillOfMaterialsHeader> source)
+        public static global::Microsoft.OData.Client.DataServiceActionQuery RemoveApproval(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.BillOfMaterialsHeader> source)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuerySingle)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -351,9 +351,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// routes.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("Approve")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuery Approve(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BillOfMaterialsHeader> source, string _approverPersonnelNumber)
+        public static global::Microsoft.OData.Client.DataServiceActionQuery Approve(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.BillOfMaterialsHeader> source, string _approverPersonnelNumber)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuerySingle)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -366,9 +366,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// named parameters.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("DimensionCombinationEntityDimensionSegmentCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> DimensionCombinationEntityDimensionSegmentCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionCombination> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> DimensionCombinationEntityDimensionSegmentCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimensionCombination> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -381,9 +381,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// service will not find the action, while the C# name can follow .NET style.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("getCombinationDisplayValue")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> GetCombinationDisplayValue(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionCombination> source, string _entityName, string _propertyName, System.Collections.Generic.ICollection<string> _attributeNames, System.Collections.Generic.ICollection<string> _attributeValues, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerJournalACType? _ledgerJournalACType)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> GetCombinationDisplayValue(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimensionCombination> source, string _entityName, string _propertyName, System.Collections.Generic.ICollection<string> _attributeNames, System.Collections.Generic.ICollection<string> _attributeValues, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerJournalACType? _ledgerJournalACType)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -404,9 +404,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// "BudgetRegisterEntryLineEntity" prefix.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("BudgetRegisterEntryLineEntityDimensionAccountStructureLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryLineEntityDimensionAccountStructureLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetRegisterEntryLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryLineEntityDimensionAccountStructureLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetRegisterEntryLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -414,9 +414,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("BudgetRegisterEntryLineEntityEntryNumberLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryLineEntityEntryNumberLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetRegisterEntryLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetRegisterEntryLineEntityEntryNumberLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetRegisterEntryLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -429,9 +429,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// id.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("BudgetControlRuleCriterionDimensionAttributeIdLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetControlRuleCriterionDimensionAttributeIdLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetControlRuleCriterion> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetControlRuleCriterionDimensionAttributeIdLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetControlRuleCriterion> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -445,9 +445,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// action.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("ExpenseJournalLineEntityActivityNumberFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityActivityNumberFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityActivityNumberFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -455,9 +455,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("ExpenseJournalLineEntityOffsetAccountTypeFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityOffsetAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityOffsetAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -465,9 +465,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("ExpenseJournalLineEntityProjectCategoryFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityProjectCategoryFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityProjectCategoryFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -475,9 +475,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     new global::Microsoft.OData.Client.BodyOperationParameter("_fields", _fields)});
         }
         [global::Microsoft.OData.Client.OriginalNameAttribute("ExpenseJournalLineEntityAccountTypeFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityAccountTypeFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }
@@ -490,9 +490,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// DimensionCombination instead.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("ExpenseJournalLineEntityAccountDisplayValueFieldCustomLookup")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityAccountDisplayValueFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
+        public static global::Microsoft.OData.Client.DataServiceActionQuerySingle<string> ExpenseJournalLineEntityAccountDisplayValueFieldCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseJournalLine> source, System.Collections.Generic.ICollection<string> _fields)
         {
-            if (((global::Microsoft.OData.Client.DataServiceQuery)(source)).IsComposable == false)
+            if (source.IsComposable == false)
             {
                 throw new System.NotSupportedException("The previous function is not composable.");
             }

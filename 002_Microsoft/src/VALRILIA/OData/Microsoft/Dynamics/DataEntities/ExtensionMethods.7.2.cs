@@ -8,17 +8,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Gets a RetailStoreWorkShiftTran2 by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2> source, System.Collections.Generic.Dictionary<string, object> keys)
+		public static global::Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2> source, System.Collections.Generic.Dictionary<string, object> keys)
 		{
 			// The dictionary is used as given. It must contain all five parts, including a
 			// DateTimeOffset under ShiftDate, named as in the typed overload below.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2Single(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2Single(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 
 		/// <summary>
 		/// Gets a RetailStoreWorkShiftTran2 by key.
 		/// </summary>
-		public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2> source, string dataAreaId, string shiftId, System.DateTimeOffset shiftDate, string statementCode, string storeNumber)
+		public static global::Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2> source, string dataAreaId, string shiftId, System.DateTimeOffset shiftDate, string statementCode, string storeNumber)
 		{
 			// A shift is identified by company, shift id, date, statement code and store. The same
 			// ShiftId on a different date or store is a different record.
@@ -32,7 +32,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			keys["StoreNumber"] = storeNumber;
 			// The returned Single uses the source query's context, so fetching or changing the
 			// record happens through that context.
-			return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2Single(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+			return new global::Microsoft.Dynamics.DataEntities.RetailStoreWorkShiftTran2Single(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
 		}
 	}
 }

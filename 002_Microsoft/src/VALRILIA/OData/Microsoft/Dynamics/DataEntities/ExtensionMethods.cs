@@ -5,7 +5,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// single-record wrapper built from the query's context and a key-addressed path. There are two
     /// shapes per entity: one takes a prepared key set, the other takes the named key parts.
     /// </summary>
-    public static class ExtensionMethods
+    public static partial class ExtensionMethods
     {
         /// <summary>
         /// The caller's dictionary is passed straight to the serializer. Its entry names must match

@@ -14,10 +14,10 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// There are no docs for this type.
     /// </summary>
     [OriginalNameAttribute("BenefitCalculationRateSingle")]
-    public class BenefitCalculationRateSingle : DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BenefitCalculationRate>
+    public class BenefitCalculationRateSingle : DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.BenefitCalculationRate>
     {
         [GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BenefitCalculationRateDetail> _BenefitCalculationRateDetail;
+        private global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BenefitCalculationRateDetail> _BenefitCalculationRateDetail;
 
         /// <summary>
         /// Initialize a new BenefitCalculationRateSingle object.
@@ -38,7 +38,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Initialize a new BenefitCalculationRateSingle object.
         /// </summary>
-        public BenefitCalculationRateSingle(DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BenefitCalculationRate> query)
+        public BenefitCalculationRateSingle(DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.BenefitCalculationRate> query)
             : base(query)
         {
         }
@@ -48,7 +48,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalNameAttribute("BenefitCalculationRateDetail")]
-        public global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BenefitCalculationRateDetail> BenefitCalculationRateDetail
+        public global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BenefitCalculationRateDetail> BenefitCalculationRateDetail
         {
             get
             {
@@ -58,7 +58,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._BenefitCalculationRateDetail == null))
                 {
-                    this._BenefitCalculationRateDetail = base.Context.CreateQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BenefitCalculationRateDetail>(GetPath("BenefitCalculationRateDetail"));
+                    this._BenefitCalculationRateDetail = base.Context.CreateQuery<global::Microsoft.Dynamics.DataEntities.BenefitCalculationRateDetail>(GetPath("BenefitCalculationRateDetail"));
                 }
                 return this._BenefitCalculationRateDetail;
             }

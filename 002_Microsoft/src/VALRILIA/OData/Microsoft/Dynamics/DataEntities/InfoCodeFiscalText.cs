@@ -135,7 +135,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("PrintUserInputOnFiscalReceipt")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? PrintUserInputOnFiscalReceipt
+        public global::Microsoft.Dynamics.DataEntities.NoYes? PrintUserInputOnFiscalReceipt
         {
             get
             {
@@ -150,7 +150,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes? _PrintUserInputOnFiscalReceipt;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _PrintUserInputOnFiscalReceipt;
         /// <summary>
         /// There are no comments for TextForFiscalReceipt in the schema.
         /// </summary>

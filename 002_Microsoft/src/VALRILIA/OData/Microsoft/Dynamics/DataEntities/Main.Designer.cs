@@ -9,7 +9,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.Ship.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("Ship")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuery Ship(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderHeader> source)
+        public static global::Microsoft.OData.Client.DataServiceActionQuery Ship(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.TransferOrderHeader> source)
         {
             if (!source.IsComposable)
             {
@@ -22,7 +22,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.Receive.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("Receive")]
-        public static global::Microsoft.OData.Client.DataServiceActionQuery Receive(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TransferOrderHeader> source)
+        public static global::Microsoft.OData.Client.DataServiceActionQuery Receive(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.TransferOrderHeader> source)
         {
             if (!source.IsComposable)
             {
@@ -35,7 +35,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.BudgetCycleEntityFiscalCalendarLookup.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("BudgetCycleEntityFiscalCalendarLookup")]
-        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetCycleEntityFiscalCalendarLookup(this global::Microsoft.OData.Client.DataServiceQuery<global:: VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetCycle> source
+        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<string> BudgetCycleEntityFiscalCalendarLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetCycle> source
             , global::System.Collections.Generic.ICollection<string> _fields)
         {
             if (!source.IsComposable)
@@ -51,7 +51,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.LedgerEliminationRuleLineEntitySourceAccountCustomLookup.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerEliminationRuleLineEntitySourceAccountCustomLookup")]
-        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerEliminationRuleLineEntitySourceAccountCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global:: VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerEliminationRuleLine> source
+        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerEliminationRuleLineEntitySourceAccountCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LedgerEliminationRuleLine> source
             , global::System.Collections.Generic.ICollection<string> _fields)
         {
             if (!source.IsComposable)
@@ -67,7 +67,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.LedgerEliminationRuleLineEntityDestinationAccountCustomLookup.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerEliminationRuleLineEntityDestinationAccountCustomLookup")]
-        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerEliminationRuleLineEntityDestinationAccountCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global:: VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerEliminationRuleLine> source
+        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<string> LedgerEliminationRuleLineEntityDestinationAccountCustomLookup(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LedgerEliminationRuleLine> source
             , global::System.Collections.Generic.ICollection<string> _fields)
         {
             if (!source.IsComposable)
@@ -99,7 +99,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.Lookup_ProjectID.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("Lookup_ProjectID")]
-        public static global:: Microsoft.OData.Client.DataServiceActionQuery<string> Lookup_ProjectID(this global::Microsoft.OData.Client.DataServiceQuerySingle<global:: VALRILIA.OData.Microsoft.Dynamics.DataEntities.JournalTrans> source)
+        public static global:: Microsoft.OData.Client.DataServiceActionQuery<string> Lookup_ProjectID(this global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.JournalTrans> source)
         {
             if (!source.IsComposable)
             {
@@ -112,7 +112,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.getSetDisplayValue.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("getSetDisplayValue")]
-        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<string> GetSetDisplayValue(this global::Microsoft.OData.Client.DataServiceQuery<global:: VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSet> source
+        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<string> GetSetDisplayValue(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimensionSet> source
             , global::System.Collections.Generic.ICollection<string> _attributeNames
             , global::System.Collections.Generic.ICollection<string> _attributeValues)
         {
@@ -130,7 +130,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.complete.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("complete")]
-        public static global:: Microsoft.OData.Client.DataServiceActionQuery Complete(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkflowWorkItem> source
+        public static global:: Microsoft.OData.Client.DataServiceActionQuery Complete(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.WorkflowWorkItem> source
             , System.Guid WorkflowWorkItemInstanceId
             , string Outcome
             , string Comment
@@ -154,7 +154,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.canValidate.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("canValidate")]
-        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<bool> CanValidate(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkflowWorkItem> source, System.Guid WorkflowWorkItemInstanceId)
+        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<bool> CanValidate(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.WorkflowWorkItem> source, System.Guid WorkflowWorkItemInstanceId)
         {
             if (!source.IsComposable)
             {
@@ -169,7 +169,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// Invokes action Microsoft.Dynamics.DataEntities.validate.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("validate")]
-        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<bool> Validate(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkflowWorkItem> source, System.Guid WorkflowWorkItemInstanceId)
+        public static global:: Microsoft.OData.Client.DataServiceActionQuerySingle<bool> Validate(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.WorkflowWorkItem> source, System.Guid WorkflowWorkItemInstanceId)
         {
             if (!source.IsComposable)
             {

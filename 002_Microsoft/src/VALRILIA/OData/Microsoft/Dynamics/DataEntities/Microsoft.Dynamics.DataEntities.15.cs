@@ -13,7 +13,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="ChecklistTemplateId">Property ChecklistTemplateId of type System.String, part of the key for this entity type</param>
         /// <param name="LineNumber">Property LineNumber of type System.Decimal, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceChecklistTemplateLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceChecklistTemplateLine> source, string dataAreaId, string checklistTemplateId, decimal lineNumber)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceChecklistTemplateLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceChecklistTemplateLine> source, string dataAreaId, string checklistTemplateId, decimal lineNumber)
         {            
             // The keys go into a Dictionary, so each name may appear only once: a second Add with
             // the same name throws ArgumentException before any key path is built.
@@ -28,7 +28,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             __targetkeys.Add("LineNumber", lineNumber);
             // The key path is built only from the names and values collected above. Source
             // supplies the context and the entity set path that the key is appended to.
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceChecklistTemplateLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceChecklistTemplateLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -37,12 +37,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.CallCenterCatalogCoupon</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CallCenterCatalogCouponSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CallCenterCatalogCoupon> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CallCenterCatalogCouponSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CallCenterCatalogCoupon> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
             // The caller's dictionary is passed on unchanged. Its key names must match the
             // service's property names exactly, including the lowercase "dataAreaId", and its
             // values must have the property types, or the key string will not identify the record.
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CallCenterCatalogCouponSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CallCenterCatalogCouponSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="CatalogCode">Property CatalogCode of type Nullable`1, part of the key for this entity type</param>
         /// <param name="CouponId">Property CouponId of type System.String, part of the key for this entity type</param>
         /// <param name="CatalogNumber">Property CatalogNumber of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CallCenterCatalogCouponSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CallCenterCatalogCoupon> source, string dataAreaId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.MCRTableAll> catalogCode, string couponId, string catalogNumber)
+        public static global::Microsoft.Dynamics.DataEntities.CallCenterCatalogCouponSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CallCenterCatalogCoupon> source, string dataAreaId, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.MCRTableAll> catalogCode, string couponId, string catalogNumber)
         {            
             // Four key parts make up this coupon's key; leaving one out or misspelling one gives a
             // key string for a different or nonexistent record.
@@ -65,7 +65,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             __targetkeys.Add("CatalogCode", catalogCode);
             __targetkeys.Add("CouponId", couponId);
             __targetkeys.Add("CatalogNumber", catalogNumber);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CallCenterCatalogCouponSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.CallCenterCatalogCouponSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -74,9 +74,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.AllocationBasisRule</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllocationBasisRuleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllocationBasisRule> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AllocationBasisRuleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AllocationBasisRule> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllocationBasisRuleSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AllocationBasisRuleSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -86,12 +86,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="BasisId">Property BasisId of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllocationBasisRuleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllocationBasisRule> source, string dataAreaId, string basisId)
+        public static global::Microsoft.Dynamics.DataEntities.AllocationBasisRuleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AllocationBasisRule> source, string dataAreaId, string basisId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             __targetkeys.Add("BasisId", basisId);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllocationBasisRuleSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.AllocationBasisRuleSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -100,9 +100,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.CostingVersion</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostingVersionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostingVersion> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CostingVersionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CostingVersion> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostingVersionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CostingVersionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -112,12 +112,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="VersionId">Property VersionId of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostingVersionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostingVersion> source, string dataAreaId, string versionId)
+        public static global::Microsoft.Dynamics.DataEntities.CostingVersionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CostingVersion> source, string dataAreaId, string versionId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             __targetkeys.Add("VersionId", versionId);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostingVersionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.CostingVersionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.ProductCategoryAssignment</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductCategoryAssignmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductCategoryAssignment> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductCategoryAssignmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductCategoryAssignment> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
             return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductCategoryAssignmentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -139,7 +139,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="ProductNumber">Property ProductNumber of type System.String, part of the key for this entity type</param>
         /// <param name="ProductCategoryName">Property ProductCategoryName of type System.String, part of the key for this entity type</param>
         /// <param name="ProductCategoryHierarchyName">Property ProductCategoryHierarchyName of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductCategoryAssignmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductCategoryAssignment> source, string productNumber, string productCategoryName, string productCategoryHierarchyName)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductCategoryAssignmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductCategoryAssignment> source, string productNumber, string productCategoryName, string productCategoryHierarchyName)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // This key has no dataAreaId; the three product and category names form the whole key.
@@ -155,7 +155,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategory</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategorySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategory> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategorySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategory> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
             return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategorySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -167,7 +167,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="Name">Property Name of type System.String, part of the key for this entity type</param>
         /// <param name="SharedCategoryId">Property SharedCategoryId of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategorySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategory> source, string name, string sharedCategoryId)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategorySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseSharedSubCategory> source, string name, string sharedCategoryId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // There is no dataAreaId; Name and SharedCategoryId together form the key.
@@ -182,9 +182,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.AddressPostalCodeV3</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressPostalCodeV3Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressPostalCodeV3> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AddressPostalCodeV3Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AddressPostalCodeV3> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressPostalCodeV3Single(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AddressPostalCodeV3Single(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="StreetNumberValidity">Property StreetNumberValidity of type Nullable`1, part of the key for this entity type</param>
         /// <param name="Street">Property Street of type System.String, part of the key for this entity type</param>
         /// <param name="TimeZone">Property TimeZone of type Nullable`1, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressPostalCodeV3Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressPostalCodeV3> source, string zipCode, string countryRegionId, string stateId, string countyId, string cityId, string districtId, int streetNumberMinimum, int streetNumberMaximum, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllEvenOdd> streetNumberValidity, string street, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.Timezone> timeZone)
+        public static global::Microsoft.Dynamics.DataEntities.AddressPostalCodeV3Single ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AddressPostalCodeV3> source, string zipCode, string countryRegionId, string stateId, string countyId, string cityId, string districtId, int streetNumberMinimum, int streetNumberMaximum, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AllEvenOdd> streetNumberValidity, string street, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.Timezone> timeZone)
         {            
             // All eleven fields make up the postal code key, so every one must match the stored
             // record, including empty or null ones.
@@ -223,7 +223,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             __targetkeys.Add("StreetNumberValidity", streetNumberValidity);
             __targetkeys.Add("Street", street);
             __targetkeys.Add("TimeZone", timeZone);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressPostalCodeV3Single(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.AddressPostalCodeV3Single(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -232,9 +232,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.DiscountRate</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.DiscountRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.DiscountRate> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DiscountRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DiscountRate> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.DiscountRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DiscountRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -244,14 +244,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="StartDate">Property StartDate of type System.DateTimeOffset, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.DiscountRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.DiscountRate> source, string dataAreaId, global::System.DateTimeOffset startDate)
+        public static global::Microsoft.Dynamics.DataEntities.DiscountRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DiscountRate> source, string dataAreaId, global::System.DateTimeOffset startDate)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             // startDate is a DateTimeOffset. Its offset is part of the value passed to
             // GetKeyString, so the same local time with a different offset is a different value.
             __targetkeys.Add("StartDate", startDate);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.DiscountRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.DiscountRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -260,9 +260,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.PolicyViolationsCache</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.PolicyViolationsCacheSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.PolicyViolationsCache> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.PolicyViolationsCacheSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PolicyViolationsCache> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.PolicyViolationsCacheSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PolicyViolationsCacheSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -271,13 +271,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.PolicyViolationsCache</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="ViolationsCacheId">Property ViolationsCacheId of type System.Guid, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.PolicyViolationsCacheSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.PolicyViolationsCache> source, global::System.Guid violationsCacheId)
+        public static global::Microsoft.Dynamics.DataEntities.PolicyViolationsCacheSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PolicyViolationsCache> source, global::System.Guid violationsCacheId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // This is the only key part, a Guid. Guid.Empty is still a value and is added like any
             // other.
             __targetkeys.Add("ViolationsCacheId", violationsCacheId);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.PolicyViolationsCacheSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.PolicyViolationsCacheSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -286,9 +286,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_W</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_WSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_W> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_WSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_W> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_WSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_WSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="Label">Property Label of type System.String, part of the key for this entity type</param>
         /// <param name="Name">Property Name of type System.String, part of the key for this entity type</param>
         /// <param name="Value">Property Value of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_WSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_W> source, string dataAreaId, string voucher, string label, string name, string value)
+        public static global::Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_WSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_W> source, string dataAreaId, string voucher, string label, string name, string value)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // This key has five parts, and Label, Name and Value are all key parts as well.
@@ -310,7 +310,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             __targetkeys.Add("Label", label);
             __targetkeys.Add("Name", name);
             __targetkeys.Add("Value", value);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_WSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.RegisterFiscalTransCode_WSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -319,9 +319,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaType</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaType> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaType> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -331,12 +331,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="TypeOfRate">Property TypeOfRate of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaType> source, string dataAreaId, string typeOfRate)
+        public static global::Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaType> source, string dataAreaId, string typeOfRate)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             __targetkeys.Add("TypeOfRate", typeOfRate);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.RAssetInventIssueQuotaTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -345,9 +345,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.CouponCodeTable</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CouponCodeTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CouponCodeTable> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CouponCodeTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CouponCodeTable> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CouponCodeTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CouponCodeTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -357,12 +357,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="CouponCodeId">Property CouponCodeId of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CouponCodeTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CouponCodeTable> source, string dataAreaId, string couponCodeId)
+        public static global::Microsoft.Dynamics.DataEntities.CouponCodeTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CouponCodeTable> source, string dataAreaId, string couponCodeId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             __targetkeys.Add("CouponCodeId", couponCodeId);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CouponCodeTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.CouponCodeTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -371,9 +371,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedger</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedgerSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedger> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedgerSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedger> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedgerSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedgerSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -385,7 +385,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="InventoryProfileRelation">Property InventoryProfileRelation of type Nullable`1, part of the key for this entity type</param>
         /// <param name="InventoryProfileId">Property InventoryProfileId of type System.String, part of the key for this entity type</param>
         /// <param name="KindOfActivity">Property KindOfActivity of type Nullable`1, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedgerSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedger> source, string dataAreaId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileTypeAll_RU> inventoryProfileRelation, string inventoryProfileId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileType_RU> kindOfActivity)
+        public static global::Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedgerSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedger> source, string dataAreaId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileTypeAll_RU> inventoryProfileRelation, string inventoryProfileId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventProfileType_RU> kindOfActivity)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
@@ -393,7 +393,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             __targetkeys.Add("InventoryProfileRelation", inventoryProfileRelation);
             __targetkeys.Add("InventoryProfileId", inventoryProfileId);
             __targetkeys.Add("KindOfActivity", kindOfActivity);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedgerSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.InventoryProfileCustomerVendorLedgerSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -402,9 +402,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNext</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNext> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNext> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="LifecycleStateId">Property LifecycleStateId of type System.String, part of the key for this entity type</param>
         /// <param name="MaintenanceAssetNextLifecycleModelId">Property MaintenanceAssetNextLifecycleModelId of type System.String, part of the key for this entity type</param>
         /// <param name="MaintenanceAssetNextLifecycleStateId">Property MaintenanceAssetNextLifecycleStateId of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNext> source, string dataAreaId, string lifecycleModelId, string lifecycleStateId, string maintenanceAssetNextLifecycleModelId, string maintenanceAssetNextLifecycleStateId)
+        public static global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNextSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNext> source, string dataAreaId, string lifecycleModelId, string lifecycleStateId, string maintenanceAssetNextLifecycleModelId, string maintenanceAssetNextLifecycleStateId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // Five string key parts, covering both the current and the next lifecycle model and
@@ -427,7 +427,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             __targetkeys.Add("LifecycleStateId", lifecycleStateId);
             __targetkeys.Add("MaintenanceAssetNextLifecycleModelId", maintenanceAssetNextLifecycleModelId);
             __targetkeys.Add("MaintenanceAssetNextLifecycleStateId", maintenanceAssetNextLifecycleStateId);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetLifecycleModelStateNextSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -436,9 +436,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.SalesList</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesListSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesList> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.SalesListSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SalesList> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesListSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SalesListSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -450,7 +450,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="Status">Property Status of type Nullable`1, part of the key for this entity type</param>
         /// <param name="DispatchId">Property DispatchId of type System.String, part of the key for this entity type</param>
         /// <param name="Number">Property Number of type System.Int32, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesListSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesList> source, string dataAreaId, global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ListStatus> status, string dispatchId, int number)
+        public static global::Microsoft.Dynamics.DataEntities.SalesListSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SalesList> source, string dataAreaId, global::System.Nullable<global::Microsoft.Dynamics.DataEntities.ListStatus> status, string dispatchId, int number)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
@@ -459,7 +459,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             __targetkeys.Add("Status", status);
             __targetkeys.Add("DispatchId", dispatchId);
             __targetkeys.Add("Number", number);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesListSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.SalesListSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -468,9 +468,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.AddressCountryRegion</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressCountryRegion> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AddressCountryRegion> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -479,13 +479,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.AddressCountryRegion</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="CountryRegion">Property CountryRegion of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressCountryRegion> source, string countryRegion)
+        public static global::Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AddressCountryRegion> source, string countryRegion)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // This is a single-part key with no dataAreaId, so the lookup does not depend on a
             // company value.
             __targetkeys.Add("CountryRegion", countryRegion);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -494,9 +494,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.RetailCatalogProduct</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailCatalogProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailCatalogProduct> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailCatalogProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailCatalogProduct> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailCatalogProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailCatalogProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -506,14 +506,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="CatalogNumber">Property CatalogNumber of type System.String, part of the key for this entity type</param>
         /// <param name="DisplayProductNumber">Property DisplayProductNumber of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailCatalogProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailCatalogProduct> source, string catalogNumber, string displayProductNumber)
+        public static global::Microsoft.Dynamics.DataEntities.RetailCatalogProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailCatalogProduct> source, string catalogNumber, string displayProductNumber)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // There is no dataAreaId; the catalog number and the display product number form the
             // key.
             __targetkeys.Add("CatalogNumber", catalogNumber);
             __targetkeys.Add("DisplayProductNumber", displayProductNumber);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailCatalogProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailCatalogProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -522,9 +522,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.RetailLoyaltyCard</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailLoyaltyCardSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailLoyaltyCard> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailLoyaltyCardSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailLoyaltyCard> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailLoyaltyCardSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailLoyaltyCardSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -533,13 +533,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.RetailLoyaltyCard</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="CardNumber">Property CardNumber of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailLoyaltyCardSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailLoyaltyCard> source, string cardNumber)
+        public static global::Microsoft.Dynamics.DataEntities.RetailLoyaltyCardSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailLoyaltyCard> source, string cardNumber)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // This is a single-part key: the card number alone identifies the card, with no
             // dataAreaId.
             __targetkeys.Add("CardNumber", cardNumber);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailLoyaltyCardSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailLoyaltyCardSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -548,9 +548,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.ProjectUnpostedTransView</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectUnpostedTransViewSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectUnpostedTransView> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ProjectUnpostedTransViewSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectUnpostedTransView> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectUnpostedTransViewSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjectUnpostedTransViewSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -560,12 +560,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="TransactionId">Property TransactionId of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectUnpostedTransViewSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectUnpostedTransView> source, string dataAreaId, string transactionId)
+        public static global::Microsoft.Dynamics.DataEntities.ProjectUnpostedTransViewSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectUnpostedTransView> source, string dataAreaId, string transactionId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             __targetkeys.Add("TransactionId", transactionId);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectUnpostedTransViewSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjectUnpostedTransViewSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -574,9 +574,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecific</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecificSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecific> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecificSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecific> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecificSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecificSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -588,7 +588,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="ProductCategoryHierarchyName">Property ProductCategoryHierarchyName of type System.String, part of the key for this entity type</param>
         /// <param name="CategoryName">Property CategoryName of type System.String, part of the key for this entity type</param>
         /// <param name="InfoCodeNumber">Property InfoCodeNumber of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecificSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecific> source, string dataAreaId, string productCategoryHierarchyName, string categoryName, string infoCodeNumber)
+        public static global::Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecificSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecific> source, string dataAreaId, string productCategoryHierarchyName, string categoryName, string infoCodeNumber)
         {            
             // The category is named by both its hierarchy name and its category name, together
             // with the info code.
@@ -597,7 +597,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             __targetkeys.Add("ProductCategoryHierarchyName", productCategoryHierarchyName);
             __targetkeys.Add("CategoryName", categoryName);
             __targetkeys.Add("InfoCodeNumber", infoCodeNumber);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecificSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailInfocodeCategorySpecificSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -606,9 +606,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.CourseLocationHotel</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseLocationHotelSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseLocationHotel> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CourseLocationHotelSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CourseLocationHotel> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseLocationHotelSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CourseLocationHotelSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -620,7 +620,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="CourseId">Property CourseId of type System.String, part of the key for this entity type</param>
         /// <param name="CourseLocation">Property CourseLocation of type System.String, part of the key for this entity type</param>
         /// <param name="Hotel">Property Hotel of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseLocationHotelSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseLocationHotel> source, string dataAreaId, string courseId, string courseLocation, string hotel)
+        public static global::Microsoft.Dynamics.DataEntities.CourseLocationHotelSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CourseLocationHotel> source, string dataAreaId, string courseId, string courseLocation, string hotel)
         {            
             // The hotel is keyed under a course and a course location within a company.
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
@@ -628,7 +628,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             __targetkeys.Add("CourseId", courseId);
             __targetkeys.Add("CourseLocation", courseLocation);
             __targetkeys.Add("Hotel", hotel);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseLocationHotelSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.CourseLocationHotelSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -637,7 +637,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptions</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptions> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptions> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
             return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -649,7 +649,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="LedgerFiscalCloseGroupName">Property LedgerFiscalCloseGroupName of type System.String, part of the key for this entity type</param>
         /// <param name="LegalEntity">Property LegalEntity of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptions> source, string ledgerFiscalCloseGroupName, string legalEntity)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.FiscalCloseLedgerOptions> source, string ledgerFiscalCloseGroupName, string legalEntity)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // No dataAreaId here: the legal entity is passed as the LegalEntity key part instead.
@@ -664,9 +664,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.RetailReturnPolicyLine</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnPolicyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnPolicyLine> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailReturnPolicyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailReturnPolicyLine> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnPolicyLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailReturnPolicyLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -677,14 +677,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="PolicyNumber">Property PolicyNumber of type System.String, part of the key for this entity type</param>
         /// <param name="LineNumber">Property LineNumber of type System.Decimal, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnPolicyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnPolicyLine> source, string dataAreaId, string policyNumber, decimal lineNumber)
+        public static global::Microsoft.Dynamics.DataEntities.RetailReturnPolicyLineSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailReturnPolicyLine> source, string dataAreaId, string policyNumber, decimal lineNumber)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             __targetkeys.Add("PolicyNumber", policyNumber);
             // lineNumber is a decimal key part, as in the checklist template line lookup.
             __targetkeys.Add("LineNumber", lineNumber);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailReturnPolicyLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailReturnPolicyLineSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -693,9 +693,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.SADParameters</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.SADParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.SADParameters> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.SADParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SADParameters> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.SADParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SADParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -704,12 +704,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.SADParameters</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.SADParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.SADParameters> source, string dataAreaId)
+        public static global::Microsoft.Dynamics.DataEntities.SADParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SADParameters> source, string dataAreaId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // dataAreaId is the whole key, so there is one record per company value.
             __targetkeys.Add("dataAreaId", dataAreaId);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.SADParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.SADParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -718,7 +718,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachment</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachment> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachment> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
             return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachmentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -730,7 +730,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="DocumentId">Property DocumentId of type System.Guid, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachment> source, string dataAreaId, global::System.Guid documentId)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachmentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.AssetMaintenanceAssetDocumentAttachment> source, string dataAreaId, global::System.Guid documentId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
@@ -745,9 +745,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.CostCenterType</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostCenterTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostCenterType> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CostCenterTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CostCenterType> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostCenterTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CostCenterTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -757,13 +757,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="Name">Property Name of type System.String, part of the key for this entity type</param>
         /// <param name="Value">Property Value of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostCenterTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostCenterType> source, string name, string value)
+        public static global::Microsoft.Dynamics.DataEntities.CostCenterTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CostCenterType> source, string name, string value)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // There is no dataAreaId here; Name and Value together form the key.
             __targetkeys.Add("Name", name);
             __targetkeys.Add("Value", value);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostCenterTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.CostCenterTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -772,9 +772,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.CourseRoom</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseRoomSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseRoom> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CourseRoomSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CourseRoom> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseRoomSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CourseRoomSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -784,12 +784,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="Classroom">Property Classroom of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseRoomSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseRoom> source, string dataAreaId, string classroom)
+        public static global::Microsoft.Dynamics.DataEntities.CourseRoomSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CourseRoom> source, string dataAreaId, string classroom)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             __targetkeys.Add("Classroom", classroom);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.CourseRoomSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.CourseRoomSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -798,9 +798,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.PriceCustomerGroup</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.PriceCustomerGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.PriceCustomerGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.PriceCustomerGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PriceCustomerGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.PriceCustomerGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PriceCustomerGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -810,12 +810,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="GroupCode">Property GroupCode of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.PriceCustomerGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.PriceCustomerGroup> source, string dataAreaId, string groupCode)
+        public static global::Microsoft.Dynamics.DataEntities.PriceCustomerGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PriceCustomerGroup> source, string dataAreaId, string groupCode)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             __targetkeys.Add("GroupCode", groupCode);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.PriceCustomerGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.PriceCustomerGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -824,7 +824,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.BudgetSubModel</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetSubModelSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetSubModel> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetSubModelSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetSubModel> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
             return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetSubModelSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
@@ -837,7 +837,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="BudgetModel">Property BudgetModel of type System.String, part of the key for this entity type</param>
         /// <param name="Submodel">Property Submodel of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetSubModelSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetSubModel> source, string dataAreaId, string budgetModel, string submodel)
+        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetSubModelSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetSubModel> source, string dataAreaId, string budgetModel, string submodel)
         {            
             // The submodel is keyed under its budget model within a company.
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
@@ -853,9 +853,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.DimensionAttribute</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttribute> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DimensionAttributeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimensionAttribute> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimensionAttributeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -864,12 +864,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.DimensionAttribute</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="DimensionName">Property DimensionName of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttribute> source, string dimensionName)
+        public static global::Microsoft.Dynamics.DataEntities.DimensionAttributeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimensionAttribute> source, string dimensionName)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // The dimension name alone is the key, with no dataAreaId.
             __targetkeys.Add("DimensionName", dimensionName);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionAttributeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimensionAttributeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -878,9 +878,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.ProductTranslation</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductTranslation> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ProductTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductTranslation> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -890,13 +890,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="ProductNumber">Property ProductNumber of type System.String, part of the key for this entity type</param>
         /// <param name="LanguageId">Property LanguageId of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductTranslation> source, string productNumber, string languageId)
+        public static global::Microsoft.Dynamics.DataEntities.ProductTranslationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProductTranslation> source, string productNumber, string languageId)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             // There is no dataAreaId; the product number and the language make up the key.
             __targetkeys.Add("ProductNumber", productNumber);
             __targetkeys.Add("LanguageId", languageId);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProductTranslationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
 
         /// <summary>
@@ -905,9 +905,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <returns>Returns Microsoft.Dynamics.DataEntities.ProjectEmplForecast</returns>
         /// <param name="source">The source entity set</param>
         /// <param name="keys">A dictionary of primary key properties and values</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectEmplForecastSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectEmplForecast> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ProjectEmplForecastSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjectEmplForecast> source, System.Collections.Generic.Dictionary<string, object> keys)
         {            
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectEmplForecastSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjectEmplForecastSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
 
         /// <summary>
@@ -917,14 +917,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <param name="source">The source entity set</param>
         /// <param name="DataAreaId">Property DataAreaId of type System.String, part of the key for this entity type</param>
         /// <param name="TransactionID">Property TransactionID of type System.String, part of the key for this entity type</param>
-        public static VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectEmplForecastSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectEmplForecast> source, string dataAreaId, string transactionID)
+        public static global::Microsoft.Dynamics.DataEntities.ProjectEmplForecastSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProjectEmplForecast> source, string dataAreaId, string transactionID)
         {            
             System.Collections.Generic.Dictionary<string, object> __targetkeys = new System.Collections.Generic.Dictionary<string, object>();
             __targetkeys.Add("dataAreaId", dataAreaId);
             // The key name is "TransactionID" with a capital "ID", unlike "TransactionId" in the
             // unposted transaction view. The name must stay exactly as the service spells it.
             __targetkeys.Add("TransactionID", transactionID);
-            return new VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProjectEmplForecastSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProjectEmplForecastSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, __targetkeys)));
         }
     }
 }

@@ -426,7 +426,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
 			return new LegalEntitySingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
 		}
 		
-		public static ComponentSingle ByKey(this DataServiceQuery<Component> source, Dictionary<string, object> keys) {
+		public static ComponentSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Component> source, Dictionary<string, object> keys) {
 			return new ComponentSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
 		}
 		
@@ -434,7 +434,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
 		/// TaxType is a nullable enum and is added even when null, so the key always holds three
 		/// entries.
 		/// </summary>
-		public static ComponentSingle ByKey(this DataServiceQuery<Component> source, string dataAreaId, string taxComponent, System.Nullable<TaxType_IN> taxType) {
+		public static ComponentSingle ByKey(this DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Component> source, string dataAreaId, string taxComponent, System.Nullable<TaxType_IN> taxType) {
 			Dictionary<string, object> keys = new Dictionary<string, object>();
 			keys.Add("dataAreaId", dataAreaId);
 			keys.Add("TaxComponent", taxComponent);

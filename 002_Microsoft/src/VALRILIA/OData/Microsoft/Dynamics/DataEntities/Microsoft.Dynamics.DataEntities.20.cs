@@ -12,7 +12,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// the returned Single object only addresses one record, and the request happens when it is
     /// executed or enumerated.
     /// </summary>
-    public static class ExtensionMethods
+    public static partial class ExtensionMethods
     {
         /// <summary>
         /// The five dictionary entries must spell the entity's key property names exactly as the

@@ -5,7 +5,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// addressed by its key. Each entity has two overloads. One takes a ready-made key dictionary.
     /// The other takes the key fields as typed parameters and builds that dictionary itself.
     /// </summary>
-    public static class ExtensionMethods
+    public static partial class ExtensionMethods
     {
         /// <summary>
         /// This overload passes the caller's dictionary through unchanged. It must hold every key

@@ -8,7 +8,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     public class SkillTypeSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<SkillType>
     {
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Skill> _HcmSkill;
+        private global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Skill> _HcmSkill;
         public SkillTypeSingle(global::Microsoft.OData.Client.DataServiceContext context, string path) : 
                 base(context, path)
         {
@@ -21,13 +21,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 base(context, path, isComposable)
         {
         }
-        public SkillTypeSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SkillType> query) : 
+        public SkillTypeSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.SkillType> query) : 
                 base(query)
         {
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("HcmSkill")]
-        public global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Skill> HcmSkill
+        public global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Skill> HcmSkill
         {
             get
             {
@@ -41,7 +41,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 // same query object with the same path.
                 if ((this._HcmSkill == null))
                 {
-                    this._HcmSkill = base.Context.CreateQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Skill>(base.GetPath("HcmSkill"));
+                    this._HcmSkill = base.Context.CreateQuery<global::Microsoft.Dynamics.DataEntities.Skill>(base.GetPath("HcmSkill"));
                 }
                 return this._HcmSkill;
             }
@@ -108,7 +108,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private string _Range;
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorDefinitionGroup _ConfiguratorDefinitionGroup;
+        private global::Microsoft.Dynamics.DataEntities.ConfiguratorDefinitionGroup _ConfiguratorDefinitionGroup;
         /// <summary>
         /// Create a new ConfiguratorDefinitionGroupFieldRange object.
         /// </summary>
@@ -214,7 +214,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ConfiguratorDefinitionGroup")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorDefinitionGroup ConfiguratorDefinitionGroup
+        public global::Microsoft.Dynamics.DataEntities.ConfiguratorDefinitionGroup ConfiguratorDefinitionGroup
         {
             get
             {

@@ -32,7 +32,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                     int totalApplications, 
                     global::System.DateTimeOffset personDetailsValidTo, 
                     global::System.DateTimeOffset postalAddressValidTo, 
-                    global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PersonSkillMapping personSkillMapping)
+                    global::Microsoft.Dynamics.DataEntities.PersonSkillMapping personSkillMapping)
         {
             // Builds a client-side instance only; nothing is sent to the service until the caller
             // adds it to a data service context and saves.
@@ -89,7 +89,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactPhoneIsMobile")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactPhoneIsMobile
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactPhoneIsMobile
         {
             get
             {
@@ -104,7 +104,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactPhoneIsMobile;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactPhoneIsMobile;
         
         /// <summary>
         /// There are no comments for Property NumberOfApplications in the schema.
@@ -133,7 +133,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactEmailIsIM")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactEmailIsIM
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactEmailIsIM
         {
             get
             {
@@ -146,7 +146,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactEmailIsIM;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactEmailIsIM;
         
         /// <summary>
         /// There are no comments for Property Gender in the schema.
@@ -195,7 +195,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactFaxIsPrivate")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactFaxIsPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactFaxIsPrivate
         {
             get
             {
@@ -208,7 +208,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactFaxIsPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactFaxIsPrivate;
         
         /// <summary>
         /// There are no comments for Property PartyType in the schema.
@@ -707,7 +707,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactPhoneIsPrivate")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactPhoneIsPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactPhoneIsPrivate
         {
             get
             {
@@ -720,7 +720,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactPhoneIsPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactPhoneIsPrivate;
         
         /// <summary>
         /// There are no comments for Property PersonDetailsValidFrom in the schema.
@@ -953,7 +953,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactFacebookIsPrivate")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactFacebookIsPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactFacebookIsPrivate
         {
             get
             {
@@ -966,7 +966,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactFacebookIsPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactFacebookIsPrivate;
         
         /// <summary>
         /// There are no comments for Property PersonDetailsValidTo in the schema.
@@ -1035,7 +1035,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactTwitterIsPrivate")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactTwitterIsPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactTwitterIsPrivate
         {
             get
             {
@@ -1048,7 +1048,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactTwitterIsPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactTwitterIsPrivate;
         
         /// <summary>
         /// There are no comments for Property LastNamePrefix in the schema.
@@ -1217,7 +1217,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactTelexIsPrivate")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactTelexIsPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactTelexIsPrivate
         {
             get
             {
@@ -1230,14 +1230,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactTelexIsPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactTelexIsPrivate;
         
         /// <summary>
         /// There are no comments for Property PrimaryContactLinkedInIsPrivate in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactLinkedInIsPrivate")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactLinkedInIsPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactLinkedInIsPrivate
         {
             get
             {
@@ -1250,7 +1250,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactLinkedInIsPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactLinkedInIsPrivate;
         
         /// <summary>
         /// There are no comments for Property HighestDegreeId in the schema.
@@ -1279,7 +1279,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactURLIsPrivate")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactURLIsPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactURLIsPrivate
         {
             get
             {
@@ -1292,7 +1292,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactURLIsPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactURLIsPrivate;
         
         /// <summary>
         /// There are no comments for Property PrimaryContactLinkedIn in the schema.
@@ -1319,7 +1319,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("AddressIsPrivate")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> AddressIsPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> AddressIsPrivate
         {
             get
             {
@@ -1332,7 +1332,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _AddressIsPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _AddressIsPrivate;
         
         /// <summary>
         /// There are no comments for Property PhoneticMiddleName in the schema.
@@ -1399,7 +1399,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PrimaryContactEmailIsPrivate")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactEmailIsPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PrimaryContactEmailIsPrivate
         {
             get
             {
@@ -1412,7 +1412,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactEmailIsPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PrimaryContactEmailIsPrivate;
         
         /// <summary>
         /// There are no comments for Property PrimaryContactPhone in the schema.
@@ -1641,7 +1641,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("IsSkillMappingEnabled")]
-        public global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsSkillMappingEnabled
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsSkillMappingEnabled
         {
             get
             {
@@ -1656,7 +1656,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsSkillMappingEnabled;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsSkillMappingEnabled;
         
         /// <summary>
         /// There are no comments for Property CurrentJobTitle in the schema.
@@ -1684,7 +1684,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("PersonSkillMapping")]
-        public VALRILIA.OData.Microsoft.Dynamics.DataEntities.PersonSkillMapping PersonSkillMapping
+        public global::Microsoft.Dynamics.DataEntities.PersonSkillMapping PersonSkillMapping
         {
             get
             {
@@ -1701,14 +1701,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private VALRILIA.OData.Microsoft.Dynamics.DataEntities.PersonSkillMapping _PersonSkillMapping;
+        private global::Microsoft.Dynamics.DataEntities.PersonSkillMapping _PersonSkillMapping;
 
         /// <summary>
         /// There are no comments for EducationLevel in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("EducationLevel")]
-        public VALRILIA.OData.Microsoft.Dynamics.DataEntities.EducationDegree EducationLevel
+        public global::Microsoft.Dynamics.DataEntities.EducationDegree EducationLevel
         {
             get
             {
@@ -1722,14 +1722,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private VALRILIA.OData.Microsoft.Dynamics.DataEntities.EducationDegree _EducationLevel;
+        private global::Microsoft.Dynamics.DataEntities.EducationDegree _EducationLevel;
 
         /// <summary>
         /// There are no comments for VeteranStatus in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("VeteranStatus")]
-        public VALRILIA.OData.Microsoft.Dynamics.DataEntities.VeteranStatus VeteranStatus
+        public global::Microsoft.Dynamics.DataEntities.VeteranStatus VeteranStatus
         {
             get
             {
@@ -1743,14 +1743,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private VALRILIA.OData.Microsoft.Dynamics.DataEntities.VeteranStatus _VeteranStatus;
+        private global::Microsoft.Dynamics.DataEntities.VeteranStatus _VeteranStatus;
 
         /// <summary>
         /// There are no comments for EthnicOrigin in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("EthnicOrigin")]
-        public VALRILIA.OData.Microsoft.Dynamics.DataEntities.EthnicOrigin EthnicOrigin
+        public global::Microsoft.Dynamics.DataEntities.EthnicOrigin EthnicOrigin
         {
             get
             {
@@ -1764,14 +1764,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private VALRILIA.OData.Microsoft.Dynamics.DataEntities.EthnicOrigin _EthnicOrigin;
+        private global::Microsoft.Dynamics.DataEntities.EthnicOrigin _EthnicOrigin;
 
         /// <summary>
         /// There are no comments for ReasonCode in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ReasonCode")]
-        public VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReasonCode ReasonCode
+        public global::Microsoft.Dynamics.DataEntities.ReasonCode ReasonCode
         {
             get
             {
@@ -1785,7 +1785,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReasonCode _ReasonCode;
+        private global::Microsoft.Dynamics.DataEntities.ReasonCode _ReasonCode;
 
         #endregion
         #region Navigation Properties
@@ -1794,7 +1794,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("Applications")]
-        public global::Microsoft.OData.Client.DataServiceCollection<VALRILIA.OData.Microsoft.Dynamics.DataEntities.Application> Applications
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.Application> Applications
         {
             get
             {
@@ -1813,7 +1813,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// a null check.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<VALRILIA.OData.Microsoft.Dynamics.DataEntities.Application> _Applications = new global::Microsoft.OData.Client.DataServiceCollection<VALRILIA.OData.Microsoft.Dynamics.DataEntities.Application>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.Application> _Applications = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.Application>(null, global::Microsoft.OData.Client.TrackingMode.None);
         #endregion
         /// <summary>
         /// Fires when a property is changed.

@@ -148,7 +148,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("Posted")]
-        public global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> Posted
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> Posted
         {
             get
             {
@@ -161,7 +161,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _Posted;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _Posted;
         /// <summary>
         /// There are no comments for CNPJ in the schema.
         /// </summary>
@@ -281,7 +281,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [OriginalName("ManualInsertion")]
-        public global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> ManualInsertion
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> ManualInsertion
         {
             get
             {
@@ -294,7 +294,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _ManualInsertion;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _ManualInsertion;
         #endregion
         #region INotifyPropertyChanged Members
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]

@@ -39,16 +39,16 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// the flag is off.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsProductVariantUnitConversionEnabled;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsProductVariantUnitConversionEnabled;
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _AreIdenticalConfigurationsAllowed;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _AreIdenticalConfigurationsAllowed;
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private string _StorageDimensionGroupName;
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsAutomaticVariantGenerationEnabled;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsAutomaticVariantGenerationEnabled;
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private string _ProductSizeGroupId;
@@ -60,10 +60,10 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         private string _ProductDimensionGroupName;
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsProductKit;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsProductKit;
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _IsCatchWeightProduct;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsCatchWeightProduct;
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         private string _ProductColorGroupId;
@@ -188,7 +188,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("IsProductVariantUnitConversionEnabled")]
-        public global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsProductVariantUnitConversionEnabled
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsProductVariantUnitConversionEnabled
         {
             get
             {
@@ -203,7 +203,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("AreIdenticalConfigurationsAllowed")]
-        public global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> AreIdenticalConfigurationsAllowed
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> AreIdenticalConfigurationsAllowed
         {
             get
             {
@@ -233,7 +233,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("IsAutomaticVariantGenerationEnabled")]
-        public global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsAutomaticVariantGenerationEnabled
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsAutomaticVariantGenerationEnabled
         {
             get
             {
@@ -293,7 +293,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("IsProductKit")]
-        public global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsProductKit
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsProductKit
         {
             get
             {
@@ -308,7 +308,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("IsCatchWeightProduct")]
-        public global::System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> IsCatchWeightProduct
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsCatchWeightProduct
         {
             get
             {
@@ -432,7 +432,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ReleasedProductVariants")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedReleasedProductVariant> ReleasedProductVariants
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedReleasedProductVariant> ReleasedProductVariants
         {
             get
             {
@@ -452,11 +452,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// turned into service calls. Links have to be managed through the context instead.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedReleasedProductVariant> _ReleasedProductVariants = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedReleasedProductVariant>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedReleasedProductVariant> _ReleasedProductVariants = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedReleasedProductVariant>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ProductMasterColors")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterColor> ProductMasterColors
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterColor> ProductMasterColors
         {
             get
             {
@@ -469,11 +469,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterColor> _ProductMasterColors = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterColor>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterColor> _ProductMasterColors = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterColor>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ProductMasterSizes")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSize> ProductMasterSizes
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterSize> ProductMasterSizes
         {
             get
             {
@@ -486,11 +486,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSize> _ProductMasterSizes = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterSize>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterSize> _ProductMasterSizes = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterSize>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ProductTranslation")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductTranslation> ProductTranslation
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductTranslation> ProductTranslation
         {
             get
             {
@@ -503,7 +503,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductTranslation> _ProductTranslation = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductTranslation>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductTranslation> _ProductTranslation = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductTranslation>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         /// <summary>
         /// Both the V1 and V2 released master navigations are kept. They are separate collections
@@ -511,7 +511,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ReleasedProductMaster")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReleasedProductMaster> ReleasedProductMaster
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ReleasedProductMaster> ReleasedProductMaster
         {
             get
             {
@@ -524,11 +524,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReleasedProductMaster> _ReleasedProductMaster = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReleasedProductMaster>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ReleasedProductMaster> _ReleasedProductMaster = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ReleasedProductMaster>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ProductMasterConfigurations")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterConfiguration> ProductMasterConfigurations
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterConfiguration> ProductMasterConfigurations
         {
             get
             {
@@ -541,11 +541,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterConfiguration> _ProductMasterConfigurations = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterConfiguration>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterConfiguration> _ProductMasterConfigurations = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterConfiguration>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ReleasedProductMasterV2")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReleasedProductMasterV2> ReleasedProductMasterV2
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ReleasedProductMasterV2> ReleasedProductMasterV2
         {
             get
             {
@@ -558,7 +558,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReleasedProductMasterV2> _ReleasedProductMasterV2 = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReleasedProductMasterV2>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ReleasedProductMasterV2> _ReleasedProductMasterV2 = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ReleasedProductMasterV2>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         /// <summary>
         /// ProductVariantsV2 and ProductVariant hold different entity types and are filled
@@ -566,7 +566,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ProductVariantsV2")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedProductVariant> ProductVariantsV2
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedProductVariant> ProductVariantsV2
         {
             get
             {
@@ -579,7 +579,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedProductVariant> _ProductVariantsV2 = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedProductVariant>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedProductVariant> _ProductVariantsV2 = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductNumberIdentifiedProductVariant>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ProductVariant")]
@@ -600,7 +600,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ProductMasterStyles")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterStyle> ProductMasterStyles
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterStyle> ProductMasterStyles
         {
             get
             {
@@ -613,11 +613,11 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterStyle> _ProductMasterStyles = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProductMasterStyle>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterStyle> _ProductMasterStyles = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ProductMasterStyle>(null, global::Microsoft.OData.Client.TrackingMode.None);
 
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalName("ReleasedProductVariant")]
-        public global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReleasedProductVariant> ReleasedProductVariant
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ReleasedProductVariant> ReleasedProductVariant
         {
             get
             {
@@ -630,7 +630,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReleasedProductVariant> _ReleasedProductVariant = new global::Microsoft.OData.Client.DataServiceCollection<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReleasedProductVariant>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ReleasedProductVariant> _ReleasedProductVariant = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.ReleasedProductVariant>(null, global::Microsoft.OData.Client.TrackingMode.None);
         #endregion Properties
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

@@ -11,32 +11,32 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Backing field for the _CustomerGroup property.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerGroupSingle _CustomerGroup;
+        private global::Microsoft.Dynamics.DataEntities.CustomerGroupSingle _CustomerGroup;
         /// <summary>
         /// Backing field for the _ProspectResponsibleWorker property.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerSingle _ProspectResponsibleWorker;
+        private global::Microsoft.Dynamics.DataEntities.WorkerSingle _ProspectResponsibleWorker;
         /// <summary>
         /// Backing field for the _Currency property.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CurrencySingle _Currency;
+        private global::Microsoft.Dynamics.DataEntities.CurrencySingle _Currency;
         /// <summary>
         /// Backing field for the _SalesTaxGroup property.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TaxGroupSingle _SalesTaxGroup;
+        private global::Microsoft.Dynamics.DataEntities.TaxGroupSingle _SalesTaxGroup;
         /// <summary>
         /// Backing field for the _VendorGroup property.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorGroupSingle _VendorGroup;
+        private global::Microsoft.Dynamics.DataEntities.VendorGroupSingle _VendorGroup;
         /// <summary>
         /// Backing field for the _DefaultLedgerDimension property.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSetSingle _DefaultLedgerDimension;
+        private global::Microsoft.Dynamics.DataEntities.DimensionSetSingle _DefaultLedgerDimension;
         /// <summary>
         /// Backing field for the _AddressCounty property.
         /// </summary>
@@ -46,17 +46,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Backing field for the _LineOfBusiness property.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.OfBusinessSingle _LineOfBusiness;
+        private global::Microsoft.Dynamics.DataEntities.OfBusinessSingle _LineOfBusiness;
         /// <summary>
         /// Backing field for the _AddressCountryRegion property.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle _AddressCountryRegion;
+        private global::Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle _AddressCountryRegion;
         /// <summary>
         /// Backing field for the _AddressState property.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressStateSingle _AddressState;
+        private global::Microsoft.Dynamics.DataEntities.AddressStateSingle _AddressState;
         #endregion
         #region Constructors
 
@@ -83,7 +83,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Initializes a new ProspectSingle wrapper.
         /// </summary>
         /// <param name="query">Query instance to wrap.</param>
-        public ProspectSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Prospect> query)
+        public ProspectSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.Prospect> query)
                 : base(query) {
         }
         #endregion
@@ -93,7 +93,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("CustomerGroup")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerGroupSingle CustomerGroup {
+        public global::Microsoft.Dynamics.DataEntities.CustomerGroupSingle CustomerGroup {
             get {
                 // This check runs on every access and before the cache lookup. A wrapper built
                 // with isComposable set to false therefore never returns a child query, even one
@@ -110,7 +110,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
                     // The child shares this Context, so it runs against the same service and
                     // entity tracking. No request is sent here; the query runs only when the child
                     // is executed or enumerated.
-                    this._CustomerGroup = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CustomerGroupSingle(this.Context, this.GetPath("CustomerGroup"));
+                    this._CustomerGroup = new global::Microsoft.Dynamics.DataEntities.CustomerGroupSingle(this.Context, this.GetPath("CustomerGroup"));
                 }
                 // The returned wrapper keeps the Context and path captured on first access.
                 return this._CustomerGroup;
@@ -121,7 +121,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ProspectResponsibleWorker")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerSingle ProspectResponsibleWorker {
+        public global::Microsoft.Dynamics.DataEntities.WorkerSingle ProspectResponsibleWorker {
             get {
                 // The composability check comes before the cache, as in CustomerGroup, so a
                 // non-composable wrapper always throws NotSupportedException.
@@ -131,7 +131,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
                 // The worker wrapper is created once and reused; its path is this query's path
                 // followed by the "ProspectResponsibleWorker" segment.
                 if ((this._ProspectResponsibleWorker == null)) {
-                    this._ProspectResponsibleWorker = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerSingle(this.Context, this.GetPath("ProspectResponsibleWorker"));
+                    this._ProspectResponsibleWorker = new global::Microsoft.Dynamics.DataEntities.WorkerSingle(this.Context, this.GetPath("ProspectResponsibleWorker"));
                 }
                 return this._ProspectResponsibleWorker;
             }
@@ -141,7 +141,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Currency")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CurrencySingle Currency {
+        public global::Microsoft.Dynamics.DataEntities.CurrencySingle Currency {
             get {
                 // Same rule: a non-composable wrapper throws here whether or not the child was
                 // created before.
@@ -151,7 +151,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
                 // The Currency wrapper is created on first access and cached, so it keeps the
                 // Context it had at that time.
                 if ((this._Currency == null)) {
-                    this._Currency = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CurrencySingle(this.Context, this.GetPath("Currency"));
+                    this._Currency = new global::Microsoft.Dynamics.DataEntities.CurrencySingle(this.Context, this.GetPath("Currency"));
                 }
                 return this._Currency;
             }
@@ -161,7 +161,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("SalesTaxGroup")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TaxGroupSingle SalesTaxGroup {
+        public global::Microsoft.Dynamics.DataEntities.TaxGroupSingle SalesTaxGroup {
             get {
                 // Composition is refused before any child wrapper is built or returned.
                 if ((this.IsComposable == false)) {
@@ -170,7 +170,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
                 // The segment name "SalesTaxGroup" must match the schema navigation name, or the
                 // request built from this path will not resolve.
                 if ((this._SalesTaxGroup == null)) {
-                    this._SalesTaxGroup = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TaxGroupSingle(this.Context, this.GetPath("SalesTaxGroup"));
+                    this._SalesTaxGroup = new global::Microsoft.Dynamics.DataEntities.TaxGroupSingle(this.Context, this.GetPath("SalesTaxGroup"));
                 }
                 return this._SalesTaxGroup;
             }
@@ -180,7 +180,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("VendorGroup")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorGroupSingle VendorGroup {
+        public global::Microsoft.Dynamics.DataEntities.VendorGroupSingle VendorGroup {
             get {
                 // Throws NotSupportedException when this instance cannot take more path segments.
                 if ((this.IsComposable == false)) {
@@ -188,7 +188,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
                 }
                 // The VendorGroup wrapper is created once and reused for later reads.
                 if ((this._VendorGroup == null)) {
-                    this._VendorGroup = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorGroupSingle(this.Context, this.GetPath("VendorGroup"));
+                    this._VendorGroup = new global::Microsoft.Dynamics.DataEntities.VendorGroupSingle(this.Context, this.GetPath("VendorGroup"));
                 }
                 return this._VendorGroup;
             }
@@ -198,7 +198,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("DefaultLedgerDimension")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSetSingle DefaultLedgerDimension {
+        public global::Microsoft.Dynamics.DataEntities.DimensionSetSingle DefaultLedgerDimension {
             get {
                 // A non-composable wrapper must not hand out a child path, so the check runs
                 // first.
@@ -208,7 +208,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
                 // The path ends in the "DefaultLedgerDimension" segment under this prospect. The
                 // wrapper is built once and cached.
                 if ((this._DefaultLedgerDimension == null)) {
-                    this._DefaultLedgerDimension = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSetSingle(this.Context, this.GetPath("DefaultLedgerDimension"));
+                    this._DefaultLedgerDimension = new global::Microsoft.Dynamics.DataEntities.DimensionSetSingle(this.Context, this.GetPath("DefaultLedgerDimension"));
                 }
                 return this._DefaultLedgerDimension;
             }
@@ -237,7 +237,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("LineOfBusiness")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.OfBusinessSingle LineOfBusiness {
+        public global::Microsoft.Dynamics.DataEntities.OfBusinessSingle LineOfBusiness {
             get {
                 // This check runs before the cache lookup, so it applies on every access.
                 if ((this.IsComposable == false)) {
@@ -246,7 +246,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
                 // The property is named LineOfBusiness but returns an OfBusinessSingle, so the
                 // path segment is "LineOfBusiness".
                 if ((this._LineOfBusiness == null)) {
-                    this._LineOfBusiness = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.OfBusinessSingle(this.Context, this.GetPath("LineOfBusiness"));
+                    this._LineOfBusiness = new global::Microsoft.Dynamics.DataEntities.OfBusinessSingle(this.Context, this.GetPath("LineOfBusiness"));
                 }
                 return this._LineOfBusiness;
             }
@@ -256,7 +256,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("AddressCountryRegion")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle AddressCountryRegion {
+        public global::Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle AddressCountryRegion {
             get {
                 // A non-composable wrapper throws here and never builds a child.
                 if ((this.IsComposable == false)) {
@@ -264,7 +264,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
                 }
                 // The AddressCountryRegion wrapper is created once and then reused.
                 if ((this._AddressCountryRegion == null)) {
-                    this._AddressCountryRegion = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle(this.Context, this.GetPath("AddressCountryRegion"));
+                    this._AddressCountryRegion = new global::Microsoft.Dynamics.DataEntities.AddressCountryRegionSingle(this.Context, this.GetPath("AddressCountryRegion"));
                 }
                 return this._AddressCountryRegion;
             }
@@ -274,7 +274,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("AddressState")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressStateSingle AddressState {
+        public global::Microsoft.Dynamics.DataEntities.AddressStateSingle AddressState {
             get {
                 // Composition is refused here the same way as in the other navigations.
                 if ((this.IsComposable == false)) {
@@ -283,7 +283,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
                 // The AddressState wrapper is created on first access, cached, and reused
                 // afterwards.
                 if ((this._AddressState == null)) {
-                    this._AddressState = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressStateSingle(this.Context, this.GetPath("AddressState"));
+                    this._AddressState = new global::Microsoft.Dynamics.DataEntities.AddressStateSingle(this.Context, this.GetPath("AddressState"));
                 }
                 return this._AddressState;
             }

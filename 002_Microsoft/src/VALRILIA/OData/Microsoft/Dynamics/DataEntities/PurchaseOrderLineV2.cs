@@ -427,7 +427,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsTax1099SPropertyOrServices")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> IsTax1099SPropertyOrServices
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsTax1099SPropertyOrServices
         {
             get
             {
@@ -442,7 +442,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsTax1099SPropertyOrServices;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsTax1099SPropertyOrServices;
 
         /// <summary>
         /// Product style identifier
@@ -533,7 +533,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsNewFixedAsset")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> IsNewFixedAsset
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsNewFixedAsset
         {
             get
             {
@@ -546,7 +546,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsNewFixedAsset;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsNewFixedAsset;
 
         /// <summary>
         /// If the product is configurable, the confuguration id specifies the Configuration
@@ -594,7 +594,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsIntrastatTriangularDeal")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> IsIntrastatTriangularDeal
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsIntrastatTriangularDeal
         {
             get
             {
@@ -607,7 +607,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsIntrastatTriangularDeal;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsIntrastatTriangularDeal;
 
         /// <summary>
         /// There are no comments for Tax1099StateId in the schema.
@@ -657,7 +657,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsPartialDeliveryPrevented")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> IsPartialDeliveryPrevented
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsPartialDeliveryPrevented
         {
             get
             {
@@ -670,7 +670,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsPartialDeliveryPrevented;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsPartialDeliveryPrevented;
 
         /// <summary>
         /// There are no comments for Tax1099Type in the schema.
@@ -927,7 +927,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsTax1099GTradeOrBusinessIncome")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> IsTax1099GTradeOrBusinessIncome
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsTax1099GTradeOrBusinessIncome
         {
             get
             {
@@ -940,7 +940,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsTax1099GTradeOrBusinessIncome;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsTax1099GTradeOrBusinessIncome;
 
         /// <summary>
         /// There are no comments for ProjectLinePropertyId in the schema.
@@ -1343,7 +1343,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsDeliveryAddressPrivate")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> IsDeliveryAddressPrivate
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsDeliveryAddressPrivate
         {
             get
             {
@@ -1356,7 +1356,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsDeliveryAddressPrivate;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsDeliveryAddressPrivate;
 
         /// <summary>
         /// There are no comments for OriginStateId in the schema.
@@ -1785,7 +1785,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsDeliveryAddressOrderSpecific")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> IsDeliveryAddressOrderSpecific
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsDeliveryAddressOrderSpecific
         {
             get
             {
@@ -1798,7 +1798,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsDeliveryAddressOrderSpecific;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsDeliveryAddressOrderSpecific;
 
         /// <summary>
         /// There are no comments for CustomerRequisitionNumber in the schema.
@@ -1847,7 +1847,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("WillProductReceivingCrossDockProducts")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> WillProductReceivingCrossDockProducts
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> WillProductReceivingCrossDockProducts
         {
             get
             {
@@ -1860,7 +1860,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _WillProductReceivingCrossDockProducts;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _WillProductReceivingCrossDockProducts;
 
         /// <summary>
         /// The line discount percentage
@@ -2113,7 +2113,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("DeliveryAddressTimeZone")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.Timezone> DeliveryAddressTimeZone
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.Timezone> DeliveryAddressTimeZone
         {
             get
             {
@@ -2126,7 +2126,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.Timezone> _DeliveryAddressTimeZone;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.Timezone> _DeliveryAddressTimeZone;
 
         /// <summary>
         /// There are no comments for BudgetReservationDocumentNumber in the schema.
@@ -2537,7 +2537,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("SkipCreateAutoCharges")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> SkipCreateAutoCharges
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> SkipCreateAutoCharges
         {
             get
             {
@@ -2551,7 +2551,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _SkipCreateAutoCharges;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _SkipCreateAutoCharges;
 
         /// <summary>
         /// There are no comments for ExternalItemNumber in the schema.
@@ -2578,7 +2578,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsProjectPayWhenPaid")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> IsProjectPayWhenPaid
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsProjectPayWhenPaid
         {
             get
             {
@@ -2591,7 +2591,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsProjectPayWhenPaid;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsProjectPayWhenPaid;
 
         /// <summary>
         /// Intrastat statistics values
@@ -2619,7 +2619,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("IsLineStopped")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> IsLineStopped
+        public global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> IsLineStopped
         {
             get
             {
@@ -2632,7 +2632,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _IsLineStopped;
+        private global::System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _IsLineStopped;
 
         /// <summary>
         /// Create a new purchase order line instance
@@ -2701,7 +2701,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("Project")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Microsoft.Dynamics.DataEntities.Project Project
+        public global::Microsoft.Dynamics.DataEntities.Project Project
         {
             get
             {
@@ -2716,14 +2716,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.Project _Project;
+        private global::Microsoft.Dynamics.DataEntities.Project _Project;
 
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.PurchaseOrderHeaderV2 in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("PurchaseOrderHeader")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Microsoft.Dynamics.DataEntities.PurchaseOrderHeaderV2 PurchaseOrderHeader
+        public global::Microsoft.Dynamics.DataEntities.PurchaseOrderHeaderV2 PurchaseOrderHeader
         {
             get
             {
@@ -2737,14 +2737,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.PurchaseOrderHeaderV2 _PurchaseOrderHeader;
+        private global::Microsoft.Dynamics.DataEntities.PurchaseOrderHeaderV2 _PurchaseOrderHeader;
 
         /// <summary>
         /// There are no comments for DefaultDimensionDimensionSet in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("DefaultDimensionDimensionSet")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Microsoft.Dynamics.DataEntities.DimensionSet DefaultDimensionDimensionSet
+        public global::Microsoft.Dynamics.DataEntities.DimensionSet DefaultDimensionDimensionSet
         {
             get
             {
@@ -2758,14 +2758,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionSet _DefaultDimensionDimensionSet;
+        private global::Microsoft.Dynamics.DataEntities.DimensionSet _DefaultDimensionDimensionSet;
 
         /// <summary>
         /// There are no comments for LedgerDimensionCombination in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("LedgerDimensionCombination")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombination LedgerDimensionCombination
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombination LedgerDimensionCombination
         {
             get
             {
@@ -2779,14 +2779,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.DimensionCombination _LedgerDimensionCombination;
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombination _LedgerDimensionCombination;
 
         /// <summary>
         /// There are no comments for Microsoft.Dynamics.DataEntities.PurchaseOrderLineCharges in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("PurchaseOrderLineCharges")]
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.PurchaseOrderLineCharge> PurchaseOrderLineCharges
+        public global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.PurchaseOrderLineCharge> PurchaseOrderLineCharges
         {
             get
             {
@@ -2804,7 +2804,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         // TrackingMode.None. Adding charges to it is therefore not tracked by any context until a
         // tracking collection takes its place through the setter.
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.PurchaseOrderLineCharge> _PurchaseOrderLineCharges = new global::Microsoft.OData.Client.DataServiceCollection<Microsoft.Dynamics.DataEntities.PurchaseOrderLineCharge>(null, global::Microsoft.OData.Client.TrackingMode.None);
+        private global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.PurchaseOrderLineCharge> _PurchaseOrderLineCharges = new global::Microsoft.OData.Client.DataServiceCollection<global::Microsoft.Dynamics.DataEntities.PurchaseOrderLineCharge>(null, global::Microsoft.OData.Client.TrackingMode.None);
         #endregion
         #region INotifyPropertyChanged
 

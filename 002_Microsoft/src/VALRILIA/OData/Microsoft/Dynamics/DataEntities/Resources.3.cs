@@ -421,7 +421,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// There are no comments for Actions in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public void AddToActions(Action action) {
+        public void AddToActions(global::Microsoft.Dynamics.DataEntities.Action action) {
             base.AddObject("Actions", action);
         }
         /// <summary>

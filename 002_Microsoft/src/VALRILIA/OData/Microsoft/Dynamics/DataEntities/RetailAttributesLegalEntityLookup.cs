@@ -209,7 +209,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailPOSAllowNegativeQuantity")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> RetailPOSAllowNegativeQuantity
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> RetailPOSAllowNegativeQuantity
         {
             get
             {
@@ -221,7 +221,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("RetailPOSAllowNegativeQuantity");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSAllowNegativeQuantity;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSAllowNegativeQuantity;
         /// <summary>
         /// There are no comments for SerialNumGroupId in the schema.
         /// </summary>
@@ -299,7 +299,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("SalesFTCExempt")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> SalesFTCExempt
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> SalesFTCExempt
         {
             get
             {
@@ -311,7 +311,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("SalesFTCExempt");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _SalesFTCExempt;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _SalesFTCExempt;
         /// <summary>
         /// There are no comments for SalesWarehouse in the schema.
         /// </summary>
@@ -371,7 +371,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("PurchaseAllocateMarkup")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PurchaseAllocateMarkup
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PurchaseAllocateMarkup
         {
             get
             {
@@ -383,7 +383,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("PurchaseAllocateMarkup");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PurchaseAllocateMarkup;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PurchaseAllocateMarkup;
         /// <summary>
         /// There are no comments for UnitPrice in the schema.
         /// </summary>
@@ -497,7 +497,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("SalesInstallmentEligible")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> SalesInstallmentEligible
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> SalesInstallmentEligible
         {
             get
             {
@@ -509,13 +509,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("SalesInstallmentEligible");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _SalesInstallmentEligible;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _SalesInstallmentEligible;
         /// <summary>
         /// There are no comments for PurchaseEndDisc in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("PurchaseEndDisc")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PurchaseEndDisc
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PurchaseEndDisc
         {
             get
             {
@@ -527,7 +527,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("PurchaseEndDisc");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PurchaseEndDisc;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PurchaseEndDisc;
         /// <summary>
         /// There are no comments for InventoryOverdeliveryPct in the schema.
         /// </summary>
@@ -587,7 +587,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailPOSMustKeyInComment")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> RetailPOSMustKeyInComment
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> RetailPOSMustKeyInComment
         {
             get
             {
@@ -599,7 +599,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("RetailPOSMustKeyInComment");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSMustKeyInComment;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSMustKeyInComment;
         /// <summary>
         /// There are no comments for InventoryPrice in the schema.
         /// </summary>
@@ -929,7 +929,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailPOSDisallowManualDiscount")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> RetailPOSDisallowManualDiscount
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> RetailPOSDisallowManualDiscount
         {
             get
             {
@@ -941,7 +941,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("RetailPOSDisallowManualDiscount");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSDisallowManualDiscount;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSDisallowManualDiscount;
         /// <summary>
         /// There are no comments for PrimaryVendorId in the schema.
         /// </summary>
@@ -1001,7 +1001,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("CostModel")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> CostModel
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> CostModel
         {
             get
             {
@@ -1013,7 +1013,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("CostModel");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _CostModel;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _CostModel;
         /// <summary>
         /// There are no comments for TaxPackagingQty in the schema.
         /// </summary>
@@ -1091,7 +1091,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailBarCodeUseEANStandard")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> RetailBarCodeUseEANStandard
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> RetailBarCodeUseEANStandard
         {
             get
             {
@@ -1103,7 +1103,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("RetailBarCodeUseEANStandard");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _RetailBarCodeUseEANStandard;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _RetailBarCodeUseEANStandard;
         /// <summary>
         /// There are no comments for ReplenishmentRule in the schema.
         /// </summary>
@@ -1253,7 +1253,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("SalesAllowPriceAdjust")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> SalesAllowPriceAdjust
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> SalesAllowPriceAdjust
         {
             get
             {
@@ -1265,7 +1265,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("SalesAllowPriceAdjust");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _SalesAllowPriceAdjust;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _SalesAllowPriceAdjust;
         /// <summary>
         /// There are no comments for PurchasePDSPricingPrecision in the schema.
         /// </summary>
@@ -1325,7 +1325,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailBlockedAtRegister")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> RetailBlockedAtRegister
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> RetailBlockedAtRegister
         {
             get
             {
@@ -1337,7 +1337,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("RetailBlockedAtRegister");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _RetailBlockedAtRegister;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _RetailBlockedAtRegister;
         /// <summary>
         /// There are no comments for InventoryMarkup in the schema.
         /// </summary>
@@ -1631,7 +1631,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("PurchaseInterCompanyBlocked")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PurchaseInterCompanyBlocked
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PurchaseInterCompanyBlocked
         {
             get
             {
@@ -1643,13 +1643,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("PurchaseInterCompanyBlocked");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PurchaseInterCompanyBlocked;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PurchaseInterCompanyBlocked;
         /// <summary>
         /// There are no comments for PurchModel in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("PurchModel")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> PurchModel
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> PurchModel
         {
             get
             {
@@ -1661,7 +1661,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("PurchModel");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _PurchModel;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _PurchModel;
         /// <summary>
         /// There are no comments for SalesPriceMarkup in the schema.
         /// </summary>
@@ -1775,7 +1775,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("SalesTotalDiscount")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> SalesTotalDiscount
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> SalesTotalDiscount
         {
             get
             {
@@ -1787,7 +1787,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("SalesTotalDiscount");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _SalesTotalDiscount;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _SalesTotalDiscount;
         /// <summary>
         /// There are no comments for InventoryUnderdeliveryPct in the schema.
         /// </summary>
@@ -1919,7 +1919,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("InventoryAllocateMarkup")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> InventoryAllocateMarkup
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> InventoryAllocateMarkup
         {
             get
             {
@@ -1931,13 +1931,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("InventoryAllocateMarkup");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _InventoryAllocateMarkup;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _InventoryAllocateMarkup;
         /// <summary>
         /// There are no comments for RetailPOSIsScaleItem in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailPOSIsScaleItem")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> RetailPOSIsScaleItem
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> RetailPOSIsScaleItem
         {
             get
             {
@@ -1949,7 +1949,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("RetailPOSIsScaleItem");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSIsScaleItem;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSIsScaleItem;
         /// <summary>
         /// There are no comments for InventoryPriceUnit in the schema.
         /// </summary>
@@ -1973,7 +1973,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailPOSIsZeroPriceValid")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> RetailPOSIsZeroPriceValid
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> RetailPOSIsZeroPriceValid
         {
             get
             {
@@ -1985,7 +1985,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("RetailPOSIsZeroPriceValid");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSIsZeroPriceValid;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSIsZeroPriceValid;
         /// <summary>
         /// There are no comments for SalesAltConfigId in the schema.
         /// </summary>
@@ -2063,7 +2063,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailPrintVariantsShelfLabels")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> RetailPrintVariantsShelfLabels
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> RetailPrintVariantsShelfLabels
         {
             get
             {
@@ -2075,7 +2075,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("RetailPrintVariantsShelfLabels");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _RetailPrintVariantsShelfLabels;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _RetailPrintVariantsShelfLabels;
         /// <summary>
         /// There are no comments for PurchaseMarkupGroupId in the schema.
         /// </summary>
@@ -2117,7 +2117,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("SalesAllocateMarkup")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> SalesAllocateMarkup
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> SalesAllocateMarkup
         {
             get
             {
@@ -2129,7 +2129,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("SalesAllocateMarkup");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _SalesAllocateMarkup;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _SalesAllocateMarkup;
         /// <summary>
         /// There are no comments for SortCode in the schema.
         /// </summary>
@@ -2189,7 +2189,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailPOSDisallowDiscount")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> RetailPOSDisallowDiscount
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> RetailPOSDisallowDiscount
         {
             get
             {
@@ -2201,7 +2201,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("RetailPOSDisallowDiscount");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSDisallowDiscount;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _RetailPOSDisallowDiscount;
         /// <summary>
         /// There are no comments for SalesLineDiscount in the schema.
         /// </summary>
@@ -2243,7 +2243,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("SalesInterCompanyBlocked")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        public Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> SalesInterCompanyBlocked
+        public Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> SalesInterCompanyBlocked
         {
             get
             {
@@ -2255,7 +2255,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("SalesInterCompanyBlocked");
             }
         }
-        private Nullable<VALRILIA.OData.Microsoft.Dynamics.DataEntities.NoYes> _SalesInterCompanyBlocked;
+        private Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _SalesInterCompanyBlocked;
         /// <summary>
         /// There are no comments for ReportItemLabel in the schema.
         /// </summary>

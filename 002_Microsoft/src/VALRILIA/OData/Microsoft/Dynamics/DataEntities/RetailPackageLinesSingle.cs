@@ -17,7 +17,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ReleasedProductV2")]
-        public Microsoft.Dynamics.DataEntities.ReleasedProductV2Single ReleasedProductV2
+        public global::Microsoft.Dynamics.DataEntities.ReleasedProductV2Single ReleasedProductV2
         {
             get
             {
@@ -27,14 +27,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._ReleasedProductV2 == null))
                 {
-                    this._ReleasedProductV2 = new Microsoft.Dynamics.DataEntities.ReleasedProductV2Single(this.Context, GetPath("ReleasedProductV2"));
+                    this._ReleasedProductV2 = new global::Microsoft.Dynamics.DataEntities.ReleasedProductV2Single(this.Context, GetPath("ReleasedProductV2"));
                 }
                 return this._ReleasedProductV2;
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailPackage")]
-        public Microsoft.Dynamics.DataEntities.RetailPackageSingle RetailPackage
+        public global::Microsoft.Dynamics.DataEntities.RetailPackageSingle RetailPackage
         {
             get
             {
@@ -44,7 +44,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._RetailPackage == null))
                 {
-                    this._RetailPackage = new Microsoft.Dynamics.DataEntities.RetailPackageSingle(this.Context, GetPath("RetailPackage"));
+                    this._RetailPackage = new global::Microsoft.Dynamics.DataEntities.RetailPackageSingle(this.Context, GetPath("RetailPackage"));
                 }
                 return this._RetailPackage;
             }
@@ -54,12 +54,12 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for ReleasedProductV2 in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.ReleasedProductV2Single _ReleasedProductV2;
+        private global::Microsoft.Dynamics.DataEntities.ReleasedProductV2Single _ReleasedProductV2;
 
         /// <summary>
         /// There are no comments for RetailPackage in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private Microsoft.Dynamics.DataEntities.RetailPackageSingle _RetailPackage;
+        private global::Microsoft.Dynamics.DataEntities.RetailPackageSingle _RetailPackage;
     }
 }

@@ -4,7 +4,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// Single.
     /// </summary>
     [global::Microsoft.OData.Client.OriginalNameAttribute("RetailTerminalSingle")]
-    public class RetailTerminalSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTerminal>
+    public class RetailTerminalSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.RetailTerminal>
     { 
         /// <summary>
         /// Initialize a new RetailTerminalSingle object.
@@ -19,14 +19,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Initialize a new RetailTerminalSingle object.
         /// </summary>
-        public RetailTerminalSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTerminal> query)
+        public RetailTerminalSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.RetailTerminal> query)
             : base(query) {}
         /// <summary>
         /// A navigation source that provides bound operations.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailVisualProfile")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailVisualProfileSingle RetailVisualProfile
+        public global::Microsoft.Dynamics.DataEntities.RetailVisualProfileSingle RetailVisualProfile
         {
             get
             {
@@ -36,21 +36,21 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._RetailVisualProfile == null))
                 {
-                    this._RetailVisualProfile = new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailVisualProfileSingle(this.Context, this.GetPath("RetailVisualProfile"));
+                    this._RetailVisualProfile = new global::Microsoft.Dynamics.DataEntities.RetailVisualProfileSingle(this.Context, this.GetPath("RetailVisualProfile"));
                 }
                 return this._RetailVisualProfile;
             }
         }
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailVisualProfileSingle _RetailVisualProfile;
+        private global::Microsoft.Dynamics.DataEntities.RetailVisualProfileSingle _RetailVisualProfile;
 
         /// <summary>
         /// A navigation source that provides bound operations.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailStore")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSingle RetailStore
+        public global::Microsoft.Dynamics.DataEntities.RetailStoreSingle RetailStore
         {
             get
             {
@@ -60,21 +60,21 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._RetailStore == null))
                 {
-                    this._RetailStore = new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSingle(this.Context, this.GetPath("RetailStore"));
+                    this._RetailStore = new global::Microsoft.Dynamics.DataEntities.RetailStoreSingle(this.Context, this.GetPath("RetailStore"));
                 }
                 return this._RetailStore;
             }
         }
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreSingle _RetailStore;
+        private global::Microsoft.Dynamics.DataEntities.RetailStoreSingle _RetailStore;
 
         /// <summary>
         /// A navigation source that provides bound operations.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("DimensionSet")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSetSingle DimensionSet
+        public global::Microsoft.Dynamics.DataEntities.DimensionSetSingle DimensionSet
         {
             get
             {
@@ -84,21 +84,21 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._DimensionSet == null))
                 {
-                    this._DimensionSet = new VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSetSingle(this.Context, this.GetPath("DimensionSet"));
+                    this._DimensionSet = new global::Microsoft.Dynamics.DataEntities.DimensionSetSingle(this.Context, this.GetPath("DimensionSet"));
                 }
                 return this._DimensionSet;
             }
         }
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSetSingle _DimensionSet;
+        private global::Microsoft.Dynamics.DataEntities.DimensionSetSingle _DimensionSet;
 
         /// <summary>
         /// A navigation source that provides bound operations.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailHardwareProfile")]
-        public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailHardwareProfileSingle RetailHardwareProfile
+        public global::Microsoft.Dynamics.DataEntities.RetailHardwareProfileSingle RetailHardwareProfile
         {
             get
             {
@@ -108,13 +108,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._RetailHardwareProfile == null))
                 {
-                    this._RetailHardwareProfile = new VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailHardwareProfileSingle(this.Context, this.GetPath("RetailHardwareProfile"));
+                    this._RetailHardwareProfile = new global::Microsoft.Dynamics.DataEntities.RetailHardwareProfileSingle(this.Context, this.GetPath("RetailHardwareProfile"));
                 }
                 return this._RetailHardwareProfile;
             }
         }
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailHardwareProfileSingle _RetailHardwareProfile;
+        private global::Microsoft.Dynamics.DataEntities.RetailHardwareProfileSingle _RetailHardwareProfile;
     }
 }

@@ -144,7 +144,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Exempt")]
-        public System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> Exempt
+        public System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> Exempt
         {
             get
             {
@@ -158,7 +158,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ModuleType")]
-        public System.Nullable<Microsoft.Dynamics.DataEntities.MarkupModuleType> ModuleType
+        public System.Nullable<global::Microsoft.Dynamics.DataEntities.MarkupModuleType> ModuleType
         {
             get
             {
@@ -298,7 +298,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("NonGST")]
-        public System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> NonGST
+        public System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> NonGST
         {
             get
             {
@@ -312,7 +312,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("MarkupCategoryType")]
-        public System.Nullable<Microsoft.Dynamics.DataEntities.MarkupCategory> MarkupCategoryType
+        public System.Nullable<global::Microsoft.Dynamics.DataEntities.MarkupCategory> MarkupCategoryType
         {
             get
             {
@@ -368,7 +368,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Keep")]
-        public System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> Keep
+        public System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> Keep
         {
             get
             {
@@ -469,13 +469,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for Property Exempt in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _Exempt;
+        private System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _Exempt;
 
         /// <summary>
         /// There are no comments for Property ModuleType in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.MarkupModuleType> _ModuleType;
+        private System.Nullable<global::Microsoft.Dynamics.DataEntities.MarkupModuleType> _ModuleType;
 
         /// <summary>
         /// There are no comments for Property SalesTaxGroup in the schema.
@@ -535,13 +535,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for Property NonGST in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _NonGST;
+        private System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _NonGST;
 
         /// <summary>
         /// There are no comments for Property MarkupCategoryType in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.MarkupCategory> _MarkupCategoryType;
+        private System.Nullable<global::Microsoft.Dynamics.DataEntities.MarkupCategory> _MarkupCategoryType;
 
         /// <summary>
         /// There are no comments for Property MarkupValue in the schema.
@@ -565,7 +565,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for Property Keep in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private System.Nullable<Microsoft.Dynamics.DataEntities.NoYes> _Keep;
+        private System.Nullable<global::Microsoft.Dynamics.DataEntities.NoYes> _Keep;
 
         /// <summary>
         /// There are no comments for Property ItemTaxGroup in the schema.

@@ -4,7 +4,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// There are no comments for Microsoft.Dynamics.DataEntities.RetailTransactionSalesLineSingle in the schema.
     /// </summary>
     [global::Microsoft.OData.Client.OriginalNameAttribute("RetailTransactionSalesLineSingle")]
-    public class RetailTransactionSalesLineSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionSalesLine>
+    public class RetailTransactionSalesLineSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.RetailTransactionSalesLine>
     {
         /// <summary>
         /// Initialize a new RetailTransactionSalesLineSingle object.
@@ -23,7 +23,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Initialize a new RetailTransactionSalesLineSingle object.
         /// </summary>
-        public RetailTransactionSalesLineSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailTransactionSalesLine> query) : 
+        public RetailTransactionSalesLineSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.RetailTransactionSalesLine> query) : 
                 base(query)
         {
         }

@@ -8,13 +8,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// There are no comments for SalesQuotationHeaderSingle in the schema.
     /// </summary>
     [global::Microsoft.OData.Client.OriginalNameAttribute("SalesQuotationHeaderSingle")]
-    public class SalesQuotationHeaderSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesQuotationHeader>
+    public class SalesQuotationHeaderSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.SalesQuotationHeader>
     {
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSetSingle _DimensionSet;
+        private global::Microsoft.Dynamics.DataEntities.DimensionSetSingle _DimensionSet;
         
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-        private global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesQuotationLine> _SalesQuotationLine;
+        private global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SalesQuotationLine> _SalesQuotationLine;
         
         /// <summary>
         /// Initialize a new SalesQuotationHeaderSingle object.
@@ -35,14 +35,14 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Initialize a new SalesQuotationHeaderSingle object.
         /// </summary>
-        public SalesQuotationHeaderSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesQuotationHeader> query) : 
+        public SalesQuotationHeaderSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.SalesQuotationHeader> query) : 
                 base(query)
         {
         }
 
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("DimensionSet")]
-        public VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSetSingle DimensionSet
+        public global::Microsoft.Dynamics.DataEntities.DimensionSetSingle DimensionSet
         {
             get
             {
@@ -52,7 +52,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._DimensionSet == null))
                 {
-                    this._DimensionSet = new VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimensionSetSingle(this.Context, this.GetPath("DimensionSet"));
+                    this._DimensionSet = new global::Microsoft.Dynamics.DataEntities.DimensionSetSingle(this.Context, this.GetPath("DimensionSet"));
                 }
                 return this._DimensionSet;
             }
@@ -60,7 +60,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("SalesQuotationLine")]
-        public global::Microsoft.OData.Client.DataServiceQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesQuotationLine> SalesQuotationLine
+        public global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SalesQuotationLine> SalesQuotationLine
         {
             get
             {
@@ -70,7 +70,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 }
                 if ((this._SalesQuotationLine == null))
                 {
-                    this._SalesQuotationLine = this.Context.CreateQuery<VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesQuotationLine>(this.GetPath("SalesQuotationLine"));
+                    this._SalesQuotationLine = this.Context.CreateQuery<global::Microsoft.Dynamics.DataEntities.SalesQuotationLine>(this.GetPath("SalesQuotationLine"));
                 }
                 return this._SalesQuotationLine;
             }

@@ -809,7 +809,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for DelayTaxCalculation in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("DelayTaxCalculation")]
-        public Microsoft.Dynamics.DataEntities.NoYes? DelayTaxCalculation
+        public global::Microsoft.Dynamics.DataEntities.NoYes? DelayTaxCalculation
         {
             get
             {
@@ -823,8 +823,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("DelayTaxCalculation");
             }
         }
-        private Microsoft.Dynamics.DataEntities.NoYes? _DelayTaxCalculation;
-        partial void OnDelayTaxCalculationChanging(Microsoft.Dynamics.DataEntities.NoYes? value);
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _DelayTaxCalculation;
+        partial void OnDelayTaxCalculationChanging(global::Microsoft.Dynamics.DataEntities.NoYes? value);
         partial void OnDelayTaxCalculationChanged();
         /// <summary>
         /// There are no comments for LegalEntityForIntercompanyTaxPosting in the schema.
@@ -935,7 +935,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for LockedBySystem in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("LockedBySystem")]
-        public Microsoft.Dynamics.DataEntities.NoYes? LockedBySystem
+        public global::Microsoft.Dynamics.DataEntities.NoYes? LockedBySystem
         {
             get
             {
@@ -949,8 +949,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("LockedBySystem");
             }
         }
-        private Microsoft.Dynamics.DataEntities.NoYes? _LockedBySystem;
-        partial void OnLockedBySystemChanging(Microsoft.Dynamics.DataEntities.NoYes? value);
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _LockedBySystem;
+        partial void OnLockedBySystemChanging(global::Microsoft.Dynamics.DataEntities.NoYes? value);
         partial void OnLockedBySystemChanged();
         /// <summary>
         /// There are no comments for Voucher in the schema.
@@ -977,7 +977,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for ManualRounding_HU in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("ManualRounding_HU")]
-        public Microsoft.Dynamics.DataEntities.NoYes? ManualRounding_HU
+        public global::Microsoft.Dynamics.DataEntities.NoYes? ManualRounding_HU
         {
             get
             {
@@ -991,8 +991,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("ManualRounding_HU");
             }
         }
-        private Microsoft.Dynamics.DataEntities.NoYes? _ManualRounding_HU;
-        partial void OnManualRounding_HUChanging(Microsoft.Dynamics.DataEntities.NoYes? value);
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _ManualRounding_HU;
+        partial void OnManualRounding_HUChanging(global::Microsoft.Dynamics.DataEntities.NoYes? value);
         partial void OnManualRounding_HUChanged();
         /// <summary>
         /// There are no comments for SecondaryExchangeRate in the schema.
@@ -1019,7 +1019,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for Posted in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("Posted")]
-        public Microsoft.Dynamics.DataEntities.NoYes? Posted
+        public global::Microsoft.Dynamics.DataEntities.NoYes? Posted
         {
             get
             {
@@ -1033,8 +1033,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("Posted");
             }
         }
-        private Microsoft.Dynamics.DataEntities.NoYes? _Posted;
-        partial void OnPostedChanging(Microsoft.Dynamics.DataEntities.NoYes? value);
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _Posted;
+        partial void OnPostedChanging(global::Microsoft.Dynamics.DataEntities.NoYes? value);
         partial void OnPostedChanged();
         /// <summary>
         /// There are no comments for LinesLimit in the schema.
@@ -1131,7 +1131,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for FixedRate in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("FixedRate")]
-        public Microsoft.Dynamics.DataEntities.NoYes? FixedRate
+        public global::Microsoft.Dynamics.DataEntities.NoYes? FixedRate
         {
             get
             {
@@ -1145,10 +1145,10 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("FixedRate");
             }
         }
-        private Microsoft.Dynamics.DataEntities.NoYes? _FixedRate;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _FixedRate;
 
 
-        partial void OnFixedRateChanging(Microsoft.Dynamics.DataEntities.NoYes? value);
+        partial void OnFixedRateChanging(global::Microsoft.Dynamics.DataEntities.NoYes? value);
         partial void OnFixedRateChanged();
         /// <summary>
         /// There are no comments for CashCollBagNum_RU in the schema.
@@ -1220,7 +1220,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for ExcludeExchAdj_PL in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("ExcludeExchAdj_PL")]
-        public Microsoft.Dynamics.DataEntities.NoYes? ExcludeExchAdj_PL
+        public global::Microsoft.Dynamics.DataEntities.NoYes? ExcludeExchAdj_PL
         {
             get
             {
@@ -1234,9 +1234,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("ExcludeExchAdj_PL");
             }
         }
-        private Microsoft.Dynamics.DataEntities.NoYes? _ExcludeExchAdj_PL;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _ExcludeExchAdj_PL;
 
-        partial void OnExcludeExchAdj_PLChanging(Microsoft.Dynamics.DataEntities.NoYes? value);
+        partial void OnExcludeExchAdj_PLChanging(global::Microsoft.Dynamics.DataEntities.NoYes? value);
         partial void OnExcludeExchAdj_PLChanged();
         /// <summary>
         /// There are no comments for CashSourceDescription_RU in the schema.
@@ -1264,7 +1264,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for NumberAllocatedAtPosting in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("NumberAllocatedAtPosting")]
-        public Microsoft.Dynamics.DataEntities.NoYes? NumberAllocatedAtPosting
+        public global::Microsoft.Dynamics.DataEntities.NoYes? NumberAllocatedAtPosting
         {
             get
             {
@@ -1278,9 +1278,9 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("NumberAllocatedAtPosting");
             }
         }
-        private Microsoft.Dynamics.DataEntities.NoYes? _NumberAllocatedAtPosting;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _NumberAllocatedAtPosting;
 
-        partial void OnNumberAllocatedAtPostingChanging(Microsoft.Dynamics.DataEntities.NoYes? value);
+        partial void OnNumberAllocatedAtPostingChanging(global::Microsoft.Dynamics.DataEntities.NoYes? value);
         partial void OnNumberAllocatedAtPostingChanged();
         /// <summary>
         /// There are no comments for PrivateForUserGroup in the schema.
@@ -1352,7 +1352,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// There are no comments for AmountsIncludeSalesTax in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("AmountsIncludeSalesTax")]
-        public Microsoft.Dynamics.DataEntities.NoYes? AmountsIncludeSalesTax
+        public global::Microsoft.Dynamics.DataEntities.NoYes? AmountsIncludeSalesTax
         {
             get
             {
@@ -1366,15 +1366,15 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("AmountsIncludeSalesTax");
             }
         }
-        private Microsoft.Dynamics.DataEntities.NoYes? _AmountsIncludeSalesTax;
+        private global::Microsoft.Dynamics.DataEntities.NoYes? _AmountsIncludeSalesTax;
 
-        partial void OnAmountsIncludeSalesTaxChanging(Microsoft.Dynamics.DataEntities.NoYes? value);
+        partial void OnAmountsIncludeSalesTaxChanging(global::Microsoft.Dynamics.DataEntities.NoYes? value);
         partial void OnAmountsIncludeSalesTaxChanged();
         /// <summary>
         /// There are no comments for DimensionCombination in the schema.
         /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute("DimensionCombination")]
-        public Microsoft.Dynamics.DataEntities.DimensionCombination DimensionCombination
+        public global::Microsoft.Dynamics.DataEntities.DimensionCombination DimensionCombination
         {
             get
             {
@@ -1393,8 +1393,8 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
                 this.OnPropertyChanged("DimensionCombination");
             }
         }
-        private Microsoft.Dynamics.DataEntities.DimensionCombination _DimensionCombination;
-        partial void OnDimensionCombinationChanging(Microsoft.Dynamics.DataEntities.DimensionCombination value);
+        private global::Microsoft.Dynamics.DataEntities.DimensionCombination _DimensionCombination;
+        partial void OnDimensionCombinationChanging(global::Microsoft.Dynamics.DataEntities.DimensionCombination value);
 
         partial void OnDimensionCombinationChanged();
         #endregion

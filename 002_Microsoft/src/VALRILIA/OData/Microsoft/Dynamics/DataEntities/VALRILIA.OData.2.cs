@@ -4,7 +4,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 	/// There are no comments for RAssetUseSingle in the schema.
 	/// </summary>
 	[global::Microsoft.OData.Client.OriginalNameAttribute("RAssetUseSingle")]
-	public class RAssetUseSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetUse>
+	public class RAssetUseSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.RAssetUse>
 	{
 		/// <summary>
 		/// Initialize a new RAssetUseSingle object.
@@ -25,7 +25,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Initialize a new RAssetUseSingle object.
 		/// </summary>
-		public RAssetUseSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetUse> query)
+		public RAssetUseSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.RAssetUse> query)
 			: base(query)
 		{
 		}
@@ -41,13 +41,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// There are no comments for CertificateType in the schema.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-		private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateTypeSingle _CertificateType;
+		private global::Microsoft.Dynamics.DataEntities.CertificateTypeSingle _CertificateType;
 		
 		/// <summary>
 		/// There are no comments for Job in the schema.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-		private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobSingle _Job;
+		private global::Microsoft.Dynamics.DataEntities.JobSingle _Job;
 		
 		/// <summary>
 		/// Initialize a new JobPreferredCertificateSingle object.
@@ -78,7 +78,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
 		[global::Microsoft.OData.Client.OriginalNameAttribute("CertificateType")]
-		public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateTypeSingle CertificateType
+		public global::Microsoft.Dynamics.DataEntities.CertificateTypeSingle CertificateType
 		{
 			get
 			{
@@ -88,7 +88,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 				}
 				if ((this._CertificateType == null))
 				{
-					this._CertificateType = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateTypeSingle(this.Context, this.GetPath("CertificateType"));
+					this._CertificateType = new global::Microsoft.Dynamics.DataEntities.CertificateTypeSingle(this.Context, this.GetPath("CertificateType"));
 				}
 				return this._CertificateType;
 			}
@@ -99,7 +99,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
 		[global::Microsoft.OData.Client.OriginalNameAttribute("Job")]
-		public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobSingle Job
+		public global::Microsoft.Dynamics.DataEntities.JobSingle Job
 		{
 			get
 			{
@@ -109,7 +109,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 				}
 				if ((this._Job == null))
 				{
-					this._Job = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobSingle(this.Context, this.GetPath("Job"));
+					this._Job = new global::Microsoft.Dynamics.DataEntities.JobSingle(this.Context, this.GetPath("Job"));
 				}
 				return this._Job;
 			}
@@ -148,13 +148,13 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// There are no comments for CertificateType in the schema.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-		private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateType _CertificateType;
+		private global::Microsoft.Dynamics.DataEntities.CertificateType _CertificateType;
 		
 		/// <summary>
 		/// There are no comments for Job in the schema.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-		private global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Job _Job;
+		private global::Microsoft.Dynamics.DataEntities.Job _Job;
 		
 		/// <summary>
 		/// Create a new JobPreferredCertificate object.
@@ -164,7 +164,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <param name="certificateType">Initial value of CertificateType.</param>
 		/// <param name="job">Initial value of Job.</param>
 		[System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
-		public static JobPreferredCertificate CreateJobPreferredCertificate(string jobId, string certificateTypeId, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateType certificateType, global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Job job)
+		public static JobPreferredCertificate CreateJobPreferredCertificate(string jobId, string certificateTypeId, global::Microsoft.Dynamics.DataEntities.CertificateType certificateType, global::Microsoft.Dynamics.DataEntities.Job job)
 		{
 			global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobPreferredCertificate jobPreferredCertificate = new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.JobPreferredCertificate();
 			jobPreferredCertificate.JobId = jobId;
@@ -241,7 +241,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
 		[global::Microsoft.OData.Client.OriginalNameAttribute("CertificateType")]
-		public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CertificateType CertificateType
+		public global::Microsoft.Dynamics.DataEntities.CertificateType CertificateType
 		{
 			get
 			{
@@ -259,7 +259,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.0")]
 		[global::Microsoft.OData.Client.OriginalNameAttribute("Job")]
-		public global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Job Job
+		public global::Microsoft.Dynamics.DataEntities.Job Job
 		{
 			get
 			{
@@ -295,7 +295,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 	/// There are no comments for AddressObjectSingle in the schema.
 	/// </summary>
 	[global::Microsoft.OData.Client.OriginalNameAttribute("AddressObjectSingle")]
-	public class AddressObjectSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressObject>
+	public class AddressObjectSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.AddressObject>
 	{
 		/// <summary>
 		/// Initialize a new AddressObjectSingle object.
@@ -316,7 +316,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Initialize a new AddressObjectSingle object.
 		/// </summary>
-		public AddressObjectSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.AddressObject> query)
+		public AddressObjectSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.AddressObject> query)
 			: base(query)
 		{
 		}
@@ -326,7 +326,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 	/// There are no comments for VendorFiscalDocumentTextSingle in the schema.
 	/// </summary>
 	[global::Microsoft.OData.Client.OriginalNameAttribute("VendorFiscalDocumentTextSingle")]
-	public class VendorFiscalDocumentTextSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorFiscalDocumentText>
+	public class VendorFiscalDocumentTextSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.VendorFiscalDocumentText>
 	{
 		/// <summary>
 		/// Initialize a new VendorFiscalDocumentTextSingle object.
@@ -347,7 +347,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 		/// <summary>
 		/// Initialize a new VendorFiscalDocumentTextSingle object.
 		/// </summary>
-		public VendorFiscalDocumentTextSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendorFiscalDocumentText> query)
+		public VendorFiscalDocumentTextSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.VendorFiscalDocumentText> query)
 			: base(query)
 		{
 		}

@@ -5,26 +5,26 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
     /// <summary>
     /// Extension methods for VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// </summary>
-    public static class ExtensionMethods {
+    public static partial class ExtensionMethods {
         
         /// <summary>
         /// Gets a RAssetLocation by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A RAssetLocation.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetLocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetLocation> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RAssetLocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RAssetLocation> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // The dictionary keys are written into the address as they are given, so each name
             // must match the service's key property name exactly, including case. For example,
             // "dataAreaId" starts lowercase while "Location" starts uppercase. This call only
             // builds the address. No request is sent until the returned handle is executed.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetLocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RAssetLocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a RAssetLocation by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A RAssetLocation.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetLocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetLocation> source, string dataAreaId, string location)
+        public static global::Microsoft.Dynamics.DataEntities.RAssetLocationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RAssetLocation> source, string dataAreaId, string location)
         {
             // A new dictionary is made on every call, so concurrent callers never share key state.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
@@ -35,25 +35,25 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // The handle reuses the query's context, so it shares that context's base address,
             // credentials and change tracking. The key predicate is appended to the query's own
             // path, for example (dataAreaId='X',Location='Y').
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetLocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RAssetLocationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ProspectiveVendorRegistrationVendorPostalAddress by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A ProspectiveVendorRegistrationVendorPostalAddress.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddressSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddress> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddressSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddress> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Every key part of the entity must be in the dictionary. A partial set does not
             // address a single record.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddressSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddressSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ProspectiveVendorRegistrationVendorPostalAddress by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A ProspectiveVendorRegistrationVendorPostalAddress.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddressSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddress> source, long vendorRegistrationId, string addressLocationId)
+        public static global::Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddressSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddress> source, long vendorRegistrationId, string addressLocationId)
         {
             // This overload takes the registration id as a long, so the key is written as a number
             // without quotes. Passing it as a string through the dictionary overload would change
@@ -63,24 +63,24 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // or the literal may not match.
             keys["VendorRegistrationId"] = vendorRegistrationId;
             keys["AddressLocationId"] = addressLocationId;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddressSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ProspectiveVendorRegistrationVendorPostalAddressSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a RetailEcoResProduct by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A RetailEcoResProduct.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailEcoResProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailEcoResProduct> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailEcoResProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailEcoResProduct> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // This entity has a single key part, so the dictionary needs exactly one entry.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailEcoResProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailEcoResProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a RetailEcoResProduct by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A RetailEcoResProduct.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailEcoResProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailEcoResProduct> source, string displayProductNumber)
+        public static global::Microsoft.Dynamics.DataEntities.RetailEcoResProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailEcoResProduct> source, string displayProductNumber)
         {
             // Only the product number identifies the record, and no company key is added here. The
             // same number therefore addresses the same record regardless of company.
@@ -88,25 +88,25 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // A null number is placed in the dictionary as null. What the serializer makes of it
             // is decided there, not here.
             keys["DisplayProductNumber"] = displayProductNumber;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailEcoResProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailEcoResProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a DimAttributeRTax25ProfitTable_RU by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A DimAttributeRTax25ProfitTable_RU.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RUSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RU> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RUSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RU> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Same pattern as the other dictionary overloads. The caller supplies names and values
             // that must match the service's key definition.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RUSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RUSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a DimAttributeRTax25ProfitTable_RU by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A DimAttributeRTax25ProfitTable_RU.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RUSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RU> source, string dataAreaId, string value)
+        public static global::Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RUSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RU> source, string dataAreaId, string value)
         {
             // Both parts are required. Company plus value together identify one record.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
@@ -114,25 +114,25 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // The argument is named "value" but is stored under the key "Value". The key name, not
             // the parameter name, is what reaches the address.
             keys["Value"] = value;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RUSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DimAttributeRTax25ProfitTable_RUSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a DefaultDescriptions by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A DefaultDescriptions.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefaultDescriptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefaultDescriptions> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DefaultDescriptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DefaultDescriptions> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Same dictionary-based lookup. The caller owns the key names and their exact
             // spelling.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefaultDescriptionsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DefaultDescriptionsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a DefaultDescriptions by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A DefaultDescriptions.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefaultDescriptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefaultDescriptions> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerTransTxt> description, string language)
+        public static global::Microsoft.Dynamics.DataEntities.DefaultDescriptionsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.DefaultDescriptions> source, string dataAreaId, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerTransTxt> description, string language)
         {
             // This key has three parts, and the description part is an enum.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
@@ -143,25 +143,25 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             keys["Language"] = language;
             // Language is part of the key, so the same description in two languages addresses two
             // different records.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DefaultDescriptionsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DefaultDescriptionsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a Document by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A Document.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Document> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.DocumentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Document> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload. Values must have the CLR types the service expects for each key
             // part.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DocumentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a Document by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A Document.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.Document> source, string dataAreaId, global::System.Guid lineId)
+        public static global::Microsoft.Dynamics.DataEntities.DocumentSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.Document> source, string dataAreaId, global::System.Guid lineId)
         {
             // The line id is a Guid, so it is written as a Guid literal rather than a quoted
             // string.
@@ -170,71 +170,71 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // Guid.Empty is a valid value here and is passed through like any other Guid. No check
             // is made on it.
             keys["LineId"] = lineId;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.DocumentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.DocumentSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a PaymentPurposeCode by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A PaymentPurposeCode.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PaymentPurposeCodeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PaymentPurposeCode> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.PaymentPurposeCodeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PaymentPurposeCode> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Same dictionary-based pattern as above.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PaymentPurposeCodeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PaymentPurposeCodeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a PaymentPurposeCode by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A PaymentPurposeCode.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PaymentPurposeCodeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PaymentPurposeCode> source, string dataAreaId, string codeId)
+        public static global::Microsoft.Dynamics.DataEntities.PaymentPurposeCodeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PaymentPurposeCode> source, string dataAreaId, string codeId)
         {
             // Company and code id together form the key.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;
             keys["CodeId"] = codeId;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PaymentPurposeCodeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PaymentPurposeCodeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ExpenseJournalHeader by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A ExpenseJournalHeader.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ExpenseJournalHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseJournalHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload. Key names must match the service exactly.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ExpenseJournalHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ExpenseJournalHeader by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A ExpenseJournalHeader.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalHeader> source, string dataAreaId, string journalBatchNumber)
+        public static global::Microsoft.Dynamics.DataEntities.ExpenseJournalHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ExpenseJournalHeader> source, string dataAreaId, string journalBatchNumber)
         {
             // The batch number is unique only within a company, so dataAreaId is required
             // alongside it.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;
             keys["JournalBatchNumber"] = journalBatchNumber;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ExpenseJournalHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ExpenseJournalHeaderSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a BudgetPlanStageRule by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A BudgetPlanStageRule.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanStageRuleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanStageRule> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.BudgetPlanStageRuleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetPlanStageRule> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // This entity's key has no company part. Its dictionary should not contain dataAreaId.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanStageRuleSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BudgetPlanStageRuleSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a BudgetPlanStageRule by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A BudgetPlanStageRule.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanStageRuleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanStageRule> source, string process, string workflow, string stage)
+        public static global::Microsoft.Dynamics.DataEntities.BudgetPlanStageRuleSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetPlanStageRule> source, string process, string workflow, string stage)
         {
             // The key is three strings: process, workflow, stage. The names are case-sensitive on
             // the service.
@@ -243,36 +243,36 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             keys["Workflow"] = workflow;
             // All three parts must be supplied. Omitting stage would not address a single rule.
             keys["Stage"] = stage;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanStageRuleSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BudgetPlanStageRuleSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a SurveyCompany by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A SurveyCompany.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SurveyCompanySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SurveyCompany> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.SurveyCompanySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SurveyCompany> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Single-part key lookup by dictionary.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SurveyCompanySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SurveyCompanySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a SurveyCompany by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A SurveyCompany.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SurveyCompanySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SurveyCompany> source, string surveyCompanyId)
+        public static global::Microsoft.Dynamics.DataEntities.SurveyCompanySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SurveyCompany> source, string surveyCompanyId)
         {
             // The key has only one part, so the dictionary has one entry and no company part.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["SurveyCompanyId"] = surveyCompanyId;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SurveyCompanySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SurveyCompanySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ImpairmentCashGeneratingUnitAsset by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A ImpairmentCashGeneratingUnitAsset.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImpairmentCashGeneratingUnitAssetSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImpairmentCashGeneratingUnitAsset> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImpairmentCashGeneratingUnitAssetSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ImpairmentCashGeneratingUnitAsset> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload for a four-part key.
             return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImpairmentCashGeneratingUnitAssetSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
@@ -282,7 +282,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Gets a ImpairmentCashGeneratingUnitAsset by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A ImpairmentCashGeneratingUnitAsset.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImpairmentCashGeneratingUnitAssetSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImpairmentCashGeneratingUnitAsset> source, string dataAreaId, string cashGeneratingUnitNumber, string assetNumber, string book)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImpairmentCashGeneratingUnitAssetSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ImpairmentCashGeneratingUnitAsset> source, string dataAreaId, string cashGeneratingUnitNumber, string assetNumber, string book)
         {
             // Four key parts identify one asset inside one cash-generating unit and one book.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
@@ -298,30 +298,30 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Gets a BudgetPlanPriorityConstraint by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A BudgetPlanPriorityConstraint.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraintSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraint> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraintSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraint> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // This key has no company part, only process and priority.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraintSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraintSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a BudgetPlanPriorityConstraint by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A BudgetPlanPriorityConstraint.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraintSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraint> source, string process, string priority)
+        public static global::Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraintSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraint> source, string process, string priority)
         {
             // Priority is a string key here, not a number. It is quoted in the address.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["Process"] = process;
             keys["Priority"] = priority;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraintSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BudgetPlanPriorityConstraintSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a RequestForQuotationJournalHeader by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A RequestForQuotationJournalHeader.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RequestForQuotationJournalHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RequestForQuotationJournalHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RequestForQuotationJournalHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RequestForQuotationJournalHeader> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload. A date part must be supplied as a DateTimeOffset to match the
             // typed overload.
@@ -332,7 +332,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Gets a RequestForQuotationJournalHeader by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A RequestForQuotationJournalHeader.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RequestForQuotationJournalHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RequestForQuotationJournalHeader> source, string dataAreaId, string rFQNumber, System.DateTimeOffset rFQJournalDate, string internalRFQJournalNumber)
+        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RequestForQuotationJournalHeaderSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RequestForQuotationJournalHeader> source, string dataAreaId, string rFQNumber, System.DateTimeOffset rFQJournalDate, string internalRFQJournalNumber)
         {
             // The journal date is one of the key parts, so the exact instant, offset included,
             // must match the stored value.
@@ -350,17 +350,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Gets a ReportExtraFields by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A ReportExtraFields.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFields> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ReportExtraFields> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload for a key that includes two dates.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ReportExtraFields by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A ReportExtraFields.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFields> source, string dataAreaId, string settlementPeriod, System.DateTimeOffset fromDate, System.DateTimeOffset toDate)
+        public static global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ReportExtraFields> source, string dataAreaId, string settlementPeriod, System.DateTimeOffset fromDate, System.DateTimeOffset toDate)
         {
             // The settlement period and its date range together form the key.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
@@ -370,47 +370,47 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // ToDate.
             keys["FromDate"] = fromDate;
             keys["ToDate"] = toDate;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ReportExtraFieldsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ReportExtraFieldsSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ModelTable by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A ModelTable.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ModelTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ModelTable> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ModelTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ModelTable> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Same dictionary-based pattern.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ModelTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ModelTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ModelTable by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A ModelTable.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ModelTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ModelTable> source, string dataAreaId, string model)
+        public static global::Microsoft.Dynamics.DataEntities.ModelTableSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ModelTable> source, string dataAreaId, string model)
         {
             // The model is identified within a company by dataAreaId plus model.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;
             keys["Model"] = model;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ModelTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ModelTableSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a TmpBulkProductAttributeValue by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A TmpBulkProductAttributeValue.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValueSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValue> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValueSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValue> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload for a six-part key. All six parts must be present.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValueSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValueSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a TmpBulkProductAttributeValue by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A TmpBulkProductAttributeValue.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValueSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValue> source, string catalogNumber, string attributeName, string attributeTypeName, string displayProductNumber, string internalOrgNumber, string languageId)
+        public static global::Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValueSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValue> source, string catalogNumber, string attributeName, string attributeTypeName, string displayProductNumber, string internalOrgNumber, string languageId)
         {
             // Six string parts form the key. Each one must be set, or the address names no single
             // record.
@@ -425,47 +425,47 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // Language is part of the key, so each language variant of an attribute value is its
             // own record.
             keys["LanguageId"] = languageId;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValueSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.TmpBulkProductAttributeValueSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a PersonnelActionType by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A PersonnelActionType.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PersonnelActionTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PersonnelActionType> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.PersonnelActionTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PersonnelActionType> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Single-part key lookup by dictionary.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PersonnelActionTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PersonnelActionTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a PersonnelActionType by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A PersonnelActionType.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PersonnelActionTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PersonnelActionType> source, string personnelActionType)
+        public static global::Microsoft.Dynamics.DataEntities.PersonnelActionTypeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.PersonnelActionType> source, string personnelActionType)
         {
             // The parameter and the key share the name PersonnelActionType. The string key is what
             // is sent.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["PersonnelActionType"] = personnelActionType;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.PersonnelActionTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.PersonnelActionTypeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a WorkerSummary by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A WorkerSummary.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerSummarySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerSummary> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.WorkerSummarySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.WorkerSummary> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload. Validity dates must be passed as DateTimeOffset.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerSummarySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.WorkerSummarySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a WorkerSummary by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A WorkerSummary.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerSummarySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerSummary> source, string personnelNumber, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
+        public static global::Microsoft.Dynamics.DataEntities.WorkerSummarySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.WorkerSummary> source, string personnelNumber, System.DateTimeOffset validFrom, System.DateTimeOffset validTo)
         {
             // A worker is keyed by number plus the validity window. One personnel number can have
             // several records with different date ranges.
@@ -475,70 +475,70 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // inside the period does not address the record.
             keys["ValidFrom"] = validFrom;
             keys["ValidTo"] = validTo;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.WorkerSummarySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.WorkerSummarySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ImportDeclaration by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A ImportDeclaration.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImportDeclarationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImportDeclaration> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ImportDeclarationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ImportDeclaration> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Same dictionary-based pattern.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImportDeclarationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ImportDeclarationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ImportDeclaration by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A ImportDeclaration.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImportDeclarationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImportDeclaration> source, string dataAreaId, string importDeclarationNumber)
+        public static global::Microsoft.Dynamics.DataEntities.ImportDeclarationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ImportDeclaration> source, string dataAreaId, string importDeclarationNumber)
         {
             // The declaration number is unique within a company, so dataAreaId is included.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;
             keys["ImportDeclarationNumber"] = importDeclarationNumber;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ImportDeclarationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ImportDeclarationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a KeyboardMappingGroup by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A KeyboardMappingGroup.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.KeyboardMappingGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.KeyboardMappingGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.KeyboardMappingGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.KeyboardMappingGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Single-part key lookup by dictionary.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.KeyboardMappingGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.KeyboardMappingGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a KeyboardMappingGroup by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A KeyboardMappingGroup.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.KeyboardMappingGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.KeyboardMappingGroup> source, string keyboardMappingGroup)
+        public static global::Microsoft.Dynamics.DataEntities.KeyboardMappingGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.KeyboardMappingGroup> source, string keyboardMappingGroup)
         {
             // One entry only. The group name alone identifies the record.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["KeyboardMappingGroup"] = keyboardMappingGroup;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.KeyboardMappingGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.KeyboardMappingGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a RetailStoreCashDeclaration by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A RetailStoreCashDeclaration.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreCashDeclarationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreCashDeclaration> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RetailStoreCashDeclarationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailStoreCashDeclaration> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload. Amount must be a decimal and Type a nullable enum to match the
             // typed overload.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreCashDeclarationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailStoreCashDeclarationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a RetailStoreCashDeclaration by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A RetailStoreCashDeclaration.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreCashDeclarationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreCashDeclaration> source, string dataAreaId, string currency, decimal amount, string oMOperatingUnitNumber, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailCoinNote> type)
+        public static global::Microsoft.Dynamics.DataEntities.RetailStoreCashDeclarationSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RetailStoreCashDeclaration> source, string dataAreaId, string currency, decimal amount, string oMOperatingUnitNumber, System.Nullable<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailCoinNote> type)
         {
             // The cash amount is a key part, so two declarations that differ only by amount are
             // different records.
@@ -552,7 +552,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // Type is a nullable enum and is stored as given. A null is handed to the serializer
             // unchanged.
             keys["Type"] = type;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RetailStoreCashDeclarationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RetailStoreCashDeclarationSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
@@ -585,17 +585,17 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Gets a CostAccountingDataConnectorMainAccount by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A CostAccountingDataConnectorMainAccount.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccountSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccount> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccountSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccount> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload for a three-part key.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccountSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccountSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a CostAccountingDataConnectorMainAccount by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A CostAccountingDataConnectorMainAccount.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccountSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccount> source, string dataConnectorSystemInstanceSurrogateKey, string dataConnectorChartOfAccountsName, string surrogateKey)
+        public static global::Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccountSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccount> source, string dataConnectorSystemInstanceSurrogateKey, string dataConnectorChartOfAccountsName, string surrogateKey)
         {
             // All three parts are strings, including the two surrogate keys, so they are quoted in
             // the address.
@@ -603,24 +603,24 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             keys["DataConnectorSystemInstanceSurrogateKey"] = dataConnectorSystemInstanceSurrogateKey;
             keys["DataConnectorChartOfAccountsName"] = dataConnectorChartOfAccountsName;
             keys["SurrogateKey"] = surrogateKey;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccountSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CostAccountingDataConnectorMainAccountSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a LedgerCurrencyParameters by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A LedgerCurrencyParameters.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerCurrencyParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerCurrencyParameters> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.LedgerCurrencyParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LedgerCurrencyParameters> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Same dictionary-based pattern.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerCurrencyParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.LedgerCurrencyParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a LedgerCurrencyParameters by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A LedgerCurrencyParameters.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerCurrencyParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerCurrencyParameters> source, string dataAreaId, string ledger_Name, string currencyCode)
+        public static global::Microsoft.Dynamics.DataEntities.LedgerCurrencyParametersSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.LedgerCurrencyParameters> source, string dataAreaId, string ledger_Name, string currencyCode)
         {
             // The key combines company, ledger name and currency code.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
@@ -629,7 +629,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // way.
             keys["Ledger_Name"] = ledger_Name;
             keys["CurrencyCode"] = currencyCode;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.LedgerCurrencyParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.LedgerCurrencyParametersSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
@@ -661,23 +661,23 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Gets a CompensationRegion by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A CompensationRegion.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationRegionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationRegion> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.CompensationRegionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CompensationRegion> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Single-part key lookup by dictionary.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationRegionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CompensationRegionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a CompensationRegion by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A CompensationRegion.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationRegionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationRegion> source, string location)
+        public static global::Microsoft.Dynamics.DataEntities.CompensationRegionSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.CompensationRegion> source, string location)
         {
             // Only the location identifies the region. There is no company part, unlike the asset
             // location lookup at the top.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["Location"] = location;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.CompensationRegionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.CompensationRegionSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
@@ -712,64 +712,64 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
         /// Gets a ConfiguratorLayoutGroup by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A ConfiguratorLayoutGroup.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Same dictionary-based pattern.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ConfiguratorLayoutGroup by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A ConfiguratorLayoutGroup.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroup> source, string dataAreaId, string layoutGroupId)
+        public static global::Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroup> source, string dataAreaId, string layoutGroupId)
         {
             // Company plus layout group id form the key.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;
             keys["LayoutGroupId"] = layoutGroupId;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ConfiguratorLayoutGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a RAssetMainGroup by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A RAssetMainGroup.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetMainGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetMainGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.RAssetMainGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RAssetMainGroup> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload for a two-part key.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetMainGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RAssetMainGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a RAssetMainGroup by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A RAssetMainGroup.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetMainGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetMainGroup> source, string dataAreaId, string fAGroup)
+        public static global::Microsoft.Dynamics.DataEntities.RAssetMainGroupSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.RAssetMainGroup> source, string dataAreaId, string fAGroup)
         {
             // FAGroup is stored under an all-caps prefix. Match that spelling when using the
             // dictionary overload.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;
             keys["FAGroup"] = fAGroup;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.RAssetMainGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.RAssetMainGroupSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ISRRate by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A ISRRate.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ISRRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ISRRate> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.ISRRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ISRRate> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload. Year and month must be ints and MaximumAmount a decimal.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ISRRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ISRRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a ISRRate by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A ISRRate.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ISRRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ISRRate> source, string dataAreaId, int year, int month, decimal maximumAmount)
+        public static global::Microsoft.Dynamics.DataEntities.ISRRateSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.ISRRate> source, string dataAreaId, int year, int month, decimal maximumAmount)
         {
             // The key mixes a string, two ints and a decimal, and each is written in its own
             // literal form.
@@ -782,48 +782,48 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             // The upper amount is part of the key, so each rate bracket in a month is a distinct
             // record.
             keys["MaximumAmount"] = maximumAmount;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.ISRRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.ISRRateSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a BpstConfigurationEntity by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A BpstConfigurationEntity.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BpstConfigurationEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BpstConfigurationEntity> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.BpstConfigurationEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BpstConfigurationEntity> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Same dictionary-based pattern.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BpstConfigurationEntitySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BpstConfigurationEntitySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a BpstConfigurationEntity by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A BpstConfigurationEntity.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BpstConfigurationEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BpstConfigurationEntity> source, string dataAreaId, global::System.Guid id)
+        public static global::Microsoft.Dynamics.DataEntities.BpstConfigurationEntitySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.BpstConfigurationEntity> source, string dataAreaId, global::System.Guid id)
         {
             // Company plus a Guid id form the key.
             System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
             keys["dataAreaId"] = dataAreaId;
             // The Guid is written as a Guid literal. Guid.Empty is passed through unchanged.
             keys["Id"] = id;
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.BpstConfigurationEntitySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.BpstConfigurationEntitySingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a SecurityPrivilege by key values as specified in the dictionary using OData key convention.
         /// </summary>
         /// <returns>A SecurityPrivilege.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SecurityPrivilegeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SecurityPrivilege> source, System.Collections.Generic.Dictionary<string, object> keys)
+        public static global::Microsoft.Dynamics.DataEntities.SecurityPrivilegeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SecurityPrivilege> source, System.Collections.Generic.Dictionary<string, object> keys)
         {
             // Dictionary overload. This key has no company part.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SecurityPrivilegeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SecurityPrivilegeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
         
         /// <summary>
         /// Gets a SecurityPrivilege by key values as specified in the argument list and primitive type conventions.
         /// </summary>
         /// <returns>A SecurityPrivilege.</returns>
-        public static global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SecurityPrivilegeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SecurityPrivilege> source, string securityRoleIdentifier, string securityPrivilegeIdentifier)
+        public static global::Microsoft.Dynamics.DataEntities.SecurityPrivilegeSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::Microsoft.Dynamics.DataEntities.SecurityPrivilege> source, string securityRoleIdentifier, string securityPrivilegeIdentifier)
         {
             // A privilege is addressed within a role, so the same privilege under two roles is two
             // records.
@@ -832,7 +832,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities {
             keys["SecurityPrivilegeIdentifier"] = securityPrivilegeIdentifier;
             // Both identifiers are strings and are quoted in the address. Exact spelling and case
             // are required.
-            return new global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.SecurityPrivilegeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+            return new global::Microsoft.Dynamics.DataEntities.SecurityPrivilegeSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
         }
     }
 }

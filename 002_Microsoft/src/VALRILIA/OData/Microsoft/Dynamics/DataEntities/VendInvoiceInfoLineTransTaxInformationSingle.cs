@@ -6,7 +6,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
     /// this object costs no round trip.
     /// </summary>
     [global::Microsoft.OData.Client.OriginalNameAttribute("VendInvoiceInfoLineTransTaxInformationSingle")]
-    public class VendInvoiceInfoLineTransTaxInformationSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendInvoiceInfoLineTransTaxInformation>
+    public class VendInvoiceInfoLineTransTaxInformationSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.VendInvoiceInfoLineTransTaxInformation>
     {
         /// <summary>
         /// Initialize a new VendInvoiceInfoLineTransTaxInformationSingle object.
@@ -25,7 +25,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         /// <summary>
         /// Initialize a new VendInvoiceInfoLineTransTaxInformationSingle object.
         /// </summary>
-        public VendInvoiceInfoLineTransTaxInformationSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::VALRILIA.OData.Microsoft.Dynamics.DataEntities.VendInvoiceInfoLineTransTaxInformation> query) : 
+        public VendInvoiceInfoLineTransTaxInformationSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Microsoft.Dynamics.DataEntities.VendInvoiceInfoLineTransTaxInformation> query) : 
                 base(query)
         {
         }
