@@ -433,6 +433,7 @@ namespace D365Library.Managers
             // each row.
             using (ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(filePath)))
             {
+                excelPackage.Compatibility.IsWorksheets1Based = true;
                 // EPPlus numbers worksheets from 1 here, so this is the first sheet.
                 var worksheet = excelPackage.Workbook.Worksheets[1];
                 var data = ExcelToListHelper.ImportExcelToList<ProductV2>(worksheet);
@@ -536,6 +537,7 @@ namespace D365Library.Managers
             var count = 0;
             using (ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(filePath)))
             {
+                excelPackage.Compatibility.IsWorksheets1Based = true;
                 var worksheet = excelPackage.Workbook.Worksheets[1];
                 var data = ExcelToListHelper.ImportExcelToList<ReleasedProductV2>(worksheet);
                 var dataCount = data.Count();
@@ -780,6 +782,7 @@ namespace D365Library.Managers
             var count = 0;
             using (ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(filePath)))
             {
+                excelPackage.Compatibility.IsWorksheets1Based = true;
                 var worksheet = excelPackage.Workbook.Worksheets[1];
                 var data = ExcelToListHelper.ImportExcelToList<FormulaHeaderAndVersion>(worksheet);
                 var dataCount = data.Count();
@@ -872,6 +875,7 @@ namespace D365Library.Managers
             var count = 0;
             using (ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(filePath)))
             {
+                excelPackage.Compatibility.IsWorksheets1Based = true;
                 var worksheet = excelPackage.Workbook.Worksheets[1];
                 var data = ExcelToListHelper.ImportExcelToList<FormulaLine>(worksheet);
                 var dataCount = data.Count();
@@ -990,6 +994,7 @@ namespace D365Library.Managers
             var ErrorMessage = "";
             using (ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(filePath)))
             {
+                excelPackage.Compatibility.IsWorksheets1Based = true;
                 var worksheet = excelPackage.Workbook.Worksheets[1];
                 var data = ExcelToListHelper.ImportExcelToList<CoProduct>(worksheet);
                 var dataCount = data.Count();
@@ -1074,6 +1079,7 @@ namespace D365Library.Managers
             var ErrorMessage = "";
             using (ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(filePath)))
             {
+                excelPackage.Compatibility.IsWorksheets1Based = true;
                 var worksheet = excelPackage.Workbook.Worksheets[1];
                 var data = ExcelToListHelper.ImportExcelToList<CoProductPrice>(worksheet);
                 var dataCount = data.Count();

@@ -989,9 +989,9 @@ namespace D365Library.Managers
             return Client.GetCompany(new GetCompany() { dataAreaId = dataAreaId, pickingId = pickingId }).result;
         }
 
-        public string GetExternalItemIdRENVINIA(string dataAreaId, string cusAccount, string itemId)
+        public string GetExternalItemIdTNB(string dataAreaId, string cusAccount, string itemId)
         {
-            return Client.GetExternalItemIdRENVINIA(new GetExternalItemIdRENVINIA() { dataAreaId = dataAreaId, cusAccount = cusAccount, itemId = itemId }).result;
+            return Client.GetExternalItemIdTNB(new GetExternalItemIdTNB() { dataAreaId = dataAreaId, cusAccount = cusAccount, itemId = itemId }).result;
         }
 
         public PRINOVIO2VALRILIA_AxGetInvoiceNoDetail[] AxQueryByInvNo(string dataAreaId, string invstart, string invEnd)
@@ -1019,9 +1019,9 @@ namespace D365Library.Managers
             return Client.AxPackingCalculatePicking(new AxPackingCalculatePicking() { dataAreaId = dataAreaId, inv = inv }).result;
         }
 
-        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] AxPackingCalculatePickingELNOLOR(string dataAreaId, string inv)
+        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] AxPackingCalculatePickingTNC(string dataAreaId, string inv)
         {
-            return Client.AxPackingCalculatePickingELNOLOR(new AxPackingCalculatePickingELNOLOR() { dataAreaId = dataAreaId, inv = inv }).result;
+            return Client.AxPackingCalculatePickingTNC(new AxPackingCalculatePickingTNC() { dataAreaId = dataAreaId, inv = inv }).result;
         }
 
         public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] AxPackingCalculateNoPriceOrder(string dataAreaId, string inv)
@@ -1034,14 +1034,14 @@ namespace D365Library.Managers
             return Client.AxPackingCalculateIsPackingAx(new AxPackingCalculateIsPackingAx() { dataAreaId = dataAreaId, inv = inv }).result;
         }
 
-        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] CALDANO_BatchTransports(string dataAreaId, string tr)
+        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] CIMB_BatchTransports(string dataAreaId, string tr)
         {
-            return Client.CALDANO_BatchTransports(new CALDANO_BatchTransports() { dataAreaId = dataAreaId, tr = tr }).result;
+            return Client.CIMB_BatchTransports(new CIMB_BatchTransports() { dataAreaId = dataAreaId, tr = tr }).result;
         }
 
-        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] CALDANO_BatchTransportsPicking(string dataAreaId, string tr)
+        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] CIMB_BatchTransportsPicking(string dataAreaId, string tr)
         {
-            return Client.CALDANO_BatchTransportsPicking(new CALDANO_BatchTransportsPicking() { dataAreaId = dataAreaId, tr = tr }).result;
+            return Client.CIMB_BatchTransportsPicking(new CIMB_BatchTransportsPicking() { dataAreaId = dataAreaId, tr = tr }).result;
         }
 
         public PRINOVIO2VALRILIA_BillReport[] BillReportAXInvoice(string dataAreaId, string accountNum, DateTime dateFrom, DateTime dateTo, DateTime dateAsOf, string invoiceStartNo, string invoiceEndNo, bool filterDate, bool filterInvoice, bool filterAsOf)
@@ -1181,9 +1181,9 @@ namespace D365Library.Managers
             return Client.CheckEInvoiceIdPaymMode(new CheckEInvoiceIdPaymMode() { dataAreaId = dataAreaId, invoiceId = invoiceId }).result;
         }
 
-        public string CheckEInvoiceIdPaymModeZENLAVO(string dataAreaId, string invoiceId)
+        public string CheckEInvoiceIdPaymModeTTEC(string dataAreaId, string invoiceId)
         {
-            return Client.CheckEInvoiceIdPaymModeZENLAVO(new CheckEInvoiceIdPaymModeZENLAVO() { dataAreaId = dataAreaId, invoiceId = invoiceId }).result;
+            return Client.CheckEInvoiceIdPaymModeTTEC(new CheckEInvoiceIdPaymModeTTEC() { dataAreaId = dataAreaId, invoiceId = invoiceId }).result;
         }
 
         public string GetExternalItemId(string dataAreaId, string itemId)
@@ -1226,14 +1226,14 @@ namespace D365Library.Managers
             return Client.AxQueryByconfirm(new AxQueryByconfirm() { dataAreaId = dataAreaId, invstart = invstart, invEnd = invEnd }).result;
         }
 
-        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] LORVIRA_BatchTransportsPicking(string dataAreaId, string tr)
+        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] SCB_BatchTransportsPicking(string dataAreaId, string tr)
         {
-            return Client.LORVIRA_BatchTransportsPicking(new LORVIRA_BatchTransportsPicking() { dataAreaId = dataAreaId, tr = tr }).result;
+            return Client.SCB_BatchTransportsPicking(new SCB_BatchTransportsPicking() { dataAreaId = dataAreaId, tr = tr }).result;
         }
 
-        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] RENVINIA_BatchTransportsPacking(string dataAreaId, string tr)
+        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] TNB_BatchTransportsPacking(string dataAreaId, string tr)
         {
-            return Client.RENVINIA_BatchTransportsPacking(new RENVINIA_BatchTransportsPacking() { dataAreaId = dataAreaId, tr = tr }).result;
+            return Client.TNB_BatchTransportsPacking(new TNB_BatchTransportsPacking() { dataAreaId = dataAreaId, tr = tr }).result;
         }
 
         public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] GetTempAxDataOffset(string dataAreaId, string tr)
@@ -1298,9 +1298,9 @@ namespace D365Library.Managers
             return Client.GetInvoiceAddressExport(new GetInvoiceAddressExport() { dataAreaId = dataAreaId, customerCode = customerCode }).result;
         }
 
-        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] LORVIRA_NoPriceTransports(string dataAreaId, string tr)
+        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] SCB_NoPriceTransports(string dataAreaId, string tr)
         {
-            return Client.LORVIRA_NoPriceTransports(new LORVIRA_NoPriceTransports() { dataAreaId = dataAreaId, tr = tr }).result;
+            return Client.SCB_NoPriceTransports(new SCB_NoPriceTransports() { dataAreaId = dataAreaId, tr = tr }).result;
         }
 
         public PRINOVIO2VALRILIA_InventTable[] GetItemForMovementWH(string dataAreaId)
@@ -1382,9 +1382,9 @@ namespace D365Library.Managers
             return Client.AxQueryByPickingNo(new AxQueryByPickingNo() { dataAreaId = dataAreaId, pickingstart = pickingstart, pickingEnd = pickingEnd, salesresponsible = salesresponsible, checkWarehouseNo = checkWarehouseNo }).result;
         }
 
-        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] RENVINIA_BatchTransportsPicking(string dataAreaId, string tr)
+        public PRINOVIO2VALRILIA_AxGetInvoiceAndItem[] TNB_BatchTransportsPicking(string dataAreaId, string tr)
         {
-            return Client.RENVINIA_BatchTransportsPicking(new RENVINIA_BatchTransportsPicking() { dataAreaId = dataAreaId, tr = tr }).result;
+            return Client.TNB_BatchTransportsPicking(new TNB_BatchTransportsPicking() { dataAreaId = dataAreaId, tr = tr }).result;
         }
 
         public bool CheckPoPicking(string dataAreaId, string saleOrderId)
@@ -1407,9 +1407,9 @@ namespace D365Library.Managers
             return Client.QtyConverted(new QtyConverted() { dataAreaId = dataAreaId, itemId = itemId, fromUnit = fromUnit, toUnit = toUnit }).result;
         }
 
-        public PRINOVIO2VALRILIA_InvoiceInfoFromPONo[] GetInvoiceInfoFromPONoELNOLOR(string dataAreaId, string PONo)
+        public PRINOVIO2VALRILIA_InvoiceInfoFromPONo[] GetInvoiceInfoFromPONoTNC(string dataAreaId, string PONo)
         {
-            return Client.GetInvoiceInfoFromPONoELNOLOR(new GetInvoiceInfoFromPONoELNOLOR() { dataAreaId = dataAreaId, PONo = PONo }).result;
+            return Client.GetInvoiceInfoFromPONoTNC(new GetInvoiceInfoFromPONoTNC() { dataAreaId = dataAreaId, PONo = PONo }).result;
         }
 
         public PRINOVIO2VALRILIA_InvoiceInfoFromPONo[] GetInvoiceInfoFromPONo(string dataAreaId, string invoice, string PONo)
@@ -1501,6 +1501,11 @@ namespace D365Library.Managers
         public string GetItemUnit(string dataAreaId, string itemId, int unit)
         {
             return Client.GetItemUnit(new GetItemUnit() { dataAreaId = dataAreaId, itemId = itemId, unit = unit }).result;
+        }
+
+        public PRINOVIO2VALRILIA_AxItem[] GetItemUnit(string dataAreaId, string itemDetail)
+        {
+            return Client.GetItemUnitWH(new GetItemUnitWH() { dataAreaId = dataAreaId, itemDetail = itemDetail }).result;
         }
 
         public string GetBomId(string dataAreaId, string itemId)
@@ -1786,7 +1791,7 @@ namespace D365Library.Managers
 
         public PRINOVIO2VALRILIA_AXWRKCTRIDDigital[] GetWRKCTRIDDigital2(string dataAreaId)
         {
-            return Client.GetWRKCTRIDDigital(new GetWRKCTRIDDigital() { dataAreaId = dataAreaId }).result;
+            return Client.GetWRKCTRIDDigital2(new GetWRKCTRIDDigital2() { dataAreaId = dataAreaId }).result;
         }
 
         public PRINOVIO2VALRILIA_BPCPRODLOSSTABLE[] GetProdLossCause(string dataAreaId)

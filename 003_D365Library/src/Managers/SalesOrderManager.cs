@@ -4,6 +4,7 @@ using Microsoft.OData.Client;
 using VALRILIA.OData;
 using System.Collections.Generic;
 using System.Linq;
+using SalesOrderLine = VALRILIA.OData.Microsoft.Dynamics.DataEntities.SalesOrderLine;
 
 namespace D365Library.Managers
 {

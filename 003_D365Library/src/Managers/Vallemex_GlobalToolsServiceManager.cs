@@ -160,13 +160,13 @@ namespace D365Library.Managers
         }
 
         /// <summary>
-        /// Same flow as RunReportExecutionService, but against a fixed server URL and the
+        /// Same flow as RunReportExecutionService, but against ReportCenterExecutionService and the
         /// "/PRINOVIO/" folder, with no design suffix.
         /// </summary>
         public byte[] RunReportExecutionServiceReportCenter(string reportName, string[,] parameterSet, string format = "PDF")
         {
 
-            string Url = "http://reports.example/ReportServer/reportexecution2005.asmx";
+            string Url = this.clientConfiguration.ReportCenterExecutionService;
 
 
             // Same domain parsing as above, with the same exceptions for user names that lack '@'

@@ -24,14 +24,15 @@ namespace D365Library.Managers
         }
 
         /// <summary>
-        /// _TrvExpNumber is not put into the request here, so only DataareaId and the lines are
-        /// sent.
+        /// _TrvExpNumber names the existing expense that receives the lines; it is sent with
+        /// DataareaId and the lines.
         /// </summary>
         public string CreateTrvExpenseTrans(string DataareaId, string _TrvExpNumber, Vallemex_clsListTrvExpTransServ[] List_TrvExpTrans)
         {
             return Client.CreateTrvExpenseTrans(new CreateTrvExpenseTrans
             {
                 DataareaId = DataareaId,
+                _TrvExpNumber = _TrvExpNumber,
                 List_TrvExpTrans = List_TrvExpTrans
             }).result;
         }

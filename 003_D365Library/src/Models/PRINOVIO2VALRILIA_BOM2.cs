@@ -8,7 +8,7 @@ namespace D365Library.Models
     /// Extends the generated BOM type with configuration, service, grouping and manual-flag
     /// members.
     /// </summary>
-    public class PRINOVIO2VALRILIA_BOM2 : PRINOVIO2D365ServiceGroup.PRINOVIO2VALRILIA_BOM
+    public class PRINOVIO2VALRILIA_BOM2 : VALRILIA.Soap.PRINOVIO2D365ServiceGroup.PRINOVIO2VALRILIA_BOM
     {
         [DataMember]
         public string CONFIGID { get; set; }

@@ -1,7 +1,7 @@
 //------------------------------------------------------------------------------
 // Added entity types in the generator's style: the data entities that the
-// D365Library managers read and write and that no generated file declares,
-// with the properties those managers use.
+// D365Library managers read and write and that no generated file declares (or
+// declares only as an empty part), with the properties those managers use.
 //------------------------------------------------------------------------------
 namespace Microsoft.Dynamics.DataEntities
 {

@@ -2719,6 +2719,13 @@ namespace Microsoft.Dynamics.DataEntities
     }
 
     /// <summary>
+    /// There are no comments for Customer in the schema.
+    /// </summary>
+    public partial class Customer : global::Microsoft.OData.Client.BaseEntityType
+    {
+    }
+
+    /// <summary>
     /// There are no comments for CustomerAttachment in the schema.
     /// </summary>
     public partial class CustomerAttachment : global::Microsoft.OData.Client.BaseEntityType
@@ -4294,6 +4301,20 @@ namespace Microsoft.Dynamics.DataEntities
     }
 
     /// <summary>
+    /// There are no comments for FormulaHeaderAndVersion in the schema.
+    /// </summary>
+    public partial class FormulaHeaderAndVersion : global::Microsoft.OData.Client.BaseEntityType
+    {
+    }
+
+    /// <summary>
+    /// There are no comments for FormulaLine in the schema.
+    /// </summary>
+    public partial class FormulaLine : global::Microsoft.OData.Client.BaseEntityType
+    {
+    }
+
+    /// <summary>
     /// There are no comments for FormulaVersion in the schema.
     /// </summary>
     public partial class FormulaVersion : global::Microsoft.OData.Client.BaseEntityType
@@ -4689,6 +4710,13 @@ namespace Microsoft.Dynamics.DataEntities
     /// There are no comments for IntrastatStatisticProcedure in the schema.
     /// </summary>
     public partial class IntrastatStatisticProcedure : global::Microsoft.OData.Client.BaseEntityType
+    {
+    }
+
+    /// <summary>
+    /// There are no comments for InventItemPendingPrice in the schema.
+    /// </summary>
+    public partial class InventItemPendingPrice : global::Microsoft.OData.Client.BaseEntityType
     {
     }
 
@@ -5438,6 +5466,13 @@ namespace Microsoft.Dynamics.DataEntities
     /// There are no comments for LedgerTransSettlementAccount in the schema.
     /// </summary>
     public partial class LedgerTransSettlementAccount : global::Microsoft.OData.Client.BaseEntityType
+    {
+    }
+
+    /// <summary>
+    /// There are no comments for LegalEntity in the schema.
+    /// </summary>
+    public partial class LegalEntity : global::Microsoft.OData.Client.BaseEntityType
     {
     }
 
@@ -9246,6 +9281,13 @@ namespace Microsoft.Dynamics.DataEntities
     /// There are no comments for SalesOrderConfirmationLine in the schema.
     /// </summary>
     public partial class SalesOrderConfirmationLine : global::Microsoft.OData.Client.BaseEntityType
+    {
+    }
+
+    /// <summary>
+    /// There are no comments for SalesOrderHeader in the schema.
+    /// </summary>
+    public partial class SalesOrderHeader : global::Microsoft.OData.Client.BaseEntityType
     {
     }
 
