@@ -101,12 +101,18 @@ namespace ErpStandIn
         /// <summary>Handles one request below {base}data/ (path without the "data/" prefix, raw query string).</summary>
         public ODataReply Handle(string method, string path, string query, string body, string serviceRoot, IDictionary<string, string> headers)
         {
+            lock (this.gate)
+            {
+                return Guarded(() => this.HandleCore(method, path, query, body, serviceRoot, headers));
+            }
+        }
+
+        /// <summary>Turns a failure into an OData error answer: 400 for a bad request text, else 500.</summary>
+        private static ODataReply Guarded(Func<ODataReply> handler)
+        {
             try
             {
-                lock (this.gate)
-                {
-                    return this.HandleCore(method, path, query, body, serviceRoot, headers);
-                }
+                return handler();
             }
             catch (FormatException e)
             {
@@ -115,6 +121,14 @@ namespace ErpStandIn
             catch (JsonException e)
             {
                 return ODataReply.Error(400, e.Message);
+            }
+            catch (ODataException e)
+            {
+                return ODataReply.Error(400, e.Message);
+            }
+            catch (Exception e)
+            {
+                return ODataReply.Error(500, e.Message);
             }
         }
 
@@ -699,63 +713,68 @@ namespace ErpStandIn
         {
             lock (this.gate)
             {
-                bool json = contentType != null && contentType.StartsWith("application/json", StringComparison.OrdinalIgnoreCase);
-                BatchMessage request = new BatchMessage(new MemoryStream(body));
-                request.SetHeader("Content-Type", contentType);
-                request.SetHeader("OData-Version", "4.0");
-                BatchMessage response = new BatchMessage(new MemoryStream());
-                response.SetHeader("Content-Type", json ? "application/json" : "multipart/mixed; boundary=batchresponse_" + Guid.NewGuid().ToString());
-                response.SetHeader("OData-Version", "4.0");
-                ODataMessageReaderSettings readerSettings = new ODataMessageReaderSettings { EnableMessageStreamDisposal = false, BaseUri = new Uri(serviceRoot), MessageQuotas = new ODataMessageQuotas { MaxPartsPerBatch = int.MaxValue, MaxOperationsPerChangeset = int.MaxValue } };
-                ODataMessageWriterSettings writerSettings = new ODataMessageWriterSettings { EnableMessageStreamDisposal = false, BaseUri = new Uri(serviceRoot), Version = ODataVersion.V4 };
-                using (ODataMessageReader messageReader = new ODataMessageReader((IODataRequestMessage)request, readerSettings))
-                using (ODataMessageWriter messageWriter = new ODataMessageWriter((IODataResponseMessage)response, writerSettings))
-                {
-                    ODataBatchReader reader = messageReader.CreateODataBatchReader();
-                    ODataBatchWriter writer = messageWriter.CreateODataBatchWriter();
-                    writer.WriteStartBatch();
-                    List<BatchOperation> changeset = null;
-                    while (reader.Read())
-                    {
-                        switch (reader.State)
-                        {
-                            case ODataBatchReaderState.ChangesetStart:
-                                changeset = new List<BatchOperation>();
-                                break;
-                            case ODataBatchReaderState.Operation:
-                                ODataBatchOperationRequestMessage operation = reader.CreateOperationRequestMessage();
-                                BatchOperation item = new BatchOperation
-                                {
-                                    Method = operation.Method,
-                                    Url = operation.Url,
-                                    ContentId = operation.ContentId,
-                                    Headers = operation.Headers.ToDictionary(h => h.Key, h => h.Value, StringComparer.OrdinalIgnoreCase)
-                                };
-                                using (Stream stream = operation.GetStream())
-                                using (StreamReader text = new StreamReader(stream, Encoding.UTF8))
-                                {
-                                    item.Body = text.ReadToEnd();
-                                }
-                                if (changeset != null)
-                                {
-                                    changeset.Add(item);
-                                }
-                                else
-                                {
-                                    this.WriteOperation(writer, item.ContentId, this.Run(item, serviceRoot, null));
-                                }
-                                break;
-                            case ODataBatchReaderState.ChangesetEnd:
-                                this.RunChangeset(writer, changeset, serviceRoot);
-                                changeset = null;
-                                break;
-                        }
-                    }
-                    writer.WriteEndBatch();
-                }
-                ODataReply reply = new ODataReply { Status = 200, ContentType = response.GetHeader("Content-Type"), Body = ((MemoryStream)response.GetStream()).ToArray() };
-                return reply;
+                return Guarded(() => this.BatchCore(body, contentType, serviceRoot));
             }
+        }
+
+        private ODataReply BatchCore(byte[] body, string contentType, string serviceRoot)
+        {
+            bool json = contentType != null && contentType.StartsWith("application/json", StringComparison.OrdinalIgnoreCase);
+            BatchMessage request = new BatchMessage(new MemoryStream(body));
+            request.SetHeader("Content-Type", contentType);
+            request.SetHeader("OData-Version", "4.0");
+            BatchMessage response = new BatchMessage(new MemoryStream());
+            response.SetHeader("Content-Type", json ? "application/json" : "multipart/mixed; boundary=batchresponse_" + Guid.NewGuid().ToString());
+            response.SetHeader("OData-Version", "4.0");
+            ODataMessageReaderSettings readerSettings = new ODataMessageReaderSettings { EnableMessageStreamDisposal = false, BaseUri = new Uri(serviceRoot), MessageQuotas = new ODataMessageQuotas { MaxPartsPerBatch = int.MaxValue, MaxOperationsPerChangeset = int.MaxValue } };
+            ODataMessageWriterSettings writerSettings = new ODataMessageWriterSettings { EnableMessageStreamDisposal = false, BaseUri = new Uri(serviceRoot), Version = ODataVersion.V4 };
+            using (ODataMessageReader messageReader = new ODataMessageReader((IODataRequestMessage)request, readerSettings))
+            using (ODataMessageWriter messageWriter = new ODataMessageWriter((IODataResponseMessage)response, writerSettings))
+            {
+                ODataBatchReader reader = messageReader.CreateODataBatchReader();
+                ODataBatchWriter writer = messageWriter.CreateODataBatchWriter();
+                writer.WriteStartBatch();
+                List<BatchOperation> changeset = null;
+                while (reader.Read())
+                {
+                    switch (reader.State)
+                    {
+                        case ODataBatchReaderState.ChangesetStart:
+                            changeset = new List<BatchOperation>();
+                            break;
+                        case ODataBatchReaderState.Operation:
+                            ODataBatchOperationRequestMessage operation = reader.CreateOperationRequestMessage();
+                            BatchOperation item = new BatchOperation
+                            {
+                                Method = operation.Method,
+                                Url = operation.Url,
+                                ContentId = operation.ContentId,
+                                Headers = operation.Headers.ToDictionary(h => h.Key, h => h.Value, StringComparer.OrdinalIgnoreCase)
+                            };
+                            using (Stream stream = operation.GetStream())
+                            using (StreamReader text = new StreamReader(stream, Encoding.UTF8))
+                            {
+                                item.Body = text.ReadToEnd();
+                            }
+                            if (changeset != null)
+                            {
+                                changeset.Add(item);
+                            }
+                            else
+                            {
+                                this.WriteOperation(writer, item.ContentId, this.Run(item, serviceRoot, null));
+                            }
+                            break;
+                        case ODataBatchReaderState.ChangesetEnd:
+                            this.RunChangeset(writer, changeset, serviceRoot);
+                            changeset = null;
+                            break;
+                    }
+                }
+                writer.WriteEndBatch();
+            }
+            ODataReply reply = new ODataReply { Status = 200, ContentType = response.GetHeader("Content-Type"), Body = ((MemoryStream)response.GetStream()).ToArray() };
+            return reply;
         }
 
         private sealed class BatchOperation
@@ -817,7 +836,7 @@ namespace ErpStandIn
             int question = url.IndexOf('?');
             string path = question < 0 ? url : url.Substring(0, question);
             string query = question < 0 ? "" : url.Substring(question + 1);
-            return this.HandleCore(operation.Method, path, query, operation.Body, serviceRoot, operation.Headers);
+            return Guarded(() => this.HandleCore(operation.Method, path, query, operation.Body, serviceRoot, operation.Headers));
         }
 
         private void WriteOperation(ODataBatchWriter writer, string contentId, ODataReply reply)

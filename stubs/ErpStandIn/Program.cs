@@ -2,7 +2,7 @@
 // service ({base}data/), its SOAP service groups ({base}soap/services/{Group}) with the SQL layer behind Query,
 // and its report server ({base}ReportServer/ReportExecution2005.asmx). One plain ASP.NET Core program on a
 // loopback address, driven by the project's own generated types (002, 001) and one data file (data.json):
-//   dotnet run --project stubs/ErpStandIn -- --urls http://127.0.0.1:5080 [--data path/to/data.json]
+//   dotnet run --project stubs/ErpStandIn -- --urls <loopback URL with a port> [--data path/to/data.json]
 // Every route but the token endpoint answers 401 unless the request carries a bearer token the sign-in route
 // issued; the report server, which the library calls with a NetworkCredential, asks for Basic credentials instead.
 using System;
@@ -32,8 +32,8 @@ namespace ErpStandIn
         }
 
         /// <summary>
-        /// Builds and starts the stand-in on the given loopback URL, e.g. http://127.0.0.1:5080 (with port 0 the system
-        /// picks a free port: read it from the returned application's Urls).
+        /// Builds and starts the stand-in on the given loopback URL (with port 0 the system picks a free port: read it
+        /// from the returned application's Urls).
         /// </summary>
         public static async Task<WebApplication> StartAsync(string url, string dataPath = null)
         {
