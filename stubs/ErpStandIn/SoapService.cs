@@ -191,19 +191,7 @@ namespace ErpStandIn
                     else
                     {
                         reader.ReadStartElement();
-                        while (reader.IsStartElement())
-                        {
-                            FieldInfo header;
-                            if (headers.TryGetValue(new XmlQualifiedName(reader.LocalName, reader.NamespaceURI), out header))
-                            {
-                                DataContractSerializer serializer = new DataContractSerializer(header.FieldType, reader.LocalName, reader.NamespaceURI);
-                                header.SetValue(message, serializer.ReadObject(reader, false));
-                            }
-                            else
-                            {
-                                reader.Skip();
-                            }
-                        }
+                        ReadFields(reader, message, headers);
                         reader.ReadEndElement();
                     }
                 }
@@ -217,21 +205,27 @@ namespace ErpStandIn
                     return message;
                 }
                 reader.ReadStartElement();
-                while (reader.IsStartElement())
-                {
-                    FieldInfo member;
-                    if (parts.TryGetValue(new XmlQualifiedName(reader.LocalName, reader.NamespaceURI), out member))
-                    {
-                        DataContractSerializer serializer = new DataContractSerializer(member.FieldType, reader.LocalName, reader.NamespaceURI);
-                        member.SetValue(message, serializer.ReadObject(reader, false));
-                    }
-                    else
-                    {
-                        reader.Skip();
-                    }
-                }
+                ReadFields(reader, message, parts);
             }
             return message;
+        }
+
+        /// <summary>Reads the child elements at the reader into the message fields of the same qualified name; others are skipped.</summary>
+        private static void ReadFields(XmlReader reader, object message, Dictionary<XmlQualifiedName, FieldInfo> fields)
+        {
+            while (reader.IsStartElement())
+            {
+                FieldInfo field;
+                if (fields.TryGetValue(new XmlQualifiedName(reader.LocalName, reader.NamespaceURI), out field))
+                {
+                    DataContractSerializer serializer = new DataContractSerializer(field.FieldType, reader.LocalName, reader.NamespaceURI);
+                    field.SetValue(message, serializer.ReadObject(reader, false));
+                }
+                else
+                {
+                    reader.Skip();
+                }
+            }
         }
 
         /// <summary>Writes a wrapped message contract as a SOAP 1.1 envelope: each body member with DataContractSerializer.</summary>
