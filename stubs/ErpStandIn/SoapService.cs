@@ -4,7 +4,8 @@
 // answer with its own response contract (their MessageContract wrapper and MessageBodyMember fields, each read and
 // written with DataContractSerializer). Records (data contracts) that requests carry are
 // kept per record type and company; record results are the kept or data.json-seeded records of that type whose
-// fields match the request's fields of the same name; a result that data.json gives for the operation is used as
+// fields match the request's fields of the same name, or the record fields that data.json's "match" names for
+// a request field of the operation; a result that data.json gives for the operation is used as
 // is; any other result is made from what the request carried. The operation Query goes to the SQL layer (SqlLayer).
 using System;
 using System.Collections;
@@ -40,6 +41,7 @@ namespace ErpStandIn
         private readonly Dictionary<string, List<object>> records = new Dictionary<string, List<object>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, int> counters = new Dictionary<string, int>(StringComparer.Ordinal);
         private readonly JsonObject results;
+        private readonly JsonObject match;
         private readonly SqlLayer sql;
         private readonly object gate = new object();
 
@@ -64,6 +66,7 @@ namespace ErpStandIn
                 }
             }
             this.results = data?["results"] as JsonObject ?? new JsonObject();
+            this.match = data?["match"] as JsonObject ?? new JsonObject();
             JsonObject seeds = data?["records"] as JsonObject;
             if (seeds != null)
             {
@@ -421,7 +424,7 @@ namespace ErpStandIn
             Type element = RecordElement(type);
             if (element != null)
             {
-                List<object> matches = this.Matching(element, company, fields);
+                List<object> matches = this.Matching(element, company, fields, this.match[operation.Name] as JsonObject);
                 if (type.IsArray)
                 {
                     Array array = Array.CreateInstance(element, matches.Count);
@@ -563,7 +566,8 @@ namespace ErpStandIn
             }
         }
 
-        private List<object> Matching(Type type, string company, List<KeyValuePair<string, object>> fields)
+        /// <summary>The kept records of the type whose fields equal the request's; <paramref name="keys"/>: data.json "match": { "Op": { request field: record field } }.</summary>
+        private List<object> Matching(Type type, string company, List<KeyValuePair<string, object>> fields, JsonObject keys)
         {
             IEnumerable<object> candidates = this.records
                 .Where(p => p.Key.StartsWith(type.FullName + "|", StringComparison.Ordinal)
@@ -577,7 +581,7 @@ namespace ErpStandIn
                 foreach (var field in fields)
                 {
                     PropertyInfo member;
-                    if (!IsSimple(field.Value.GetType()) || !members.TryGetValue(Normalize(field.Key), out member))
+                    if (!IsSimple(field.Value.GetType()) || !members.TryGetValue(Normalize(keys?[field.Key]?.GetValue<string>() ?? field.Key), out member))
                     {
                         continue;
                     }

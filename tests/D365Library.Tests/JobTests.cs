@@ -56,7 +56,7 @@ namespace D365Library.Tests
 
             Assert.False(string.IsNullOrEmpty(result));
             var found = manager.PRINOVIO2D365ServiceManager.GetCustomerByCustomerCodeResponse(Company, "C-0100");
-            Assert.Contains(found, c => c.AccountNum == "C-0100" && c.Name == "Fabrikam Press");
+            Assert.Equal("Fabrikam Press", Assert.Single(found).Name);
         }
 
         [Fact]
