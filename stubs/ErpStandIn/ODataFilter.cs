@@ -268,6 +268,7 @@ namespace ErpStandIn
             return false;
         }
 
+        /// <summary>A typed literal's value: a date for datetime'...' and datetimeoffset'...', else the quoted text.</summary>
         private static object TypedLiteral(string typeName, string value)
         {
             switch (typeName.ToLowerInvariant())
@@ -275,11 +276,6 @@ namespace ErpStandIn
                 case "datetime":
                 case "datetimeoffset":
                     return ParseDate(value) ?? (object)value;
-                case "guid":
-                    return value;
-                case "x":
-                case "binary":
-                    return value;
             }
             return value;
         }
@@ -321,15 +317,7 @@ namespace ErpStandIn
                 break;
             }
             string token = this.text.Substring(start, this.position - start);
-            if (token.Length > 10 && token[4] == '-' && token.Contains('T'))
-            {
-                DateTimeOffset? date = ParseDate(token);
-                if (date != null)
-                {
-                    return date.Value;
-                }
-            }
-            if (token.Length == 10 && token[4] == '-' && token[7] == '-')
+            if (token.Length > 10 && token[4] == '-' && token.Contains('T') || token.Length == 10 && token[4] == '-' && token[7] == '-')
             {
                 DateTimeOffset? date = ParseDate(token);
                 if (date != null)

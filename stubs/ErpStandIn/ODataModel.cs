@@ -196,37 +196,28 @@ namespace ErpStandIn
 
         private ODataEntityType EntityType(Type clr)
         {
-            object known;
-            if (this.byClr.TryGetValue(clr, out known))
-            {
-                return known as ODataEntityType;
-            }
-            string name = WireName(clr);
-            ODataEntityType type;
-            if (!this.entityTypes.TryGetValue(name, out type))
-            {
-                type = new ODataEntityType { Name = name };
-                this.entityTypes[name] = type;
-            }
-            type.ClrTypes.Add(clr);
-            this.byClr[clr] = type;
-            this.pending.Enqueue(new KeyValuePair<ODataStructuredType, Type>(type, clr));
-            return type;
+            return this.StructuredType(clr, this.entityTypes);
         }
 
         private ODataStructuredType ComplexType(Type clr)
         {
+            return this.StructuredType(clr, this.complexTypes);
+        }
+
+        /// <summary>The type of a CLR class by its wire name (one per name, for the classes of both namespaces); its properties are filled later.</summary>
+        private T StructuredType<T>(Type clr, Dictionary<string, T> byName) where T : ODataStructuredType, new()
+        {
             object known;
             if (this.byClr.TryGetValue(clr, out known))
             {
-                return known as ODataStructuredType;
+                return known as T;
             }
             string name = WireName(clr);
-            ODataStructuredType type;
-            if (!this.complexTypes.TryGetValue(name, out type))
+            T type;
+            if (!byName.TryGetValue(name, out type))
             {
-                type = new ODataStructuredType { Name = name };
-                this.complexTypes[name] = type;
+                type = new T { Name = name };
+                byName[name] = type;
             }
             type.ClrTypes.Add(clr);
             this.byClr[clr] = type;

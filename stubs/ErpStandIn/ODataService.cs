@@ -252,14 +252,8 @@ namespace ErpStandIn
                     {
                         return ODataReply.Error(404, "No " + set.Name + " with key (" + keyText + ").");
                     }
-                    JsonObject entity = this.Write(set.Type, found, this.Select(set.Type, options));
                     JsonObject answer = new JsonObject { ["@odata.context"] = serviceRoot + "$metadata#" + set.Name + "/$entity" };
-                    foreach (var pair in entity.ToList())
-                    {
-                        entity.Remove(pair.Key);
-                        answer[pair.Key] = pair.Value;
-                    }
-                    return Json(200, answer);
+                    return Json(200, this.Write(set.Type, found, this.Select(set.Type, options), answer));
                 case "PATCH":
                 case "MERGE":
                 case "PUT":
@@ -539,11 +533,7 @@ namespace ErpStandIn
             else
             {
                 JsonObject document = new JsonObject { ["@odata.context"] = serviceRoot + "$metadata#" + set.Name + "/$entity" };
-                foreach (var pair in this.Write(set.Type, row, null).ToList())
-                {
-                    document[pair.Key] = pair.Value?.DeepClone();
-                }
-                reply = Json(201, document);
+                reply = Json(201, this.Write(set.Type, row, null, document));
             }
             reply.Headers["Location"] = location;
             return reply;
@@ -608,10 +598,13 @@ namespace ErpStandIn
             return prefix + (last + 1).ToString(new string('0', width), CultureInfo.InvariantCulture);
         }
 
-        /// <summary>Writes a stored row as OData JSON of its type (only the selected properties when a $select is given).</summary>
-        private JsonObject Write(ODataStructuredType type, JsonObject row, HashSet<string> select)
+        /// <summary>
+        /// Writes a stored row as OData JSON of its type (only the selected properties when a $select is given), into
+        /// the given entity (e.g. one that holds the @odata.context) or a new one.
+        /// </summary>
+        private JsonObject Write(ODataStructuredType type, JsonObject row, HashSet<string> select, JsonObject entity = null)
         {
-            JsonObject entity = new JsonObject();
+            entity = entity ?? new JsonObject();
             foreach (var pair in row)
             {
                 if (select != null && !select.Contains(pair.Key))

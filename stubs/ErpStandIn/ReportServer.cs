@@ -70,7 +70,7 @@ namespace ErpStandIn
                             {
                                 return SoapService.Fault("Rendering format '" + format + "' is not supported; only PDF is.", "Client");
                             }
-                            byte[] pdf = Pdf(execution);
+                            byte[] pdf = Pdf(execution.ReportPath, execution.Parameters);
                             execution.NumPages = 1;
                             answer = new XElement(Ns + "RenderResponse",
                                 new XElement(Ns + "Result", Convert.ToBase64String(pdf)),
@@ -129,7 +129,7 @@ namespace ErpStandIn
         }
 
         /// <summary>A one-page PDF 1.4 (Helvetica text) listing the report path and its parameters, with a correct xref table.</summary>
-        internal static byte[] Pdf(string reportPath, IEnumerable<KeyValuePair<string, string>> parameters)
+        private static byte[] Pdf(string reportPath, IEnumerable<KeyValuePair<string, string>> parameters)
         {
             List<string> lines = new List<string> { "Report: " + reportPath, "Parameters:" };
             lines.AddRange(parameters.Select(p => "  " + p.Key + " = " + p.Value));
@@ -165,11 +165,6 @@ namespace ErpStandIn
             }
             pdf.Append("trailer\n<< /Size ").Append(objects.Length + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
             return Encoding.ASCII.GetBytes(pdf.ToString());
-        }
-
-        private static byte[] Pdf(Execution execution)
-        {
-            return Pdf(execution.ReportPath, execution.Parameters);
         }
 
         private static string PdfText(string text)

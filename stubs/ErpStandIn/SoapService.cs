@@ -415,7 +415,7 @@ namespace ErpStandIn
             {
                 return false;
             }
-            return string.Equals(Text(field.GetValue(request)), expected is JsonValue && expected.GetValueKind() == JsonValueKind.String ? expected.GetValue<string>() : expected?.ToJsonString(), StringComparison.OrdinalIgnoreCase);
+            return string.Equals(Text(field.GetValue(request)), JsonText(expected), StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>A result made from the kept records and what the request carried.</summary>
@@ -669,6 +669,12 @@ namespace ErpStandIn
             return System.Convert.ChangeType(text, underlying, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>A data.json string as its text, any other value as its JSON.</summary>
+        private static string JsonText(JsonNode node)
+        {
+            return node is JsonValue && node.GetValueKind() == JsonValueKind.String ? node.GetValue<string>() : node?.ToJsonString();
+        }
+
         /// <summary>Converts data.json values to a contract type: text, numbers, enums, dates, records (by DataMember names) and arrays.</summary>
         internal static object FromJson(JsonNode node, Type type)
         {
@@ -678,7 +684,7 @@ namespace ErpStandIn
             }
             if (type == typeof(string))
             {
-                return node is JsonValue && node.GetValueKind() == JsonValueKind.String ? node.GetValue<string>() : node.ToJsonString();
+                return JsonText(node);
             }
             if (type.IsArray)
             {
@@ -705,12 +711,7 @@ namespace ErpStandIn
                 }
                 return record;
             }
-            JsonValue value = (JsonValue)node;
-            object plain = value.GetValueKind() == JsonValueKind.String ? value.GetValue<string>()
-                : value.GetValueKind() == JsonValueKind.Number ? value.GetValue<decimal>()
-                : value.GetValueKind() == JsonValueKind.True ? (object)true
-                : value.GetValueKind() == JsonValueKind.False ? (object)false : null;
-            return Convert(plain, type);
+            return Convert(FilterParser.Plain((JsonValue)node, null), type);
         }
     }
 }
