@@ -12,7 +12,7 @@ namespace Microsoft.Dynamics.DataEntities
     /// RuleId
     /// SystemNotificationId
     /// </KeyProperties>
-    [Microsoft.OData.Client.KeyAttribute("RuleId")]
+    [Microsoft.OData.Client.KeyAttribute("RuleId", "SystemNotificationId")]
     [Microsoft.OData.Client.EntitySetAttribute("SystemNotifications")]
     [Microsoft.OData.Client.OriginalNameAttribute("SystemNotification")]
     public class SystemNotification : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged
