@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -43,7 +44,7 @@ namespace VALRILIA.OData
             return query.AddQueryOption(QueryOptions.Filter, filterOption);
         }
         /// <summary>
-        /// With no predicate, the filter value is only "cross-company=true". With a predicate, the
+        /// With no predicate, cross-company=true is added as its own query option. With a predicate, the
         /// predicate text is followed by "&amp;cross-company=true".
         /// </summary>
         public static DataServiceQuery<T> CrossCompany<T>(this DataServiceQuery<T> query, Expression<Func<T, bool>> pred = null)
@@ -56,7 +57,7 @@ namespace VALRILIA.OData
             }
             else
             {
-                filterOption += "cross-company=true";
+                return query.AddQueryOption("cross-company", "true");
             }
             return query.AddQueryOption(QueryOptions.Filter, filterOption);
         }
@@ -112,16 +113,20 @@ namespace VALRILIA.OData
         /// </summary>
         private static string ToStringValue(this object value)
         {
+            if (value == null)
+            {
+                return "null";
+            }
             if (value is string)
             {
                 return String.Format("'{0}'", ((string)value).Replace("'", "''"));
             }
             if (value is DateTime)
             {
-                return String.Format("{0:yyyy-MM-ddTHH:mm:ss}Z", value);
+                return String.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-ddTHH:mm:ss}Z", value);
             }
 
-            return value.ToString();
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
         /// <summary>
         /// Compiles and runs the member access, so captured locals are sent as their current
@@ -156,8 +161,8 @@ namespace VALRILIA.OData
                     return member.Member.Name;
                 }
                 var value = member.GetValueOfMemberExpression();
-                // Collections are flattened to a comma list for IN. An empty collection makes
-                // Remove fail at index -1.
+                // Collections are flattened to a comma list for IN. An empty collection gives an
+                // empty list.
                 if (value is IEnumerable && !(value is string))
                 {
                     StringBuilder sb = new StringBuilder();
@@ -165,12 +170,16 @@ namespace VALRILIA.OData
                     {
                         sb.AppendFormat("{0},", o.ToStringValue());
                     }
-                    return sb.Remove(sb.Length - 1, 1).ToString();
+                    return sb.Length > 0 ? sb.Remove(sb.Length - 1, 1).ToString() : String.Empty;
                 }
                 return value.ToStringValue();
             }
             if (body is UnaryExpression)
             {
+                if (body.NodeType == ExpressionType.Not)
+                {
+                    return String.Format("(not {0})", ((UnaryExpression)body).Operand.ToExpressionString());
+                }
                 return ((UnaryExpression)body).Operand.ToExpressionString();
             }
             if (body is BinaryExpression)
@@ -187,10 +196,10 @@ namespace VALRILIA.OData
             {
                 var expression = body as MethodCallExpression;
 
-                // Written for instance calls like list.Contains(x.Field): the argument is the
-                // field and the target object is the value list.
-                var left = expression.Arguments[0];
-                var right = expression.Object;
+                // Instance calls like list.Contains(x.Field) take the value list from the target
+                // object; static calls like Enumerable.Contains take it from the first argument.
+                var left = expression.Object == null ? expression.Arguments[1] : expression.Arguments[0];
+                var right = expression.Object ?? expression.Arguments[0];
 
                 return String.Format("({0} IN ({1}))", ToExpressionString(left), ToExpressionString(right));
             }
@@ -228,6 +237,16 @@ namespace VALRILIA.OData
                     return FilterOperations.LessThan;
                 case ExpressionType.LessThanOrEqual:
                     return FilterOperations.LessThanOrEqual;
+                case ExpressionType.Add:
+                    return FilterOperations.Addition;
+                case ExpressionType.Subtract:
+                    return FilterOperations.Subtraction;
+                case ExpressionType.Multiply:
+                    return FilterOperations.Multiplication;
+                case ExpressionType.Divide:
+                    return FilterOperations.Division;
+                case ExpressionType.Modulo:
+                    return " mod ";
             }
             // Unmapped operators yield empty text, joining both operands with no operator between
             // them.
