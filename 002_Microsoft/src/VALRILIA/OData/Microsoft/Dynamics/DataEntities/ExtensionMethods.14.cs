@@ -136,7 +136,7 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
 			// here rejects null. What a null part turns into is up to the serializer.
 			System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>();
 			keys.Add("dataAreaId", dataAreaId);
-			keys.Add("mixAndMatchLineGroup", mixAndMatchLineGroup);
+			keys.Add("MixAndMatchLineGroup", mixAndMatchLineGroup);
             return new RetailMixAndMatchLineGroupSetupSingle(source.Context, source.GetKeyPath(Serializer.GetKeyString(source.Context, keys)));
         }
 
