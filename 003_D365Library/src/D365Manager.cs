@@ -82,7 +82,7 @@ namespace D365Library
             }
 
             if (!e.RequestUri.AbsoluteUri.StartsWith(clientConfiguration.UriString))
-                e.RequestUri = new Uri(clientConfiguration.UriString + e.RequestUri.LocalPath.Substring(1));
+                e.RequestUri = new Uri(clientConfiguration.UriString + e.RequestUri.PathAndQuery.Substring(1));
         }
 
         public ISalesOrderManager SalesOrderManager
