@@ -5,6 +5,7 @@ using Microsoft.OData.Client;
 using OfficeOpenXml;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace D365Library.Managers
@@ -184,9 +185,9 @@ namespace D365Library.Managers
             {
                 if (FormulaId != null)
                 {
-                    // The sequence number goes into the filter as its invariant-free ToString
-                    // text, e.g. 3 gives '3'.
-                    return dataContext.FormulaLines.AddQueryOption("$filter", "FormulaId eq '" + EscapeFilterValue(FormulaId) + "' and LineCreationSequenceNumber eq '" + LineCreationSequenceNumber.ToString() + "' and dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(formularLines => formularLines);
+                    // The sequence number goes into the filter as an unquoted integer literal,
+                    // e.g. 3 gives 3.
+                    return dataContext.FormulaLines.AddQueryOption("$filter", "FormulaId eq '" + EscapeFilterValue(FormulaId) + "' and LineCreationSequenceNumber eq " + LineCreationSequenceNumber.ToString() + " and dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(formularLines => formularLines);
                 }
                 else
                 {
@@ -211,9 +212,9 @@ namespace D365Library.Managers
             {
                 if (FormulaId != null)
                 {
-                    // LineNumber is a decimal, so its text depends on the current culture's
-                    // decimal separator, e.g. 1.5 or 1,5.
-                    return dataContext.CoProducts.AddQueryOption("$filter", "FormulaId eq '" + EscapeFilterValue(FormulaId) + "' and LineNumber eq '" + LineNumber.ToString() + "' and VersionManufacturedItemNumber eq '" + EscapeFilterValue(VersionManufacturedItemNumber) + "' and VersionProductionSiteId eq '" + EscapeFilterValue(VersionProductionSiteId) + "' and ItemNumber eq '" + EscapeFilterValue(ItemNumber) + "' and dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProduct => coProduct);
+                    // LineNumber is written as an unquoted decimal literal with a period as the
+                    // decimal separator, e.g. 1.5, whatever the current culture.
+                    return dataContext.CoProducts.AddQueryOption("$filter", "FormulaId eq '" + EscapeFilterValue(FormulaId) + "' and LineNumber eq " + LineNumber.ToString(CultureInfo.InvariantCulture) + " and VersionManufacturedItemNumber eq '" + EscapeFilterValue(VersionManufacturedItemNumber) + "' and VersionProductionSiteId eq '" + EscapeFilterValue(VersionProductionSiteId) + "' and ItemNumber eq '" + EscapeFilterValue(ItemNumber) + "' and dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProduct => coProduct);
                 }
                 else
                 {
@@ -357,10 +358,9 @@ namespace D365Library.Managers
             {
                 if (ItemNumber != null)
                 {
-                    // Dates are written as unquoted UTC-style literals from the offset's own clock
-                    // time, e.g. 2020-01-05 07:00 +07:00 becomes 2020-01-05T07:00:00Z with no
-                    // conversion to UTC.
-                    return dataContext.InventItemPrices.AddQueryOption("$filter", "ItemNumber eq '" + EscapeFilterValue(ItemNumber) + "' and CostingVersionId eq '" + EscapeFilterValue(CostingVersionId) + "' and PriceType eq Microsoft.Dynamics.DataEntities.CostingVersionPriceType'" + PriceType.ToString() + "' and FromDate eq " + FromDate.Value.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'") + " and PriceSiteId eq '" + EscapeFilterValue(PriceSiteId) + "' and ProductConfigurationId eq '" + EscapeFilterValue(ProductConfigurationId) + "' and ProductColorId eq '" + EscapeFilterValue(ProductColorId) + "' and ProductSizeId eq '" + EscapeFilterValue(ProductSizeId) + "' and ProductStyleId eq '" + EscapeFilterValue(ProductStyleId) + "' and IsActive eq Microsoft.Dynamics.DataEntities.NoYes'" + IsActive.ToString() + "' and PriceCreatedDateTime eq " + PriceCreatedDateTime.Value.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'") + " and dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(InventItemPrice => InventItemPrice);
+                    // Dates are written as unquoted UTC literals, e.g. 2020-01-05 07:00 +07:00
+                    // becomes 2020-01-05T00:00:00Z.
+                    return dataContext.InventItemPrices.AddQueryOption("$filter", "ItemNumber eq '" + EscapeFilterValue(ItemNumber) + "' and CostingVersionId eq '" + EscapeFilterValue(CostingVersionId) + "' and PriceType eq Microsoft.Dynamics.DataEntities.CostingVersionPriceType'" + PriceType.ToString() + "' and FromDate eq " + FromDate.Value.UtcDateTime.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture) + " and PriceSiteId eq '" + EscapeFilterValue(PriceSiteId) + "' and ProductConfigurationId eq '" + EscapeFilterValue(ProductConfigurationId) + "' and ProductColorId eq '" + EscapeFilterValue(ProductColorId) + "' and ProductSizeId eq '" + EscapeFilterValue(ProductSizeId) + "' and ProductStyleId eq '" + EscapeFilterValue(ProductStyleId) + "' and IsActive eq Microsoft.Dynamics.DataEntities.NoYes'" + IsActive.ToString() + "' and PriceCreatedDateTime eq " + PriceCreatedDateTime.Value.UtcDateTime.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture) + " and dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(InventItemPrice => InventItemPrice);
                 }
                 else
                 {
@@ -384,7 +384,7 @@ namespace D365Library.Managers
             {
                 if (ItemNumber != null)
                 {
-                    return dataContext.InventItemPendingPrices.AddQueryOption("$filter", "ItemNumber eq '" + EscapeFilterValue(ItemNumber) + "' and CostingVersionId eq '" + EscapeFilterValue(CostingVersionId) + "' and FromDate eq " + FromDate.Value.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'") + " and PriceType eq Microsoft.Dynamics.DataEntities.CostingVersionPriceType'" + PriceType.ToString() + "' and PriceSiteId eq '" + EscapeFilterValue(PriceSiteId) + "' and ProductConfigurationId eq '" + EscapeFilterValue(ProductConfigurationId) + "' and ProductColorId eq '" + EscapeFilterValue(ProductColorId) + "' and ProductSizeId eq '" + EscapeFilterValue(ProductSizeId) + "' and ProductStyleId eq '" + EscapeFilterValue(ProductStyleId) + "' and dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(InventItemPendingPrice => InventItemPendingPrice);
+                    return dataContext.InventItemPendingPrices.AddQueryOption("$filter", "ItemNumber eq '" + EscapeFilterValue(ItemNumber) + "' and CostingVersionId eq '" + EscapeFilterValue(CostingVersionId) + "' and FromDate eq " + FromDate.Value.UtcDateTime.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture) + " and PriceType eq Microsoft.Dynamics.DataEntities.CostingVersionPriceType'" + PriceType.ToString() + "' and PriceSiteId eq '" + EscapeFilterValue(PriceSiteId) + "' and ProductConfigurationId eq '" + EscapeFilterValue(ProductConfigurationId) + "' and ProductColorId eq '" + EscapeFilterValue(ProductColorId) + "' and ProductSizeId eq '" + EscapeFilterValue(ProductSizeId) + "' and ProductStyleId eq '" + EscapeFilterValue(ProductStyleId) + "' and dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(InventItemPendingPrice => InventItemPendingPrice);
                 }
                 else
                 {
@@ -510,7 +510,7 @@ namespace D365Library.Managers
                             ErrorMessage = ex.Message + ex.InnerException;
                             foreach (var product in products)
                             {
-                                dataServiceCollection.Remove(product);
+                                dataContext.Detach(product);
                             }
                         }
                     }
@@ -544,8 +544,8 @@ namespace D365Library.Managers
 
                 foreach (var item in data)
                 {
-                    // The lookup passes the row's ProductNumber as the item number to match.
-                    var querryProduct = GetReleasedProducts(item.DataAreaId, item.ProductNumber);
+                    // The lookup passes the row's ItemNumber as the item number to match.
+                    var querryProduct = GetReleasedProducts(item.DataAreaId, item.ItemNumber);
                     var products = querryProduct.ToList();
                     if (querryProduct.Count() == 0)
                     {
@@ -757,7 +757,7 @@ namespace D365Library.Managers
                             ErrorMessage = ex.Message + ex.InnerException;
                             foreach (var product in products)
                             {
-                                dataServiceCollection.Remove(product);
+                                dataContext.Detach(product);
                             }
                         }
                     }
@@ -849,7 +849,7 @@ namespace D365Library.Managers
                             ErrorMessage = ex.Message + ex.InnerException;
                             foreach (var product in products)
                             {
-                                dataServiceCollection.Remove(product);
+                                dataContext.Detach(product);
                             }
                         }
                     }
@@ -969,7 +969,7 @@ namespace D365Library.Managers
                             ErrorMessage = ex.Message + ex.InnerException;
                             foreach (var product in products)
                             {
-                                dataServiceCollection.Remove(product);
+                                dataContext.Detach(product);
                             }
                         }
                     }
@@ -1053,7 +1053,7 @@ namespace D365Library.Managers
                             ErrorMessage = ex.Message + ex.InnerException;
                             foreach (var product in products)
                             {
-                                dataServiceCollection.Remove(product);
+                                dataContext.Detach(product);
                             }
                         }
                     }
@@ -1141,7 +1141,7 @@ namespace D365Library.Managers
                             ErrorMessage = ex.Message + ex.InnerException;
                             foreach (var product in products)
                             {
-                                dataServiceCollection.Remove(product);
+                                dataContext.Detach(product);
                             }
                         }
                     }
@@ -1225,7 +1225,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
@@ -1686,7 +1686,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
@@ -1769,7 +1769,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
@@ -1878,7 +1878,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
@@ -1954,7 +1954,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
@@ -1971,7 +1971,7 @@ namespace D365Library.Managers
 
         /// <summary>
         /// Array import of co-product prices. On create, a fresh entity is built from the listed
-        /// fields, so Relation and any field not named keep their defaults.
+        /// fields, so any field not named keeps its default.
         /// </summary>
         public bool ImportCoProductPrice(CoProductPrice[] CoProductPrice, out string message)
         {
@@ -1987,9 +1987,10 @@ namespace D365Library.Managers
                     var dataServiceCollection = new DataServiceCollection<CoProductPrice>(dataContext);
                     var Products = new CoProductPrice();
                     Products = item;
-                    // The new price is a separate object from item, so the Remove in the catch
-                    // below targets item rather than this entity.
-                    dataServiceCollection.Add(new CoProductPrice{ DataAreaId = item.DataAreaId, CoProductNumber = item.CoProductNumber, AccountRelation = item.AccountRelation, ItemId = item.ItemId, UnitId = item.UnitId, InventDimId = item.InventDimId, QuantityAmountFrom = item.QuantityAmountFrom, QuantityAmountTo = item.QuantityAmountTo, ToDate = item.ToDate ,FromDate = item.FromDate,Remark = item.Remark,Price = item.Price,PriceUnit = item.PriceUnit,ItemCode = item.ItemCode});
+                    // The new price is a separate object from item, and the Remove in the catch
+                    // below targets this entity.
+                    Products = new CoProductPrice{ DataAreaId = item.DataAreaId, CoProductNumber = item.CoProductNumber, AccountRelation = item.AccountRelation, ItemId = item.ItemId, Relation = item.Relation, UnitId = item.UnitId, InventDimId = item.InventDimId, QuantityAmountFrom = item.QuantityAmountFrom, QuantityAmountTo = item.QuantityAmountTo, ToDate = item.ToDate ,FromDate = item.FromDate,Remark = item.Remark,Price = item.Price,PriceUnit = item.PriceUnit,ItemCode = item.ItemCode};
+                    dataServiceCollection.Add(Products);
                     try
                     {
                         dataContext.SaveChanges(SaveChangesOptions.BatchWithSingleChangeset);
@@ -2031,7 +2032,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
@@ -2066,7 +2067,8 @@ namespace D365Library.Managers
                     Products = item;
                     // Every settings field is copied explicitly, so a new property on the entity
                     // has to be added here to be sent on create.
-                    dataServiceCollection.Add(new ProductSpecificOrderSettingV2 { DataAreaId = item.DataAreaId, ItemNumber = item.ItemNumber, OperationalSiteId = item.OperationalSiteId, ProductConfigurationId = item.ProductConfigurationId, ProductColorId = item.ProductColorId, ProductSizeId = item.ProductSizeId, ProductStyleId = item.ProductStyleId, OrderSettingsRank = item.OrderSettingsRank, AreInventoryDefaultOrderSettingsOverridden = item.AreInventoryDefaultOrderSettingsOverridden, InventoryOrderPromisingMethod = item.InventoryOrderPromisingMethod, InventoryATPDelayedDemandOffsetDays = item.InventoryATPDelayedDemandOffsetDays, InventoryATPDelayedSupplyOffsetDays = item.InventoryATPDelayedSupplyOffsetDays, InventoryATPBackwardDemandTimeFenceDays = item.InventoryATPBackwardDemandTimeFenceDays, InventoryATPBackwardSupplyTimeFenceDays = item.InventoryATPBackwardSupplyTimeFenceDays, IsInventoryATPIncludingPlannedOrders = item.IsInventoryATPIncludingPlannedOrders, InventoryATPTimeFenceDays = item.InventoryATPTimeFenceDays, IsInventoryUsingWorkingDays = item.IsInventoryUsingWorkingDays, InventoryLeadTimeDays = item.InventoryLeadTimeDays, MaximumInventoryOrderQuantity = item.MaximumInventoryOrderQuantity, MinimumInventoryOrderQuantity = item.MinimumInventoryOrderQuantity, StandardInventoryOrderQuantity = item.StandardInventoryOrderQuantity, InventoryQuantityMultiples = item.InventoryQuantityMultiples, IsInventoryProcessingStopped = item.IsInventoryProcessingStopped, InventoryWarehouseId = item.InventoryWarehouseId, IsInventoryWarehouseMandatory = item.IsInventoryWarehouseMandatory, AreProcurementDefaultOrderSettingsOverridden = item.AreProcurementDefaultOrderSettingsOverridden, IsProcurementProcessingstopped = item.IsProcurementProcessingstopped, IsProcurementUsingWorkingDays = item.IsProcurementUsingWorkingDays, ProcurementQuantityMultiples = item.ProcurementQuantityMultiples, MaximumProcurementOrderQuantity = item.MaximumProcurementOrderQuantity, MinimumProcurementOrderQuantity = item.MinimumProcurementOrderQuantity, StandardProcurementOrderQuantity = item.StandardProcurementOrderQuantity, ProcurementLeadTimeDays = item.ProcurementLeadTimeDays, ProcurementWarehouseId = item.ProcurementWarehouseId, IsProcurementWarehouseMandatory = item.IsProcurementWarehouseMandatory, AreSalesDefaultOrderSettingsOverridden = item.AreSalesDefaultOrderSettingsOverridden, SalesOrderPromisingMethod = item.SalesOrderPromisingMethod, SalesATPDelayedDemandOffsetDays = item.SalesATPDelayedDemandOffsetDays, SalesATPDelayedSupplyOffsetDays = item.SalesATPDelayedSupplyOffsetDays, SalesATPBackwardDemandTimeFenceDays = item.SalesATPBackwardDemandTimeFenceDays, SalesATPBackwardSupplyTimeFenceDays = item.SalesATPBackwardSupplyTimeFenceDays, IsSalesATPIncludingPlannedOrders = item.IsSalesATPIncludingPlannedOrders, SalesATPTimeFenceDays = item.SalesATPTimeFenceDays, IsSalesProcessingStopped = item.IsSalesProcessingStopped, SalesQuantityMultiples = item.SalesQuantityMultiples, MaximumSalesOrderQuantity = item.MaximumSalesOrderQuantity, MinimumSalesOrderQuantity = item.MinimumSalesOrderQuantity, StandardSalesOrderQuantity = item.StandardSalesOrderQuantity, SalesLeadTimeDays = item.SalesLeadTimeDays, SalesWarehouseId = item.SalesWarehouseId, IsSalesWarehouseMandatory = item.IsSalesWarehouseMandatory, IsSalesSiteMandatory = item.IsSalesSiteMandatory, SalesSiteId = item.SalesSiteId, ProcurementSiteId = item.ProcurementSiteId, IsInventorySiteMandatory = item.IsInventorySiteMandatory, InventorySiteId = item.InventorySiteId, IsProcurementSiteMandatory = item.IsProcurementSiteMandatory, IsSalesLeadTimeOverridden = item.IsSalesLeadTimeOverridden, IsDefaultProcurementStorageDimensionOverridden = item.IsDefaultProcurementStorageDimensionOverridden, IsDefaultSalesStorageDimensionOverridden = item.IsDefaultSalesStorageDimensionOverridden, IsDefaultInventoryStorageDimensionOverridden = item.IsDefaultInventoryStorageDimensionOverridden });
+                    Products = new ProductSpecificOrderSettingV2 { DataAreaId = item.DataAreaId, ItemNumber = item.ItemNumber, OperationalSiteId = item.OperationalSiteId, ProductConfigurationId = item.ProductConfigurationId, ProductColorId = item.ProductColorId, ProductSizeId = item.ProductSizeId, ProductStyleId = item.ProductStyleId, OrderSettingsRank = item.OrderSettingsRank, AreInventoryDefaultOrderSettingsOverridden = item.AreInventoryDefaultOrderSettingsOverridden, InventoryOrderPromisingMethod = item.InventoryOrderPromisingMethod, InventoryATPDelayedDemandOffsetDays = item.InventoryATPDelayedDemandOffsetDays, InventoryATPDelayedSupplyOffsetDays = item.InventoryATPDelayedSupplyOffsetDays, InventoryATPBackwardDemandTimeFenceDays = item.InventoryATPBackwardDemandTimeFenceDays, InventoryATPBackwardSupplyTimeFenceDays = item.InventoryATPBackwardSupplyTimeFenceDays, IsInventoryATPIncludingPlannedOrders = item.IsInventoryATPIncludingPlannedOrders, InventoryATPTimeFenceDays = item.InventoryATPTimeFenceDays, IsInventoryUsingWorkingDays = item.IsInventoryUsingWorkingDays, InventoryLeadTimeDays = item.InventoryLeadTimeDays, MaximumInventoryOrderQuantity = item.MaximumInventoryOrderQuantity, MinimumInventoryOrderQuantity = item.MinimumInventoryOrderQuantity, StandardInventoryOrderQuantity = item.StandardInventoryOrderQuantity, InventoryQuantityMultiples = item.InventoryQuantityMultiples, IsInventoryProcessingStopped = item.IsInventoryProcessingStopped, InventoryWarehouseId = item.InventoryWarehouseId, IsInventoryWarehouseMandatory = item.IsInventoryWarehouseMandatory, AreProcurementDefaultOrderSettingsOverridden = item.AreProcurementDefaultOrderSettingsOverridden, IsProcurementProcessingstopped = item.IsProcurementProcessingstopped, IsProcurementUsingWorkingDays = item.IsProcurementUsingWorkingDays, ProcurementQuantityMultiples = item.ProcurementQuantityMultiples, MaximumProcurementOrderQuantity = item.MaximumProcurementOrderQuantity, MinimumProcurementOrderQuantity = item.MinimumProcurementOrderQuantity, StandardProcurementOrderQuantity = item.StandardProcurementOrderQuantity, ProcurementLeadTimeDays = item.ProcurementLeadTimeDays, ProcurementWarehouseId = item.ProcurementWarehouseId, IsProcurementWarehouseMandatory = item.IsProcurementWarehouseMandatory, AreSalesDefaultOrderSettingsOverridden = item.AreSalesDefaultOrderSettingsOverridden, SalesOrderPromisingMethod = item.SalesOrderPromisingMethod, SalesATPDelayedDemandOffsetDays = item.SalesATPDelayedDemandOffsetDays, SalesATPDelayedSupplyOffsetDays = item.SalesATPDelayedSupplyOffsetDays, SalesATPBackwardDemandTimeFenceDays = item.SalesATPBackwardDemandTimeFenceDays, SalesATPBackwardSupplyTimeFenceDays = item.SalesATPBackwardSupplyTimeFenceDays, IsSalesATPIncludingPlannedOrders = item.IsSalesATPIncludingPlannedOrders, SalesATPTimeFenceDays = item.SalesATPTimeFenceDays, IsSalesProcessingStopped = item.IsSalesProcessingStopped, SalesQuantityMultiples = item.SalesQuantityMultiples, MaximumSalesOrderQuantity = item.MaximumSalesOrderQuantity, MinimumSalesOrderQuantity = item.MinimumSalesOrderQuantity, StandardSalesOrderQuantity = item.StandardSalesOrderQuantity, SalesLeadTimeDays = item.SalesLeadTimeDays, SalesWarehouseId = item.SalesWarehouseId, IsSalesWarehouseMandatory = item.IsSalesWarehouseMandatory, IsSalesSiteMandatory = item.IsSalesSiteMandatory, SalesSiteId = item.SalesSiteId, ProcurementSiteId = item.ProcurementSiteId, IsInventorySiteMandatory = item.IsInventorySiteMandatory, InventorySiteId = item.InventorySiteId, IsProcurementSiteMandatory = item.IsProcurementSiteMandatory, IsSalesLeadTimeOverridden = item.IsSalesLeadTimeOverridden, IsDefaultProcurementStorageDimensionOverridden = item.IsDefaultProcurementStorageDimensionOverridden, IsDefaultSalesStorageDimensionOverridden = item.IsDefaultSalesStorageDimensionOverridden, IsDefaultInventoryStorageDimensionOverridden = item.IsDefaultInventoryStorageDimensionOverridden };
+                    dataServiceCollection.Add(Products);
                     try
                     {
                         dataContext.SaveChanges(SaveChangesOptions.BatchWithSingleChangeset);
@@ -2156,7 +2158,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
@@ -2223,7 +2225,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
@@ -2258,7 +2260,8 @@ namespace D365Library.Managers
                     Products = item;
                     // The new record holds the key fields plus unit, quantities, charges and
                     // price. Any other field keeps its default.
-                    dataServiceCollection.Add(new InventItemPendingPrice { DataAreaId = item.DataAreaId, ItemNumber = item.ItemNumber, CostingVersionId = item.CostingVersionId, PriceType = item.PriceType, FromDate = item.FromDate, PriceSiteId = item.PriceSiteId, ProductConfigurationId = item.ProductConfigurationId, ProductColorId = item.ProductColorId, ProductSizeId = item.ProductSizeId, ProductStyleId = item.ProductStyleId, ProductUnitSymbol = item.ProductUnitSymbol, PriceQuantity = item.PriceQuantity, PriceChargesQuantity = item.PriceChargesQuantity, IsPriceIncludingCharges = item.IsPriceIncludingCharges, Price = item.Price, FixedPriceCharges = item.FixedPriceCharges });
+                    Products = new InventItemPendingPrice { DataAreaId = item.DataAreaId, ItemNumber = item.ItemNumber, CostingVersionId = item.CostingVersionId, PriceType = item.PriceType, FromDate = item.FromDate, PriceSiteId = item.PriceSiteId, ProductConfigurationId = item.ProductConfigurationId, ProductColorId = item.ProductColorId, ProductSizeId = item.ProductSizeId, ProductStyleId = item.ProductStyleId, ProductUnitSymbol = item.ProductUnitSymbol, PriceQuantity = item.PriceQuantity, PriceChargesQuantity = item.PriceChargesQuantity, IsPriceIncludingCharges = item.IsPriceIncludingCharges, Price = item.Price, FixedPriceCharges = item.FixedPriceCharges };
+                    dataServiceCollection.Add(Products);
                     try
                     {
                         dataContext.SaveChanges(SaveChangesOptions.BatchWithSingleChangeset);
@@ -2303,7 +2306,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
@@ -2337,7 +2340,8 @@ namespace D365Library.Managers
                     Products = item;
                     // The new record gets the key fields and the location, counting group and
                     // counting status fields.
-                    dataServiceCollection.Add(new ReleasedProductWarehouseDefault{ DataAreaId = item.DataAreaId, ItemNumber = item.ItemNumber, ProductColorId=item.ProductColorId, ProductConfigurationId=item.ProductConfigurationId, ProductSizeId=item.ProductSizeId, ProductStyleId=item.ProductStyleId, ProductWarehouseId= item.ProductWarehouseId, CountingGroupId = item.CountingGroupId, DefaultIssueWarehouseLocationId = item.DefaultIssueWarehouseLocationId, DefaultReceiptWarehouseLocationId=item.DefaultReceiptWarehouseLocationId, PickingWarehouseLocationId=item.PickingWarehouseLocationId, CountingJournalNumber=item.CountingJournalNumber, IsCountingStarted=item.IsCountingStarted});
+                    Products = new ReleasedProductWarehouseDefault{ DataAreaId = item.DataAreaId, ItemNumber = item.ItemNumber, ProductColorId=item.ProductColorId, ProductConfigurationId=item.ProductConfigurationId, ProductSizeId=item.ProductSizeId, ProductStyleId=item.ProductStyleId, ProductWarehouseId= item.ProductWarehouseId, CountingGroupId = item.CountingGroupId, DefaultIssueWarehouseLocationId = item.DefaultIssueWarehouseLocationId, DefaultReceiptWarehouseLocationId=item.DefaultReceiptWarehouseLocationId, PickingWarehouseLocationId=item.PickingWarehouseLocationId, CountingJournalNumber=item.CountingJournalNumber, IsCountingStarted=item.IsCountingStarted};
+                    dataServiceCollection.Add(Products);
                     try
                     {
                         dataContext.SaveChanges(SaveChangesOptions.BatchWithSingleChangeset);
@@ -2380,7 +2384,7 @@ namespace D365Library.Managers
                         ErrorMessage = ex.Message + ex.InnerException;
                         foreach (var product in products)
                         {
-                            dataServiceCollection.Remove(product);
+                            dataContext.Detach(product);
                         }
                     }
                 }
