@@ -34,9 +34,9 @@ namespace D365Library.Managers
                                                 AND PMFFORMULACOBY.ITEMID IN ({string.Join(",", itemIds.Select(s => $"'{Quote(s)}'"))})
                                                 AND BOMVERSION.ACTIVE = 1 AND BOMVERSION.APPROVED = 1");
 
-            // Compares row count to input length, so duplicate item ids or an item found under
-            // several formulas also change the count.
-            if (forCos.Count != itemIds.Length)
+            // Fails only when some input id returned no row; duplicate item ids or an item found
+            // under several formulas are not counted as missing.
+            if (itemIds.Except(forCos.Select(s => s.ITEMID)).Any())
             {
                 var stb = new StringBuilder();
                 stb.AppendLine("ไม่สามารถรวมงานได้ตรวจสอบข้อความด้านล่าง");
