@@ -17,13 +17,13 @@ namespace D365Library.Managers
         {
             // A reversed or equal range collapses to a single day.
             if (dateEnd <= dateStart) dateEnd = dateStart;
-            // Moves the end to 23:59:59 of that day. The bounds are exclusive, so invoices dated
-            // exactly at dateStart or at 23:59:59 are left out.
+            // Moves the end to 23:59:59 of that day. The bounds are inclusive, so invoices dated
+            // exactly at dateStart or at 23:59:59 are kept.
             dateEnd = dateEnd.Date.AddSeconds(24 * 3600 - 1);
             DataServiceQuery<SalesInvoiceHeader> dsq;
             if (!dateCreateStart.HasValue || !dateCreateEnd.HasValue)
             {
-                dsq = this.dataContext.SalesInvoiceHeaders.FilterCrossCompany(dataAreaId, w => w.InvoiceDate > dateStart && w.InvoiceDate < dateEnd);
+                dsq = this.dataContext.SalesInvoiceHeaders.FilterCrossCompany(dataAreaId, w => w.InvoiceDate >= dateStart && w.InvoiceDate <= dateEnd);
             }
             else
             {
@@ -31,7 +31,7 @@ namespace D365Library.Managers
                 var dcStart = dateCreateStart.Value;
                 var dcEnd = dateCreateEnd.Value;
 
-                dsq = this.dataContext.SalesInvoiceHeaders.FilterCrossCompany(dataAreaId, w => (w.InvoiceDate > dateStart && w.InvoiceDate < dateEnd));
+                dsq = this.dataContext.SalesInvoiceHeaders.FilterCrossCompany(dataAreaId, w => (w.InvoiceDate >= dateStart && w.InvoiceDate <= dateEnd));
             }
             return dsq.Execute().ToList();
         }
