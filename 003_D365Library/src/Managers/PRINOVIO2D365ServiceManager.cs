@@ -926,7 +926,7 @@ namespace D365Library.Managers
 
         public string CheckResult(string salesId, string itemId, string dataAreaId)
         {
-            return Query<PRINOVIO2VALRILIA_SalesTable>($"SELECT SalesID FROM SalesLine WHERE SalesId = '{Escape(salesId)}' AND ItemId = '{Escape(itemId)}' AND DataAreaId = '{Escape(dataAreaId)}' ").FirstOrDefault().SalesID;
+            return Query<PRINOVIO2VALRILIA_SalesTable>($"SELECT SalesID FROM SalesLine WHERE SalesId = '{Escape(salesId)}' AND ItemId = '{Escape(itemId)}' AND DataAreaId = '{Escape(dataAreaId)}' ").FirstOrDefault()?.SalesID;
         }
 
         public string CreateSalesOrder(string dataAreaId, PRINOVIO2VALRILIA_AxdEntity_SalesTable[] salesTable, PRINOVIO2VALRILIA_AxdEntity_SalesLine[] salesLine, string user = "")
@@ -1912,7 +1912,7 @@ namespace D365Library.Managers
                                 LEFT OUTER JOIN DIRPARTYLOCATIONROLE ON  DIRPARTYLOCATIONROLE.PARTYLOCATION =DirPartyPostalAddressView.RECID
                                 LEFT OUTER JOIN LOGISTICSLOCATIONROLE ON DIRPARTYLOCATIONROLE.LOCATIONROLE =LOGISTICSLOCATIONROLE.RECID
                                 WHERE CUSTPACKINGSLIPJOUR.PACKINGSLIPID = '{Escape(customerCode)}'";
-            return Query<PackingAddressBranchNo>(query).FirstOrDefault().BELRELIO_BANKBRANCHNO;
+            return Query<PackingAddressBranchNo>(query).FirstOrDefault()?.BELRELIO_BANKBRANCHNO;
         }
 
         public InvenItemDetail GetItemSalesPrice(string dataAreaId, string itemId, int typePrice)
