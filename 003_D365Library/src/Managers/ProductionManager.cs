@@ -11,9 +11,9 @@ namespace D365Library.Managers
 
         public ProductionOrderHeader GetProductionOrder(string dataAreaId, string prodNo)
         {
-            // dataAreaId is not used, and the query is not cross-company, so results depend on the
+            // The query is cross-company and filtered by dataAreaId, so results do not depend on the
             // context's default company. Throws if the number matches more than one order.
-            return this.dataContext.ProductionOrderHeaders.Where(x => x.ProductionOrderNumber == prodNo).SingleOrDefault();
+            return this.dataContext.ProductionOrderHeaders.AddQueryOption("cross-company", "true").Where(x => x.DataAreaId == dataAreaId && x.ProductionOrderNumber == prodNo).SingleOrDefault();
         }
     }
 }
