@@ -20,6 +20,7 @@ namespace D365Library.Managers
         protected readonly ClientConfiguration clientConfiguration;
         protected IClientChannel clientChannel;
         protected OperationContextScope operationContextScope;
+        protected OperationContext operationContext;
 
         public SoapManagerBase(ClientConfiguration clientConfiguration, string serviceName)
         {
@@ -53,8 +54,14 @@ namespace D365Library.Managers
                     clientChannel = channel.InnerChannel;
                 }
                 // Each read of Channel opens a new OperationContextScope and replaces the field,
-                // so the header below applies to the next call on this thread.
+                // so the header below applies to the next call on this thread. Scopes close only
+                // in order, so the previous one is disposed only while it is still the current one.
+                if (operationContextScope != null && OperationContext.Current == operationContext)
+                {
+                    operationContextScope.Dispose();
+                }
                 operationContextScope = new OperationContextScope(clientChannel);
+                operationContext = OperationContext.Current;
 
                 //Noted: azure active directory authentication is required.
                 var requestProperties = new HttpRequestMessageProperty();
@@ -80,6 +87,11 @@ namespace D365Library.Managers
             // Dispose goes through the Channel getter, so it opens one more scope and requests a
             // token before closing.
             this.Channel.Dispose();
+            if (operationContextScope != null && OperationContext.Current == operationContext)
+            {
+                operationContextScope.Dispose();
+                operationContextScope = null;
+            }
         }
     }
 }
