@@ -90,6 +90,7 @@ namespace D365Library.Tests
             var invoices = manager.InvoiceManager.GetSalesInvoices(Company, new DateTime(2026, 11, 1), new DateTime(2026, 11, 10));
             var invoice = Assert.Single(invoices);
             Assert.Equal("INV-000001", invoice.InvoiceNumber);
+            Assert.Equal("INV-000001", Assert.Single(manager.InvoiceManager.GetSalesInvoices(Company, new DateTime(2026, 11, 5), new DateTime(2026, 11, 5))).InvoiceNumber);
 
             var lines = manager.InvoiceManager.GetSalesInvoiceLines(Company, "INV-000001");
             Assert.Contains(lines, l => l.ProductNumber == "ITM-100");
@@ -105,6 +106,9 @@ namespace D365Library.Tests
             var forCustomer = manager.ProductionManager.GetCustomerProductionOrders(Company, "C-0002");
             Assert.Contains(forCustomer, p => p.ProductionOrderNumber == "PRD-000100");
             Assert.DoesNotContain(forCustomer, p => p.ProductionOrderNumber == "PRD-000001");
+            var otherCompany = manager.ProductionManager.CreateProductionOrder(new ProductionOrderHeader { DataAreaId = "emea", ProductionOrderNumber = "PRD-000100", ItemNumber = "ITM-300", ScheduledQuantity = 3 });
+            Assert.Equal(3, otherCompany.ScheduledQuantity);
+            Assert.Equal(12, manager.ProductionManager.GetProductionOrder(Company, "PRD-000100").ScheduledQuantity);
         }
 
         [Fact]
@@ -161,6 +165,18 @@ namespace D365Library.Tests
             Assert.True(manager.CoProductManager.ImportProducts(path, out var message), message);
             Assert.Equal("Ok", message);
             Assert.Equal("Kraft envelope", manager.CoProductManager.GetProducts("ITM-777").Single().ProductName);
+
+            path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            using (var package = new ExcelPackage(new FileInfo(path)))
+            {
+                var sheet = package.Workbook.Worksheets.Add("Released");
+                sheet.Cells["A1:D1"].LoadFromArrays(new[] { new object[] { "DataAreaId", "ItemNumber", "ProductNumber", "SearchName" } });
+                sheet.Cells["A2:D2"].LoadFromArrays(new[] { new object[] { Company, "ITM-100", "NEW-100", "PAPER90" } });
+                package.Save();
+            }
+
+            Assert.True(manager.CoProductManager.ImportReleasedProducts(path, out message), message);
+            Assert.Equal("PAPER90", manager.CoProductManager.GetReleasedProducts(Company, "ITM-100").Single().SearchName);
         }
 
         [Fact]

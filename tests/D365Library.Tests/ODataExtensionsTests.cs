@@ -37,7 +37,18 @@ namespace D365Library.Tests
         [Fact]
         public void CrossCompanyWithoutPredicateIsOnlyTheSwitch()
         {
-            Assert.EndsWith("$filter=cross-company=true", Query(Context.LegalEntities.CrossCompany()));
+            Assert.EndsWith("LegalEntities?cross-company=true", Query(Context.LegalEntities.CrossCompany()));
+        }
+
+        [Fact]
+        public void FilterKeepsNegationNullsArraysAndArithmetic()
+        {
+            string none = null;
+            var ids = new[] { "F-1", "F-2" };
+
+            Assert.EndsWith("$filter=((not IsApproved) and (FormulaId eq null))&cross-company=true", Query(Context.FormulaHeadersAndVersions.CrossCompany(x => !x.IsApproved && x.FormulaId == none)));
+            Assert.EndsWith("$filter=(FormulaId IN ('F-1','F-2'))&cross-company=true", Query(Context.FormulaHeadersAndVersions.CrossCompany(x => ids.Contains(x.FormulaId))));
+            Assert.EndsWith("$filter=((FormulaBatchSize add 1) gt 5)&cross-company=true", Query(Context.FormulaHeadersAndVersions.CrossCompany(x => x.FormulaBatchSize + 1 > 5)));
         }
 
         [Fact]

@@ -75,15 +75,26 @@ namespace D365Library.Tests
             var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
             using (var package = new ExcelPackage(new FileInfo(path)))
             {
-                var sheet = package.Workbook.Worksheets.Add("Released");
-                sheet.Cells["A1:C1"].LoadFromArrays(new[] { new object[] { "DataAreaId", "ItemNumber", "ProductNumber" } });
-                sheet.Cells["A2:C2"].LoadFromArrays(new[] { new object[] { Company, "ITM-100", "NEW-100" } });
+                // Each new co-product is created in the fixed company, so the same row twice is
+                // refused the second time.
+                var sheet = package.Workbook.Worksheets.Add("CoProducts");
+                var row = new object[] { Company, "F-0001", 2, "ITM-200", "S1", "CO-B" };
+                sheet.Cells["A1:F1"].LoadFromArrays(new[] { new object[] { "DataAreaId", "FormulaId", "LineNumber", "VersionManufacturedItemNumber", "VersionProductionSiteId", "ItemNumber" } });
+                sheet.Cells["A2:F3"].LoadFromArrays(new[] { row, row });
                 package.Save();
             }
 
-            Assert.False(manager.CoProductManager.ImportReleasedProducts(path, out var message));
+            Assert.False(manager.CoProductManager.ImportCoProduct(path, out var message));
             Assert.StartsWith("จำนวนนำเข้าผิดพลาด 1 Row" + Environment.NewLine, message);
-            Assert.Contains("ITM-100", message);
+            Assert.Contains("CO-B", message);
+        }
+
+        [Fact]
+        public void SoapManagersTakeTurnsOnOneThread()
+        {
+            Assert.Equal(2, manager.PRINOVIO2D365ServiceManager.GetInvoiceTrans(Company, "INV-000001").Count);
+            Assert.NotEmpty(manager.Vallemex_EmpeoServiceManager.GetAllJournalName(Company));
+            Assert.Equal(2, manager.PRINOVIO2D365ServiceManager.GetInvoiceTrans(Company, "INV-000001").Count);
         }
 
         [Fact]
