@@ -98,27 +98,27 @@ namespace D365Library.Managers
                 domain);
 
 
-            C.ReportExecutionService engeine;
-            engeine = new C.ReportExecutionService();
-            engeine.Credentials = credentials;
-            engeine.Url = Url;
+            C.ReportExecutionService reportService;
+            reportService = new C.ReportExecutionService();
+            reportService.Credentials = credentials;
+            reportService.Url = Url;
             // Path is "/Dynamics/<report>.<design>", for example
             // "/Dynamics/Vallemex_rptLabelTransport.Report".
             String serverReportPath = "/Dynamics/" + reportName + "." + designName;
-            String reportHistoryParameters = null;
+            String historyId = null;
 
 
 
-            Byte[] SrvReportBytes = null;
+            Byte[] reportBytes = null;
             string devInfo = @"<DeviceInfo><Toolbar>False</Toolbar></DeviceInfo>";
 
             // Each row of parameterSet is one name/value pair: column 0 is the name and column 1
             // is the value.
-            C.ParameterValue[] resultParam = new C.ParameterValue[parameterSet.GetLength(0)];
+            C.ParameterValue[] parameterValues = new C.ParameterValue[parameterSet.GetLength(0)];
 
-            for (int i = 0; i < resultParam.Length; i++)
+            for (int i = 0; i < parameterValues.Length; i++)
             {
-                resultParam[i] = new C.ParameterValue
+                parameterValues[i] = new C.ParameterValue
                 {
                     Name = parameterSet[i, 0],
                     Value = parameterSet[i, 1]
@@ -136,25 +136,25 @@ namespace D365Library.Managers
                 {
                     // The header must be attached before LoadReport so the returned execution id
                     // is kept and the later calls run in the same session.
-                    engeine.ExecutionHeaderValue = execHeader;
-                    execInfo = engeine.LoadReport(serverReportPath, reportHistoryParameters);
+                    reportService.ExecutionHeaderValue = execHeader;
+                    execInfo = reportService.LoadReport(serverReportPath, historyId);
                     // Parameters can only be set after LoadReport, and before Render.
-                    engeine.SetExecutionParameters(resultParam, "en-us");
-                    String SessionId = engeine.ExecutionHeaderValue.ExecutionID;
-                    string lgrmnt, ldrmnt, rdrmnt;
-                    C.Warning[] SrngLdrmnt;
-                    string[] lldrnt;
+                    reportService.SetExecutionParameters(parameterValues, "en-us");
+                    String SessionId = reportService.ExecutionHeaderValue.ExecutionID;
+                    string extension, mimeType, encoding;
+                    C.Warning[] warnings;
+                    string[] streamIds;
 
-                    SrvReportBytes = engeine.Render(format, devInfo, out lgrmnt, out ldrmnt, out rdrmnt, out SrngLdrmnt, out lldrnt);
-                    engeine.GetExecutionInfo();
+                    reportBytes = reportService.Render(format, devInfo, out extension, out mimeType, out encoding, out warnings, out streamIds);
+                    reportService.GetExecutionInfo();
                 }
-                catch (Exception exccc)
+                catch (Exception ex)
                 {
-                    Console.WriteLine(exccc.Message);
+                    Console.WriteLine(ex.Message);
                     throw;
                 }
             }
-            return SrvReportBytes;
+            return reportBytes;
 
 
         }
@@ -180,23 +180,23 @@ namespace D365Library.Managers
                 domain);
 
 
-            C.ReportExecutionService engeine;
-            engeine = new C.ReportExecutionService();
-            engeine.Credentials = credentials;
-            engeine.Url = Url;
+            C.ReportExecutionService reportService;
+            reportService = new C.ReportExecutionService();
+            reportService.Credentials = credentials;
+            reportService.Url = Url;
             String serverReportPath = "/PRINOVIO/" + reportName;
-            String reportHistoryParameters = null;
+            String historyId = null;
 
 
 
-            Byte[] SrvReportBytes = null;
+            Byte[] reportBytes = null;
             string devInfo = @"<DeviceInfo><Toolbar>False</Toolbar></DeviceInfo>";
 
-            C.ParameterValue[] resultParam = new C.ParameterValue[parameterSet.GetLength(0)];
+            C.ParameterValue[] parameterValues = new C.ParameterValue[parameterSet.GetLength(0)];
 
-            for (int i = 0; i < resultParam.Length; i++)
+            for (int i = 0; i < parameterValues.Length; i++)
             {
-                resultParam[i] = new C.ParameterValue
+                parameterValues[i] = new C.ParameterValue
                 {
                     Name = parameterSet[i, 0],
                     Value = parameterSet[i, 1]
@@ -212,24 +212,24 @@ namespace D365Library.Managers
 
                 try
                 {
-                    engeine.ExecutionHeaderValue = execHeader;
-                    execInfo = engeine.LoadReport(serverReportPath, reportHistoryParameters);
-                    engeine.SetExecutionParameters(resultParam, "en-us");
-                    String SessionId = engeine.ExecutionHeaderValue.ExecutionID;
-                    string lgrmnt, ldrmnt, rdrmnt;
-                    C.Warning[] SrngLdrmnt;
-                    string[] lldrnt;
+                    reportService.ExecutionHeaderValue = execHeader;
+                    execInfo = reportService.LoadReport(serverReportPath, historyId);
+                    reportService.SetExecutionParameters(parameterValues, "en-us");
+                    String SessionId = reportService.ExecutionHeaderValue.ExecutionID;
+                    string extension, mimeType, encoding;
+                    C.Warning[] warnings;
+                    string[] streamIds;
 
-                    SrvReportBytes = engeine.Render(format, devInfo, out lgrmnt, out ldrmnt, out rdrmnt, out SrngLdrmnt, out lldrnt);
-                    engeine.GetExecutionInfo();
+                    reportBytes = reportService.Render(format, devInfo, out extension, out mimeType, out encoding, out warnings, out streamIds);
+                    reportService.GetExecutionInfo();
                 }
-                catch (Exception exccc)
+                catch (Exception ex)
                 {
-                    Console.WriteLine(exccc.Message);
+                    Console.WriteLine(ex.Message);
                     throw;
                 }
             }
-            return SrvReportBytes;
+            return reportBytes;
 
 
         }
