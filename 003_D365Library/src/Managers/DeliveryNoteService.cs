@@ -16,8 +16,7 @@ namespace D365Library.Managers
 
         public AddDeliveryNoteResponse AddDeliveryNote(AddDeliveryNote request)
         {
-            var result = Client.AddDeliveryNote(request);
-            return result;
+            return Client.AddDeliveryNote(request);
         }
 
         public Task<AddDeliveryNoteResponse> AddDeliveryNoteAsync(AddDeliveryNote request)

@@ -46,14 +46,12 @@ namespace D365Library.Managers
 
             // The content type is the literal "PDF", not a MIME type, and the name is the note id,
             // so callers building file names must add their own extension.
-            B.Vallemex_SVcls_ImageToByte ax_Vallemex_SVcls_ImageToByte = new B.Vallemex_SVcls_ImageToByte
+            return new B.Vallemex_SVcls_ImageToByte
             {
                 __k_getsetByte = _labelByteArray,
                 __k_getsetContentType = "PDF",
                 __k_getsetName = deliveynoteId
             };
-
-            return ax_Vallemex_SVcls_ImageToByte;
         }
 
         public string RunStoredProcedureReturnStr(string dataAreaId, string StrExce)
@@ -140,7 +138,6 @@ namespace D365Library.Managers
                     execInfo = reportService.LoadReport(serverReportPath, historyId);
                     // Parameters can only be set after LoadReport, and before Render.
                     reportService.SetExecutionParameters(parameterValues, "en-us");
-                    String SessionId = reportService.ExecutionHeaderValue.ExecutionID;
                     string extension, mimeType, encoding;
                     C.Warning[] warnings;
                     string[] streamIds;
@@ -215,7 +212,6 @@ namespace D365Library.Managers
                     reportService.ExecutionHeaderValue = execHeader;
                     execInfo = reportService.LoadReport(serverReportPath, historyId);
                     reportService.SetExecutionParameters(parameterValues, "en-us");
-                    String SessionId = reportService.ExecutionHeaderValue.ExecutionID;
                     string extension, mimeType, encoding;
                     C.Warning[] warnings;
                     string[] streamIds;
