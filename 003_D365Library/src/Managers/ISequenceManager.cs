@@ -1,7 +1,7 @@
 using VALRILIA.OData;
 using VALRILIA.OData.Microsoft.Dynamics.DataEntities;
 using System.Linq.Expressions;
-using Q3 = Microsoft.Dynamics.DataEntities;
+using DataEntities = Microsoft.Dynamics.DataEntities;
 
 namespace D365Library.Managers
 {
@@ -21,7 +21,7 @@ namespace D365Library.Managers
         /// <summary>
         /// Persists the next value of a sequence already read.
         /// </summary>
-        bool UpdateNextSequence(Q3.SequenceTable sequence);
+        bool UpdateNextSequence(DataEntities.SequenceTable sequence);
         
         string GetNumberSequence(string dataAreaId, string type, bool updateNextSequence = false);
 

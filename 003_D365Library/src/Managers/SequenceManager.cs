@@ -1,6 +1,6 @@
 using VALRILIA.OData.Microsoft.Dynamics.DataEntities;
 using System.Linq;
-using Q3 = Microsoft.Dynamics.DataEntities;
+using DataEntities = Microsoft.Dynamics.DataEntities;
 
 namespace D365Library.Managers
 {
@@ -10,7 +10,7 @@ namespace D365Library.Managers
     /// </summary>
     internal class SequenceManager : ODataManagerBase, ISequenceManager
     {
-        public SequenceManager(Q3.Resources dataContext) : base(dataContext)
+        public SequenceManager(DataEntities.Resources dataContext) : base(dataContext)
         {
         }
 
@@ -61,7 +61,7 @@ namespace D365Library.Managers
         /// <summary>
         /// Advances the sequence by one and saves it (PATCH).
         /// </summary>
-        public bool UpdateNextSequence(Q3.SequenceTable sequence)
+        public bool UpdateNextSequence(DataEntities.SequenceTable sequence)
         {
             sequence.Next = sequence.Next + 1;
             dataContext.UpdateObject(sequence);
