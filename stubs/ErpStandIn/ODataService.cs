@@ -295,8 +295,7 @@ namespace ErpStandIn
 
         private static ODataReply Json(int status, JsonObject document)
         {
-            ODataReply reply = new ODataReply { Status = status, ContentType = JsonContentType, Body = Encoding.UTF8.GetBytes(document.ToJsonString()) };
-            return reply;
+            return new ODataReply { Status = status, ContentType = JsonContentType, Body = Encoding.UTF8.GetBytes(document.ToJsonString()) };
         }
 
         private static JsonObject ParseObject(string body)
@@ -766,8 +765,7 @@ namespace ErpStandIn
                 }
                 writer.WriteEndBatch();
             }
-            ODataReply reply = new ODataReply { Status = 200, ContentType = response.GetHeader("Content-Type"), Body = ((MemoryStream)response.GetStream()).ToArray() };
-            return reply;
+            return new ODataReply { Status = 200, ContentType = response.GetHeader("Content-Type"), Body = ((MemoryStream)response.GetStream()).ToArray() };
         }
 
         private sealed class BatchOperation
