@@ -173,13 +173,13 @@ namespace ErpStandIn
                 if (method == "GET")
                 {
                     List<JsonObject> result = this.Query(set, rows, options);
-                    string top;
-                    int skip = options.TryGetValue("$skip", out top) ? int.Parse(top, CultureInfo.InvariantCulture) : 0;
+                    string pageOption;
+                    int skip = options.TryGetValue("$skip", out pageOption) ? int.Parse(pageOption, CultureInfo.InvariantCulture) : 0;
                     int total = result.Count;
                     IEnumerable<JsonObject> page = result.Skip(skip);
-                    if (options.TryGetValue("$top", out top))
+                    if (options.TryGetValue("$top", out pageOption))
                     {
-                        page = page.Take(int.Parse(top, CultureInfo.InvariantCulture));
+                        page = page.Take(int.Parse(pageOption, CultureInfo.InvariantCulture));
                     }
                     HashSet<string> select = this.Select(set.Type, options);
                     JsonObject document = new JsonObject { ["@odata.context"] = serviceRoot + "$metadata#" + set.Name };
