@@ -38,7 +38,7 @@ namespace D365Library.Managers
         public IEnumerable<ProductV2> GetProducts(string ProductNumber = null)
         {
             // Built up front but only run in the else branch.
-            var querry = dataContext.ProductsV2.Select(Products => Products);
+            var query = dataContext.ProductsV2.Select(Products => Products);
             try
             {
                 if (ProductNumber != null)
@@ -49,7 +49,7 @@ namespace D365Library.Managers
                 {
                     // ToList sends the request here, so a failure is caught below and turns into
                     // an empty list.
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -66,7 +66,7 @@ namespace D365Library.Managers
         public IEnumerable<ReleasedProductV2> GetReleasedProducts(string DataAreaId = null, string ItemNumber = null)
         {
             // With a null company the filter compares dataAreaId with an empty literal.
-            var querry = dataContext.ReleasedProductsV2.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(releasedProducts => releasedProducts);
+            var query = dataContext.ReleasedProductsV2.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(releasedProducts => releasedProducts);
 
             try
             {
@@ -78,14 +78,12 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // The message is read into a local and then dropped, so the caller only ever sees
-                // an empty list.
-                String temp = ex.Message;
+                // The error is dropped, so the caller only ever sees an empty list.
                 return new List<ReleasedProductV2>();
             }
         }
@@ -107,9 +105,8 @@ namespace D365Library.Managers
                     return new List<ReleasedProductV2>();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                String temp = ex.Message;
                 return new List<ReleasedProductV2>();
             }
         }
@@ -143,9 +140,8 @@ namespace D365Library.Managers
                     return new List<ReleasedProductV2>();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                String temp = ex.Message;
                 return new List<ReleasedProductV2>();
             }
         }
@@ -156,7 +152,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<FormulaHeaderAndVersion> GetFormula(string DataAreaId = null, string FormulaId = null)
         {
-            var querry = dataContext.FormulaHeadersAndVersions.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(formulars => formulars);
+            var query = dataContext.FormulaHeadersAndVersions.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(formulars => formulars);
             try
             {
                 if (FormulaId != null)
@@ -165,7 +161,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -180,7 +176,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<FormulaLine> GetFormulaLine(string DataAreaId = null, string FormulaId = null, int LineCreationSequenceNumber = 0)
         {
-            var querry = dataContext.FormulaLines.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(formularLines => formularLines);
+            var query = dataContext.FormulaLines.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(formularLines => formularLines);
             try
             {
                 if (FormulaId != null)
@@ -191,7 +187,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -207,7 +203,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<CoProduct> GetCoProduct(string DataAreaId = null, string FormulaId = null, decimal LineNumber = 0, string VersionManufacturedItemNumber = null, string VersionProductionSiteId = null, string ItemNumber = null)
         {
-            var querry = dataContext.CoProducts.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProduct => coProduct);
+            var query = dataContext.CoProducts.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProduct => coProduct);
             try
             {
                 if (FormulaId != null)
@@ -218,7 +214,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -232,7 +228,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<CoProduct> GetCoProductByFormulaId(string DataAreaId = null, string FormulaId = null)
         {
-            var querry = dataContext.CoProducts.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProduct => coProduct);
+            var query = dataContext.CoProducts.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProduct => coProduct);
             try
             {
                 if (FormulaId != null)
@@ -241,7 +237,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -256,7 +252,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<CoProductPrice> GetCoProductPrice(string DataAreaId = null, string CoProductNumber = null, string AccountRelation = null, string ItemId = null, PriceType? Relation = null, string UnitId = null)
         {
-            var querry = dataContext.CoProductPrices.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProductPrice => coProductPrice);
+            var query = dataContext.CoProductPrices.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProductPrice => coProductPrice);
             try
             {
                 if (CoProductNumber != null)
@@ -267,7 +263,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -281,7 +277,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<CoProductPrice> GetCoProductPriceWithCoProductNumber(string DataAreaId = null, string CoProductNumber = null)
         {
-            var querry = dataContext.CoProductPrices.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProductPrice => coProductPrice);
+            var query = dataContext.CoProductPrices.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(coProductPrice => coProductPrice);
             try
             {
                 if (CoProductNumber != null)
@@ -290,7 +286,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -305,7 +301,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<ProductSpecificOrderSettingV2> GetProductDefaultOrderSetting(string DataAreaId= null, string ItemNumber = null, String OperationalSiteId = null, String ProductConfigurationId = null, String ProductColorId = null, String ProductSizeId = null, String ProductStyleId = null)
         {
-            var querry = dataContext.ProductSpecificOrderSettingsV2.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(ProductSpecificOrderSetting => ProductSpecificOrderSetting);
+            var query = dataContext.ProductSpecificOrderSettingsV2.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(ProductSpecificOrderSetting => ProductSpecificOrderSetting);
             try
             {
                 if (ItemNumber != null)
@@ -314,7 +310,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -329,7 +325,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<ProductCategoryAssignment> GetProductCategoryAssignment(string ProductNumber = null, string ProductCategoryHierarchyName = null, string ProductCategoryName = null)
         {
-            var querry = dataContext.ProductCategoryAssignments.Select(ProductCategoryAssignment => ProductCategoryAssignment);
+            var query = dataContext.ProductCategoryAssignments.Select(ProductCategoryAssignment => ProductCategoryAssignment);
             try
             {
                 if (ProductNumber != null)
@@ -338,7 +334,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -353,7 +349,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<InventItemPrice> GetInventItemPrice(string DataAreaId = null, string ItemNumber = null, string CostingVersionId = null, CostingVersionPriceType? PriceType = null, DateTimeOffset? FromDate = null, String PriceSiteId = null, String ProductConfigurationId = null, String ProductColorId = null, String ProductSizeId = null, String ProductStyleId = null, NoYes? IsActive = null, DateTimeOffset? PriceCreatedDateTime = null)
         {
-            var querry = dataContext.InventItemPrices.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(InventItemPrice => InventItemPrice);
+            var query = dataContext.InventItemPrices.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(InventItemPrice => InventItemPrice);
             try
             {
                 if (ItemNumber != null)
@@ -364,7 +360,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -379,7 +375,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<InventItemPendingPrice> GetInventItemPendingPrice(string DataAreaId = null, string ItemNumber = null, string CostingVersionId = null, DateTimeOffset? FromDate = null, CostingVersionPriceType? PriceType = null, String PriceSiteId = null, String ProductConfigurationId = null, String ProductColorId = null, String ProductSizeId = null, String ProductStyleId = null)
         {
-            var querry = dataContext.InventItemPendingPrices.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(InventItemPendingPrice => InventItemPendingPrice);
+            var query = dataContext.InventItemPendingPrices.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(InventItemPendingPrice => InventItemPendingPrice);
             try
             {
                 if (ItemNumber != null)
@@ -388,7 +384,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -403,7 +399,7 @@ namespace D365Library.Managers
         /// </summary>
         public IEnumerable<ReleasedProductWarehouseDefault> GetReleasedProductWarehouseDefault(string DataAreaId = null, string ItemNumber = null, string ProductColorId = null, string ProductConfigurationId = null, string ProductSizeId = null, string ProductStyleId = null, string ProductWarehouseId = null)
         {
-            var querry = dataContext.ReleasedProductWarehouseDefaults.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(ReleasedProductWarehouseDefault => ReleasedProductWarehouseDefault);
+            var query = dataContext.ReleasedProductWarehouseDefaults.AddQueryOption("$filter", "dataAreaId eq '" + EscapeFilterValue(DataAreaId) + "'").AddQueryOption("cross-company", "true").Select(ReleasedProductWarehouseDefault => ReleasedProductWarehouseDefault);
             try
             {
                 if (ItemNumber != null)
@@ -412,7 +408,7 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    return querry.ToList();
+                    return query.ToList();
                 }
             }
             catch
@@ -441,11 +437,11 @@ namespace D365Library.Managers
 
                 foreach (var item in data)
                 {
-                    var querryProduct = GetProducts(item.ProductNumber);
+                    var queryProduct = GetProducts(item.ProductNumber);
                     // ToList and then Count each enumerate the query, so each row sends two
                     // lookups.
-                    var products = querryProduct.ToList();
-                    if (querryProduct.Count() == 0)
+                    var products = queryProduct.ToList();
+                    if (queryProduct.Count() == 0)
                     {
                         // A collection bound to the context adds the entity to it as "added" when
                         // Add is called, which makes SaveChanges post it.
@@ -476,7 +472,7 @@ namespace D365Library.Managers
                     {
                         // Building a collection from the query loads the matching records and
                         // tracks them, so the assignments below are sent on save.
-                        var dataServiceCollection = new DataServiceCollection<ProductV2>(querryProduct);
+                        var dataServiceCollection = new DataServiceCollection<ProductV2>(queryProduct);
 
                         foreach (var Products in dataServiceCollection)
                         {
@@ -545,9 +541,9 @@ namespace D365Library.Managers
                 foreach (var item in data)
                 {
                     // The lookup passes the row's ItemNumber as the item number to match.
-                    var querryProduct = GetReleasedProducts(item.DataAreaId, item.ItemNumber);
-                    var products = querryProduct.ToList();
-                    if (querryProduct.Count() == 0)
+                    var queryProduct = GetReleasedProducts(item.DataAreaId, item.ItemNumber);
+                    var products = queryProduct.ToList();
+                    if (queryProduct.Count() == 0)
                     {
                         // The sheet row itself is added, so every property it holds is posted.
                         var dataServiceCollection = new DataServiceCollection<ReleasedProductV2>(dataContext);
@@ -567,7 +563,7 @@ namespace D365Library.Managers
                     }
                     else
                     {
-                        var dataServiceCollection = new DataServiceCollection<ReleasedProductV2>(querryProduct);
+                        var dataServiceCollection = new DataServiceCollection<ReleasedProductV2>(queryProduct);
 
                         foreach (var Products in dataServiceCollection)
                         {
@@ -789,9 +785,9 @@ namespace D365Library.Managers
 
                 foreach (var item in data)
                 {
-                    var querryProduct = GetFormula(item.DataAreaId, item.FormulaId);
-                    var products = querryProduct.ToList();
-                    if (querryProduct.Count() == 0)
+                    var queryProduct = GetFormula(item.DataAreaId, item.FormulaId);
+                    var products = queryProduct.ToList();
+                    if (queryProduct.Count() == 0)
                     {
                         var dataServiceCollection = new DataServiceCollection<FormulaHeaderAndVersion>(dataContext);
                         var Products = new FormulaHeaderAndVersion();
@@ -813,7 +809,7 @@ namespace D365Library.Managers
                     {
 
                         // Every version returned for the FormulaId gets the same sheet values.
-                        var dataServiceCollection = new DataServiceCollection<FormulaHeaderAndVersion>(querryProduct);
+                        var dataServiceCollection = new DataServiceCollection<FormulaHeaderAndVersion>(queryProduct);
                         foreach (var Products in dataServiceCollection)
                         {
                             Products.FormulaId = item.FormulaId;
@@ -882,9 +878,9 @@ namespace D365Library.Managers
 
                 foreach (var item in data)
                 {
-                    var querryProduct = GetFormulaLine(item.DataAreaId, item.FormulaId, item.LineCreationSequenceNumber);
-                    var products = querryProduct.ToList();
-                    if (querryProduct.Count() == 0)
+                    var queryProduct = GetFormulaLine(item.DataAreaId, item.FormulaId, item.LineCreationSequenceNumber);
+                    var products = queryProduct.ToList();
+                    if (queryProduct.Count() == 0)
                     {
                         var dataServiceCollection = new DataServiceCollection<FormulaLine>(dataContext);
                         var Products = new FormulaLine();
@@ -907,7 +903,7 @@ namespace D365Library.Managers
                     }
                     else
                     {
-                        var dataServiceCollection = new DataServiceCollection<FormulaLine>(querryProduct);
+                        var dataServiceCollection = new DataServiceCollection<FormulaLine>(queryProduct);
                         foreach (var Products in dataServiceCollection)
                         {
                             Products.FormulaId = item.FormulaId;
@@ -1001,9 +997,9 @@ namespace D365Library.Managers
 
                 foreach (var item in data)
                 {
-                    var querryProduct = GetCoProduct(item.DataAreaId, item.FormulaId, item.LineNumber, item.VersionManufacturedItemNumber, item.VersionProductionSiteId, item.ItemNumber);
-                    var products = querryProduct.ToList();
-                    if (querryProduct.Count() == 0)
+                    var queryProduct = GetCoProduct(item.DataAreaId, item.FormulaId, item.LineNumber, item.VersionManufacturedItemNumber, item.VersionProductionSiteId, item.ItemNumber);
+                    var products = queryProduct.ToList();
+                    if (queryProduct.Count() == 0)
                     {
                         var dataServiceCollection = new DataServiceCollection<CoProduct>(dataContext);
                         var Products = new CoProduct();
@@ -1025,7 +1021,7 @@ namespace D365Library.Managers
                     }
                     else
                     {
-                        var dataServiceCollection = new DataServiceCollection<CoProduct>(querryProduct);
+                        var dataServiceCollection = new DataServiceCollection<CoProduct>(queryProduct);
                         foreach (var Products in dataServiceCollection)
                         {
                             Products.FormulaId = item.FormulaId;
@@ -1086,9 +1082,9 @@ namespace D365Library.Managers
 
                 foreach (var item in data)
                 {
-                    var querryProduct = GetCoProductPrice(item.DataAreaId, item.CoProductNumber, item.AccountRelation, item.ItemId, item.Relation, item.UnitId);
-                    var products = querryProduct.ToList();
-                    if (querryProduct.Count() == 0)
+                    var queryProduct = GetCoProductPrice(item.DataAreaId, item.CoProductNumber, item.AccountRelation, item.ItemId, item.Relation, item.UnitId);
+                    var products = queryProduct.ToList();
+                    if (queryProduct.Count() == 0)
                     {
                         var dataServiceCollection = new DataServiceCollection<CoProductPrice>(dataContext);
                         var Products = new CoProductPrice();
@@ -1108,7 +1104,7 @@ namespace D365Library.Managers
                     }
                     else
                     {
-                        var dataServiceCollection = new DataServiceCollection<CoProductPrice>(querryProduct);
+                        var dataServiceCollection = new DataServiceCollection<CoProductPrice>(queryProduct);
                         foreach (var Products in dataServiceCollection)
                         {
                             Products.CoProductNumber = item.CoProductNumber;
@@ -1169,8 +1165,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetProducts(item.ProductNumber);
-                if (!querryProduct.isExists())
+                var queryProduct = GetProducts(item.ProductNumber);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<ProductV2>(dataContext);
                     var Products = new ProductV2();
@@ -1190,8 +1186,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<ProductV2>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<ProductV2>(queryProduct);
 
                     foreach (var Products in dataServiceCollection)
                     {
@@ -1252,8 +1248,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetReleasedProducts(item.DataAreaId, item.ItemNumber);
-                if (!querryProduct.isExists())
+                var queryProduct = GetReleasedProducts(item.DataAreaId, item.ItemNumber);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<ReleasedProductV2>(dataContext);
 
@@ -1494,8 +1490,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<ReleasedProductV2>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<ReleasedProductV2>(queryProduct);
                     foreach (var Products in dataServiceCollection)
                     {
                         // Records are matched on company without regard to case, e.g. usmf and
@@ -1713,8 +1709,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetFormula(item.DataAreaId, item.FormulaId);
-                if (!querryProduct.isExists())
+                var queryProduct = GetFormula(item.DataAreaId, item.FormulaId);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<FormulaHeaderAndVersion>(dataContext);
                     var Products = new FormulaHeaderAndVersion();
@@ -1734,8 +1730,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<FormulaHeaderAndVersion>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<FormulaHeaderAndVersion>(queryProduct);
                     foreach (var Products in dataServiceCollection)
                     {
                         if(Products.DataAreaId.ToUpper() == item.DataAreaId.ToUpper())
@@ -1796,8 +1792,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetFormulaLine(item.DataAreaId, item.FormulaId, item.LineCreationSequenceNumber);
-                if (!querryProduct.isExists())
+                var queryProduct = GetFormulaLine(item.DataAreaId, item.FormulaId, item.LineCreationSequenceNumber);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<FormulaLine>(dataContext);
                     var Products = new FormulaLine();
@@ -1817,8 +1813,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<FormulaLine>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<FormulaLine>(queryProduct);
                     foreach (var Products in dataServiceCollection)
                     {
                         if (Products.DataAreaId.ToUpper() == item.DataAreaId.ToUpper())
@@ -1905,8 +1901,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetCoProduct(item.DataAreaId, item.FormulaId, item.LineNumber, item.VersionManufacturedItemNumber, item.VersionProductionSiteId, item.ItemNumber);
-                if (!querryProduct.isExists())
+                var queryProduct = GetCoProduct(item.DataAreaId, item.FormulaId, item.LineNumber, item.VersionManufacturedItemNumber, item.VersionProductionSiteId, item.ItemNumber);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<CoProduct>(dataContext);
                     var Products = new CoProduct();
@@ -1926,8 +1922,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<CoProduct>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<CoProduct>(queryProduct);
                     foreach (var Products in dataServiceCollection)
                     {
                         if (Products.DataAreaId.ToUpper() == item.DataAreaId.ToUpper())
@@ -1981,8 +1977,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetCoProductPrice(item.DataAreaId, item.CoProductNumber, item.AccountRelation, item.ItemId, item.Relation, item.UnitId);
-                if (!querryProduct.isExists())
+                var queryProduct = GetCoProductPrice(item.DataAreaId, item.CoProductNumber, item.AccountRelation, item.ItemId, item.Relation, item.UnitId);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<CoProductPrice>(dataContext);
                     var Products = new CoProductPrice();
@@ -2005,8 +2001,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<CoProductPrice>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<CoProductPrice>(queryProduct);
                     foreach (var Products in dataServiceCollection)
                     {
                         if (Products.DataAreaId.ToUpper() == item.DataAreaId.ToUpper())
@@ -2059,8 +2055,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetProductDefaultOrderSetting(item.DataAreaId,item.ItemNumber, item.OperationalSiteId, item.ProductConfigurationId, item.ProductColorId, item.ProductSizeId, item.ProductStyleId);
-                if (!querryProduct.isExists())
+                var queryProduct = GetProductDefaultOrderSetting(item.DataAreaId,item.ItemNumber, item.OperationalSiteId, item.ProductConfigurationId, item.ProductColorId, item.ProductSizeId, item.ProductStyleId);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<ProductSpecificOrderSettingV2>(dataContext);
                     var Products = new ProductSpecificOrderSettingV2();
@@ -2083,8 +2079,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<ProductSpecificOrderSettingV2>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<ProductSpecificOrderSettingV2>(queryProduct);
                     foreach (var Products in dataServiceCollection)
                     {
                         if (Products.DataAreaId.ToUpper() == item.DataAreaId.ToUpper())
@@ -2185,8 +2181,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetProductCategoryAssignment(item.ProductNumber,item.ProductCategoryHierarchyName,item.ProductCategoryName);
-                if (!querryProduct.isExists())
+                var queryProduct = GetProductCategoryAssignment(item.ProductNumber,item.ProductCategoryHierarchyName,item.ProductCategoryName);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<ProductCategoryAssignment>(dataContext);
                     var Products = new ProductCategoryAssignment();
@@ -2206,8 +2202,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<ProductCategoryAssignment>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<ProductCategoryAssignment>(queryProduct);
                     foreach (var Products in dataServiceCollection)
                     {
                         // No UpdateObject is called here. The change is sent because the
@@ -2252,8 +2248,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetInventItemPendingPrice(item.DataAreaId, item.ItemNumber, item.CostingVersionId, item.FromDate, item.PriceType, item.PriceSiteId, item.ProductConfigurationId, item.ProductColorId, item.ProductSizeId, item.ProductStyleId);
-                if (!querryProduct.isExists())
+                var queryProduct = GetInventItemPendingPrice(item.DataAreaId, item.ItemNumber, item.CostingVersionId, item.FromDate, item.PriceType, item.PriceSiteId, item.ProductConfigurationId, item.ProductColorId, item.ProductSizeId, item.ProductStyleId);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<InventItemPendingPrice>(dataContext);
                     var Products = new InventItemPendingPrice();
@@ -2276,8 +2272,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<InventItemPendingPrice>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<InventItemPendingPrice>(queryProduct);
                     // The loop runs over the ToList result, a separate enumeration of the query
                     // from the one the collection was built from.
                     foreach (var Products in products)
@@ -2332,8 +2328,8 @@ namespace D365Library.Managers
 
             foreach (var item in items)
             {
-                var querryProduct = GetReleasedProductWarehouseDefault(item.DataAreaId, item.ItemNumber, item.ProductColorId, item.ProductConfigurationId, item.ProductSizeId, item.ProductStyleId, item.ProductWarehouseId);
-                if (!querryProduct.isExists())
+                var queryProduct = GetReleasedProductWarehouseDefault(item.DataAreaId, item.ItemNumber, item.ProductColorId, item.ProductConfigurationId, item.ProductSizeId, item.ProductStyleId, item.ProductWarehouseId);
+                if (!queryProduct.isExists())
                 {
                     var dataServiceCollection = new DataServiceCollection<ReleasedProductWarehouseDefault>(dataContext);
                     var Products = new ReleasedProductWarehouseDefault();
@@ -2356,8 +2352,8 @@ namespace D365Library.Managers
                 }
                 else
                 {
-                    var products = querryProduct.ToList();
-                    var dataServiceCollection = new DataServiceCollection<ReleasedProductWarehouseDefault>(querryProduct);
+                    var products = queryProduct.ToList();
+                    var dataServiceCollection = new DataServiceCollection<ReleasedProductWarehouseDefault>(queryProduct);
                     foreach (var Products in products)
                     {
                         if (Products.DataAreaId.ToUpper() == item.DataAreaId.ToUpper())
