@@ -27,10 +27,7 @@ namespace D365Library.Managers
             }
             else
             {
-                // dcStart and dcEnd are read, but both branches send the same invoice-date filter.
-                var dcStart = dateCreateStart.Value;
-                var dcEnd = dateCreateEnd.Value;
-
+                // Both branches send the same invoice-date filter.
                 dsq = this.dataContext.SalesInvoiceHeaders.FilterCrossCompany(dataAreaId, w => (w.InvoiceDate >= dateStart && w.InvoiceDate <= dateEnd));
             }
             return dsq.Execute().ToList();
