@@ -24,8 +24,7 @@ namespace D365Library.Managers
 
         public SoapManagerBase(ClientConfiguration clientConfiguration, string serviceName)
         {
-            var azureAXUri = clientConfiguration.UriString;
-            var uri = SoapHelper.GetSoapServiceUriString(serviceName, azureAXUri);
+            var uri = SoapHelper.GetSoapServiceUriString(serviceName, clientConfiguration.UriString);
             // The scheme is forced to match SoapHttpsEnabled so the endpoint agrees with the
             // binding built below; a mismatched scheme would make the binding reject the address.
             if(clientConfiguration.SoapHttpsEnabled)
@@ -50,8 +49,8 @@ namespace D365Library.Managers
                 // kept, so all calls reuse one channel.
                 if (clientChannel == null)
                 {
-                    var channel = (ClientBase<TChannel>)Activator.CreateInstance(typeof(TClient), binding, endpointAddress);
-                    clientChannel = channel.InnerChannel;
+                    var client = (ClientBase<TChannel>)Activator.CreateInstance(typeof(TClient), binding, endpointAddress);
+                    clientChannel = client.InnerChannel;
                 }
                 // Each read of Channel opens a new OperationContextScope and replaces the field,
                 // so the header below applies to the next call on this thread. Scopes close only
