@@ -1771,7 +1771,7 @@ namespace D365Library.Managers
 
         public decimal GetRecIdProdLossDigital(string dataAreaId, decimal prodjournalRouteId)
         {
-            return (decimal)Client.GetRecIdProdLossDigital(new GetRecIdProdLossDigital() { dataAreaId = dataAreaId, prodjournalRouteId = Convert.ToInt64(prodjournalRouteId) }).result;
+            return Client.GetRecIdProdLossDigital(new GetRecIdProdLossDigital() { dataAreaId = dataAreaId, prodjournalRouteId = Convert.ToInt64(prodjournalRouteId) }).result;
         }
 
         public string GetWRKCTRID(string dataAreaId)
