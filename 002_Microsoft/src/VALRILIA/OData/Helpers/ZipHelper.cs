@@ -14,12 +14,12 @@ namespace VALRILIA.OData.Helpers
         public static byte[] ZipString(string str)
         {
             // Input is encoded as UTF-8; a null string throws here.
-            using (var output = new MemoryStream(Encoding.UTF8.GetBytes(str)))
+            using (var input = new MemoryStream(Encoding.UTF8.GetBytes(str)))
             {
                 using (var outStream = new MemoryStream())
                 {
                     using (var gZipStream = new GZipStream(outStream, CompressionMode.Compress))
-                        CopyTo(output, gZipStream);
+                        CopyTo(input, gZipStream);
 
                     return outStream.ToArray();
                 }
