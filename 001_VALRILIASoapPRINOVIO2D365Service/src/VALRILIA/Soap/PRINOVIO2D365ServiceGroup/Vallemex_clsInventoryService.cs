@@ -1,5 +1,5 @@
 // Added: the client and messages of Vallemex_clsInventoryService, whose interface stands in
-// RefreshAsyncReference-PRINOVIO2D365ServiceGroup.cs; svcutil's style.
+// Vallemex_clsInventoryService.Soap.cs; svcutil's style.
 namespace VALRILIA.Soap.PRINOVIO2D365ServiceGroup {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
