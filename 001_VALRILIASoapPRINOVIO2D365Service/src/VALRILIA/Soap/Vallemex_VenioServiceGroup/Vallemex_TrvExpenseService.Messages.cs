@@ -1,4 +1,4 @@
-// Added: the messages and list classes of the Vallemex_TrvExpenseService contract in Reference.cs, in the style
+// Added: the messages and list classes of the Vallemex_TrvExpenseService contract in Vallemex_TrvExpenseService.cs, in the style
 // of that file.
 namespace VALRILIA.Soap.Vallemex_VenioServiceGroup {
     
