@@ -1,5 +1,5 @@
 // Stand-in for the report server's client classes (the report execution SOAP client), which no package registry serves.
-// Written from its callers in 003_D365Library (Vallemex_GlobalToolsServiceManager): only the members they use.
+// Written from its callers in D365Library (Vallemex_GlobalToolsServiceManager): only the members they use.
 // It sends real SOAP 1.1 requests to Url with the given Credentials, carries the ExecutionHeader (ExecutionID) as a
 // SOAP header, and reads the answers of the report server (here: the ERP stand-in in stubs/ErpStandIn).
 using System;
