@@ -11,9 +11,10 @@ namespace D365Library.Managers
 
         public ProductionOrderHeader GetProductionOrder(string dataAreaId, string prodNo)
         {
-            // The query is cross-company and filtered by dataAreaId, so results do not depend on the
-            // context's default company. Throws if the number matches more than one order.
-            return this.dataContext.ProductionOrderHeaders.AddQueryOption("cross-company", "true").Where(x => x.DataAreaId == dataAreaId && x.ProductionOrderNumber == prodNo).SingleOrDefault();
+            // Every request is cross-company (D365Manager adds the option), and the dataAreaId filter
+            // keeps the requested company, so results do not depend on the context's default company.
+            // Throws if the number matches more than one order.
+            return this.dataContext.ProductionOrderHeaders.Where(x => x.DataAreaId == dataAreaId && x.ProductionOrderNumber == prodNo).SingleOrDefault();
         }
     }
 }
