@@ -91,6 +91,7 @@ namespace D365Library.Tests
             var invoice = Assert.Single(invoices);
             Assert.Equal("INV-000001", invoice.InvoiceNumber);
             Assert.Equal("INV-000001", Assert.Single(manager.InvoiceManager.GetSalesInvoices(Company, new DateTime(2026, 11, 5), new DateTime(2026, 11, 5))).InvoiceNumber);
+            Assert.Equal("INV-000002", Assert.Single(manager.InvoiceManager.GetSalesInvoices(Company, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), customerCode: "C-0002")).InvoiceNumber);
 
             var lines = manager.InvoiceManager.GetSalesInvoiceLines(Company, "INV-000001");
             Assert.Contains(lines, l => l.ProductNumber == "ITM-100");

@@ -10,8 +10,8 @@ namespace D365Library.Managers
     public interface IInvoiceManager
     {
         /// <summary>
-        /// The invoice date range is required; creation dates and customer code are optional
-        /// narrowing filters.
+        /// The invoice date range is required; the customer code is an optional narrowing filter.
+        /// SalesInvoiceHeader has no creation date, so the creation dates narrow nothing.
         /// </summary>
         List<Microsoft.Dynamics.DataEntities.SalesInvoiceHeader> GetSalesInvoices(string dataAreaid, DateTime dateStart, DateTime dateEnd, DateTime? dateCreateStart = default(DateTime?), DateTime? dateCreateEnd = default(DateTime?), string customerCode = null);
 

@@ -23,12 +23,12 @@ namespace D365Library.Managers
             DataServiceQuery<SalesInvoiceHeader> dsq;
             if (!dateCreateStart.HasValue || !dateCreateEnd.HasValue)
             {
-                dsq = this.dataContext.SalesInvoiceHeaders.FilterCrossCompany(dataAreaId, w => w.InvoiceDate >= dateStart && w.InvoiceDate <= dateEnd);
+                dsq = this.dataContext.SalesInvoiceHeaders.FilterCrossCompany(dataAreaId, w => w.InvoiceDate >= dateStart && w.InvoiceDate <= dateEnd && (customerCode == null || w.InvoiceCustomerAccountNumber == customerCode));
             }
             else
             {
-                // Both branches send the same invoice-date filter.
-                dsq = this.dataContext.SalesInvoiceHeaders.FilterCrossCompany(dataAreaId, w => (w.InvoiceDate >= dateStart && w.InvoiceDate <= dateEnd));
+                // SalesInvoiceHeader has no creation date, so both branches send the same filter.
+                dsq = this.dataContext.SalesInvoiceHeaders.FilterCrossCompany(dataAreaId, w => (w.InvoiceDate >= dateStart && w.InvoiceDate <= dateEnd) && (customerCode == null || w.InvoiceCustomerAccountNumber == customerCode));
             }
             return dsq.Execute().ToList();
         }
