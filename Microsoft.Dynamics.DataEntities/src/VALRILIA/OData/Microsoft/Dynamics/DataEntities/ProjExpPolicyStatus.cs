@@ -16,13 +16,10 @@ namespace VALRILIA.OData.Microsoft.Dynamics.DataEntities
         ExpensePassed = 1,
         
         [global::Microsoft.OData.Client.OriginalNameAttribute(@"DayPassed")]
-        DayPassed = 3,
+        DayPassed = 2,
         
-        /// <summary>
-        /// ReportPassed is 2 and DayPassed is 3, the reverse of the order they are listed in.
-        /// </summary>
         [global::Microsoft.OData.Client.OriginalNameAttribute(@"ReportPassed")]
-        ReportPassed = 2,
+        ReportPassed = 3,
         
         [global::Microsoft.OData.Client.OriginalNameAttribute(@"ExpenseWarning")]
         ExpenseWarning = 4,
